@@ -1,0 +1,120 @@
+namespace IL.Steamworks.Data
+{
+    /// <summary>
+    /// IL manipulator events for PartyBeaconID_t. Each event pairs Modify with Unmodify on the same
+    /// method that the matching On event targets.
+    /// </summary>
+    public static class PartyBeaconID_t
+    {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ToString
+        {
+            add
+            {
+                // Same lookup as the detour side. Any change to these binding flags or signatures
+                // must be mirrored there, or the IL and On hooks will point at different methods.
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+
+                // hook_ToString is passed only to identify the hook kind. The value passed is an
+                // ILContext.Manipulator, not a detour.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_ToString>(mh, value);
+
+            }
+
+            remove
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+
+                // Unmodify takes effect only for the same manipulator instance that Modify
+                // received.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_ToString>(mh, value);
+
+            }
+        }
+
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode
+        {
+            add
+            {
+                // Rewritten hashing must stay consistent with the equality methods for hashed
+                // collections to work.
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_GetHashCode>(mh, value);
+
+            }
+
+            remove
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_GetHashCode>(mh, value);
+
+            }
+        }
+
+        /// <summary>
+        /// Selects Equals(object) by its exact parameter list.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator Equals_object
+        {
+            add
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_object>(mh, value);
+
+            }
+
+            remove
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_object>(mh, value);
+
+            }
+        }
+
+        /// <summary>
+        /// Selects only Equals(PartyBeaconID_t); the object overload has its own event.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator Equals_PartyBeaconID_t
+        {
+            add
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_PartyBeaconID_t>(mh, value);
+
+            }
+
+            remove
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_PartyBeaconID_t>(mh, value);
+
+            }
+        }
+
+        public static event global::MonoMod.Cil.ILContext.Manipulator CompareTo
+        {
+            add
+            {
+                // Only the typed CompareTo overload is matched here.
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_CompareTo>(mh, value);
+
+            }
+
+            remove
+            {
+                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_CompareTo>(mh, value);
+
+            }
+        }
+
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using MonoMod;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.Utils;
+using System.ComponentModel;
+
+namespace On.Steamworks.Data {
+    /// <summary>Auto-generated. Supports On.* hooking out-of-the-box.</summary>
+    public static class AvailableBeaconLocationsUpdated_t {
+        /// <summary>
+        /// Hooks get the original static constructor as orig. It must be invoked to preserve the
+        /// original static initialization.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] 
+        public delegate void orig_cctor();
+
+        [EditorBrowsable(EditorBrowsableState.Never)] 
+        public delegate void hook_cctor(orig_cctor orig);
+    }
+}

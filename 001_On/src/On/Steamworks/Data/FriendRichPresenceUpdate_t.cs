@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using MonoMod;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.Utils;
+using System.ComponentModel;
+
+namespace On.Steamworks.Data {
+    /// <summary>Auto-generated. Supports On.* hooking out-of-the-box.</summary>
+    public static class FriendRichPresenceUpdate_t {
+        /// <summary>
+        /// orig_cctor is the original static initializer. A hook that does not invoke it bypasses
+        /// the type's static setup.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] 
+        public delegate void orig_cctor();
+
+        [EditorBrowsable(EditorBrowsableState.Never)] 
+        public delegate void hook_cctor(orig_cctor orig);
+    }
+}
