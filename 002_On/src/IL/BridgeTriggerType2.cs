@@ -26,10 +26,10 @@ namespace IL
         {
             // The parameter type array must match the target's signature exactly; if it does not,
             // GetMethod returns null and the hook cannot be applied.
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook_OnTriggerEnter>(typeof(global::BridgeTriggerType2).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider)}, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider)}, null), value); }
             // Removal repeats the same lookup and must pass the same delegate instance that was
             // added, or Unmodify will not find the manipulator to undo.
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook_OnTriggerEnter>(typeof(global::BridgeTriggerType2).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider)}, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider)}, null), value); }
         }
         /// <summary>
         /// The empty type array selects the parameterless overload, so this targets the server RPC
@@ -37,8 +37,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddToBridgeInstabilityServerRpc
         {
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook_AddToBridgeInstabilityServerRpc>(typeof(global::BridgeTriggerType2).GetMethod("AddToBridgeInstabilityServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook_AddToBridgeInstabilityServerRpc>(typeof(global::BridgeTriggerType2).GetMethod("AddToBridgeInstabilityServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetMethod("AddToBridgeInstabilityServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetMethod("AddToBridgeInstabilityServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
         }
         /// <summary>
         /// Targets the parameterless instance constructor, so a manipulator here runs against field
@@ -46,13 +46,13 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook_ctor>(typeof(global::BridgeTriggerType2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook_ctor>(typeof(global::BridgeTriggerType2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
         }
         public static event MonoMod.Cil.ILContext.Manipulator __initializeVariables
         {
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook___initializeVariables>(typeof(global::BridgeTriggerType2).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook___initializeVariables>(typeof(global::BridgeTriggerType2).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
         }
         /// <summary>
         /// This target is static, so BindingFlags.Static is required here; with Instance the lookup
@@ -60,8 +60,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitializeRPCS_BridgeTriggerType2
         {
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook_InitializeRPCS_BridgeTriggerType2>(typeof(global::BridgeTriggerType2).GetMethod("InitializeRPCS_BridgeTriggerType2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook_InitializeRPCS_BridgeTriggerType2>(typeof(global::BridgeTriggerType2).GetMethod("InitializeRPCS_BridgeTriggerType2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetMethod("InitializeRPCS_BridgeTriggerType2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetMethod("InitializeRPCS_BridgeTriggerType2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null), value); }
         }
         /// <summary>
         /// The numeric suffix is part of the handler's name, and the lookup only matches while the
@@ -69,13 +69,13 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator __rpc_handler_1248555425
         {
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook___rpc_handler_1248555425>(typeof(global::BridgeTriggerType2).GetMethod("__rpc_handler_1248555425", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams)}, null), value); }
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook___rpc_handler_1248555425>(typeof(global::BridgeTriggerType2).GetMethod("__rpc_handler_1248555425", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams)}, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetMethod("__rpc_handler_1248555425", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams)}, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetMethod("__rpc_handler_1248555425", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams)}, null), value); }
         }
         public static event MonoMod.Cil.ILContext.Manipulator __getTypeName
         {
-            add { HookEndpointManager.Modify<On.BridgeTriggerType2.hook___getTypeName>(typeof(global::BridgeTriggerType2).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.BridgeTriggerType2.hook___getTypeName>(typeof(global::BridgeTriggerType2).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::BridgeTriggerType2).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::BridgeTriggerType2).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value); }
         }
     }
 }

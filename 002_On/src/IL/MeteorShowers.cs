@@ -34,58 +34,58 @@ public static class MeteorShowers
     /// </summary>
     public static event ILContext.Manipulator SetStartMeteorShower
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_SetStartMeteorShower>(Target("SetStartMeteorShower", InstanceFlags), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_SetStartMeteorShower>(Target("SetStartMeteorShower", InstanceFlags), value);
+        add => HookEndpointManager.Modify(Target("SetStartMeteorShower", InstanceFlags), value);
+        remove => HookEndpointManager.Unmodify(Target("SetStartMeteorShower", InstanceFlags), value);
     }
 
     public static event ILContext.Manipulator ResetMeteorWeather
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_ResetMeteorWeather>(Target("ResetMeteorWeather", InstanceFlags), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_ResetMeteorWeather>(Target("ResetMeteorWeather", InstanceFlags), value);
+        add => HookEndpointManager.Modify(Target("ResetMeteorWeather", InstanceFlags), value);
+        remove => HookEndpointManager.Unmodify(Target("ResetMeteorWeather", InstanceFlags), value);
     }
 
     public static event ILContext.Manipulator CreateMeteorServerRpc
     {
         // The parameter list must match the float, Vector3, Vector3, float signature exactly, or
         // no method is found.
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_CreateMeteorServerRpc>(Target("CreateMeteorServerRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_CreateMeteorServerRpc>(Target("CreateMeteorServerRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
+        add => HookEndpointManager.Modify(Target("CreateMeteorServerRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
+        remove => HookEndpointManager.Unmodify(Target("CreateMeteorServerRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
     }
 
     public static event ILContext.Manipulator CreateMeteorClientRpc
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_CreateMeteorClientRpc>(Target("CreateMeteorClientRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_CreateMeteorClientRpc>(Target("CreateMeteorClientRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
+        add => HookEndpointManager.Modify(Target("CreateMeteorClientRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
+        remove => HookEndpointManager.Unmodify(Target("CreateMeteorClientRpc", InstanceFlags, typeof(float), typeof(Vector3), typeof(Vector3), typeof(float)), value);
     }
 
     public static event ILContext.Manipulator BeginDay
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_BeginDay>(Target("BeginDay", InstanceFlags, typeof(float)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_BeginDay>(Target("BeginDay", InstanceFlags, typeof(float)), value);
+        add => HookEndpointManager.Modify(Target("BeginDay", InstanceFlags, typeof(float)), value);
+        remove => HookEndpointManager.Unmodify(Target("BeginDay", InstanceFlags, typeof(float)), value);
     }
 
     public static event ILContext.Manipulator Update
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_Update>(Target("Update", InstanceFlags), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_Update>(Target("Update", InstanceFlags), value);
+        add => HookEndpointManager.Modify(Target("Update", InstanceFlags), value);
+        remove => HookEndpointManager.Unmodify(Target("Update", InstanceFlags), value);
     }
 
     public static event ILContext.Manipulator MeteorUpdate
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_MeteorUpdate>(Target("MeteorUpdate", InstanceFlags, typeof(global::Meteor)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_MeteorUpdate>(Target("MeteorUpdate", InstanceFlags, typeof(global::Meteor)), value);
+        add => HookEndpointManager.Modify(Target("MeteorUpdate", InstanceFlags, typeof(global::Meteor)), value);
+        remove => HookEndpointManager.Unmodify(Target("MeteorUpdate", InstanceFlags, typeof(global::Meteor)), value);
     }
 
     public static event ILContext.Manipulator LandMeteor
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_LandMeteor>(Target("LandMeteor", InstanceFlags, typeof(global::Meteor)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_LandMeteor>(Target("LandMeteor", InstanceFlags, typeof(global::Meteor)), value);
+        add => HookEndpointManager.Modify(Target("LandMeteor", InstanceFlags, typeof(global::Meteor)), value);
+        remove => HookEndpointManager.Unmodify(Target("LandMeteor", InstanceFlags, typeof(global::Meteor)), value);
     }
 
     public static event ILContext.Manipulator meteorLandingAnimation
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_meteorLandingAnimation>(Target("meteorLandingAnimation", InstanceFlags, typeof(global::Meteor)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_meteorLandingAnimation>(Target("meteorLandingAnimation", InstanceFlags, typeof(global::Meteor)), value);
+        add => HookEndpointManager.Modify(Target("meteorLandingAnimation", InstanceFlags, typeof(global::Meteor)), value);
+        remove => HookEndpointManager.Unmodify(Target("meteorLandingAnimation", InstanceFlags, typeof(global::Meteor)), value);
     }
 
     /// <summary>
@@ -93,14 +93,14 @@ public static class MeteorShowers
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_ctor>(typeof(global::MeteorShowers).GetConstructor(InstanceFlags, null, new Type[] { }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_ctor>(typeof(global::MeteorShowers).GetConstructor(InstanceFlags, null, new Type[] { }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::MeteorShowers).GetConstructor(InstanceFlags, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::MeteorShowers).GetConstructor(InstanceFlags, null, new Type[] { }, null), value);
     }
 
     public static event ILContext.Manipulator __initializeVariables
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook___initializeVariables>(Target("__initializeVariables", InstanceFlags), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook___initializeVariables>(Target("__initializeVariables", InstanceFlags), value);
+        add => HookEndpointManager.Modify(Target("__initializeVariables", InstanceFlags), value);
+        remove => HookEndpointManager.Unmodify(Target("__initializeVariables", InstanceFlags), value);
     }
 
     /// <summary>
@@ -109,8 +109,8 @@ public static class MeteorShowers
     /// </summary>
     public static event ILContext.Manipulator InitializeRPCS_MeteorShowers
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook_InitializeRPCS_MeteorShowers>(Target("InitializeRPCS_MeteorShowers", StaticFlags), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook_InitializeRPCS_MeteorShowers>(Target("InitializeRPCS_MeteorShowers", StaticFlags), value);
+        add => HookEndpointManager.Modify(Target("InitializeRPCS_MeteorShowers", StaticFlags), value);
+        remove => HookEndpointManager.Unmodify(Target("InitializeRPCS_MeteorShowers", StaticFlags), value);
     }
 
     /// <summary>
@@ -120,19 +120,19 @@ public static class MeteorShowers
     /// </summary>
     public static event ILContext.Manipulator __rpc_handler_505987061
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook___rpc_handler_505987061>(Target("__rpc_handler_505987061", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook___rpc_handler_505987061>(Target("__rpc_handler_505987061", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
+        add => HookEndpointManager.Modify(Target("__rpc_handler_505987061", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
+        remove => HookEndpointManager.Unmodify(Target("__rpc_handler_505987061", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
     }
 
     public static event ILContext.Manipulator __rpc_handler_663969610
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook___rpc_handler_663969610>(Target("__rpc_handler_663969610", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook___rpc_handler_663969610>(Target("__rpc_handler_663969610", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
+        add => HookEndpointManager.Modify(Target("__rpc_handler_663969610", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
+        remove => HookEndpointManager.Unmodify(Target("__rpc_handler_663969610", StaticFlags, typeof(NetworkBehaviour), typeof(FastBufferReader), typeof(__RpcParams)), value);
     }
 
     public static event ILContext.Manipulator __getTypeName
     {
-        add => HookEndpointManager.Modify<On.MeteorShowers.hook___getTypeName>(Target("__getTypeName", InstanceFlags), value);
-        remove => HookEndpointManager.Unmodify<On.MeteorShowers.hook___getTypeName>(Target("__getTypeName", InstanceFlags), value);
+        add => HookEndpointManager.Modify(Target("__getTypeName", InstanceFlags), value);
+        remove => HookEndpointManager.Unmodify(Target("__getTypeName", InstanceFlags), value);
     }
 }

@@ -64,14 +64,14 @@ namespace IL
             {
                 // The generic argument is the matching On delegate type for this method. It must
                 // name the same method as the lookup, with the same parameters.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_Start>(Method("Start"), value);
+                HookEndpointManager.Modify(Method("Start"), value);
             }
             remove
             {
                 // The lookup here has to stay identical to the one in add. If the name or
                 // parameter types drift apart, the rewrite that was added can no longer be
                 // removed.
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_Start>(Method("Start"), value);
+                HookEndpointManager.Unmodify(Method("Start"), value);
             }
         }
         public static event ILContext.Manipulator LoadItemSaveData
@@ -80,33 +80,33 @@ namespace IL
             {
                 // The int parameter is part of the signature match, and the parameterless lookup
                 // used elsewhere would not find this method.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_LoadItemSaveData>(Method("LoadItemSaveData", typeof(int)), value);
+                HookEndpointManager.Modify(Method("LoadItemSaveData", typeof(int)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_LoadItemSaveData>(Method("LoadItemSaveData", typeof(int)), value);
+                HookEndpointManager.Unmodify(Method("LoadItemSaveData", typeof(int)), value);
             }
         }
         public static event ILContext.Manipulator GetItemDataToSave
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_GetItemDataToSave>(Method("GetItemDataToSave"), value);
+                HookEndpointManager.Modify(Method("GetItemDataToSave"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_GetItemDataToSave>(Method("GetItemDataToSave"), value);
+                HookEndpointManager.Unmodify(Method("GetItemDataToSave"), value);
             }
         }
         public static event ILContext.Manipulator EquipItem
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_EquipItem>(Method("EquipItem"), value);
+                HookEndpointManager.Modify(Method("EquipItem"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_EquipItem>(Method("EquipItem"), value);
+                HookEndpointManager.Unmodify(Method("EquipItem"), value);
             }
         }
         public static event ILContext.Manipulator ItemActivate
@@ -115,66 +115,66 @@ namespace IL
             {
                 // Both bool parameter types are required. Leaving either out makes the lookup
                 // search for a different overload and match nothing.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_ItemActivate>(Method("ItemActivate", typeof(bool), typeof(bool)), value);
+                HookEndpointManager.Modify(Method("ItemActivate", typeof(bool), typeof(bool)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_ItemActivate>(Method("ItemActivate", typeof(bool), typeof(bool)), value);
+                HookEndpointManager.Unmodify(Method("ItemActivate", typeof(bool), typeof(bool)), value);
             }
         }
         public static event ILContext.Manipulator PlayCanEmptyEffect
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_PlayCanEmptyEffect>(Method("PlayCanEmptyEffect", typeof(bool)), value);
+                HookEndpointManager.Modify(Method("PlayCanEmptyEffect", typeof(bool)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_PlayCanEmptyEffect>(Method("PlayCanEmptyEffect", typeof(bool)), value);
+                HookEndpointManager.Unmodify(Method("PlayCanEmptyEffect", typeof(bool)), value);
             }
         }
         public static event ILContext.Manipulator ItemInteractLeftRight
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_ItemInteractLeftRight>(Method("ItemInteractLeftRight", typeof(bool)), value);
+                HookEndpointManager.Modify(Method("ItemInteractLeftRight", typeof(bool)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_ItemInteractLeftRight>(Method("ItemInteractLeftRight", typeof(bool)), value);
+                HookEndpointManager.Unmodify(Method("ItemInteractLeftRight", typeof(bool)), value);
             }
         }
         public static event ILContext.Manipulator LateUpdate
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_LateUpdate>(Method("LateUpdate"), value);
+                HookEndpointManager.Modify(Method("LateUpdate"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_LateUpdate>(Method("LateUpdate"), value);
+                HookEndpointManager.Unmodify(Method("LateUpdate"), value);
             }
         }
         public static event ILContext.Manipulator TrySprayingWeedKillerBottle
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_TrySprayingWeedKillerBottle>(Method("TrySprayingWeedKillerBottle"), value);
+                HookEndpointManager.Modify(Method("TrySprayingWeedKillerBottle"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_TrySprayingWeedKillerBottle>(Method("TrySprayingWeedKillerBottle"), value);
+                HookEndpointManager.Unmodify(Method("TrySprayingWeedKillerBottle"), value);
             }
         }
         public static event ILContext.Manipulator StopKillingWeedLocalClient
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StopKillingWeedLocalClient>(Method("StopKillingWeedLocalClient"), value);
+                HookEndpointManager.Modify(Method("StopKillingWeedLocalClient"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StopKillingWeedLocalClient>(Method("StopKillingWeedLocalClient"), value);
+                HookEndpointManager.Unmodify(Method("StopKillingWeedLocalClient"), value);
             }
         }
         public static event ILContext.Manipulator StartKillingWeedLocalClient
@@ -183,11 +183,11 @@ namespace IL
             {
                 // Transform here is UnityEngine.Transform, taken from the using directive, and it
                 // is what the lookup compares against.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StartKillingWeedLocalClient>(Method("StartKillingWeedLocalClient", typeof(Transform)), value);
+                HookEndpointManager.Modify(Method("StartKillingWeedLocalClient", typeof(Transform)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StartKillingWeedLocalClient>(Method("StartKillingWeedLocalClient", typeof(Transform)), value);
+                HookEndpointManager.Unmodify(Method("StartKillingWeedLocalClient", typeof(Transform)), value);
             }
         }
         public static event ILContext.Manipulator StartKillingWeedServerRpc
@@ -196,77 +196,77 @@ namespace IL
             {
                 // The server and client RPC variants each take one Vector3, and they are told
                 // apart only by name.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StartKillingWeedServerRpc>(Method("StartKillingWeedServerRpc", typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("StartKillingWeedServerRpc", typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StartKillingWeedServerRpc>(Method("StartKillingWeedServerRpc", typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("StartKillingWeedServerRpc", typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator StartKillingWeedClientRpc
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StartKillingWeedClientRpc>(Method("StartKillingWeedClientRpc", typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("StartKillingWeedClientRpc", typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StartKillingWeedClientRpc>(Method("StartKillingWeedClientRpc", typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("StartKillingWeedClientRpc", typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator StopKillingWeedServerRpc
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StopKillingWeedServerRpc>(Method("StopKillingWeedServerRpc"), value);
+                HookEndpointManager.Modify(Method("StopKillingWeedServerRpc"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StopKillingWeedServerRpc>(Method("StopKillingWeedServerRpc"), value);
+                HookEndpointManager.Unmodify(Method("StopKillingWeedServerRpc"), value);
             }
         }
         public static event ILContext.Manipulator StopKillingWeedClientRpc
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StopKillingWeedClientRpc>(Method("StopKillingWeedClientRpc"), value);
+                HookEndpointManager.Modify(Method("StopKillingWeedClientRpc"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StopKillingWeedClientRpc>(Method("StopKillingWeedClientRpc"), value);
+                HookEndpointManager.Unmodify(Method("StopKillingWeedClientRpc"), value);
             }
         }
         public static event ILContext.Manipulator KillWeedServerRpc
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_KillWeedServerRpc>(Method("KillWeedServerRpc", typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("KillWeedServerRpc", typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_KillWeedServerRpc>(Method("KillWeedServerRpc", typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("KillWeedServerRpc", typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator KillWeedClientRpc
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_KillWeedClientRpc>(Method("KillWeedClientRpc", typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("KillWeedClientRpc", typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_KillWeedClientRpc>(Method("KillWeedClientRpc", typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("KillWeedClientRpc", typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator TrySpraying
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_TrySpraying>(Method("TrySpraying"), value);
+                HookEndpointManager.Modify(Method("TrySpraying"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_TrySpraying>(Method("TrySpraying"), value);
+                HookEndpointManager.Unmodify(Method("TrySpraying"), value);
             }
         }
         public static event ILContext.Manipulator SprayPaintServerRpc
@@ -275,88 +275,88 @@ namespace IL
             {
                 // Two Vector3 parameters, in declaration order. A single-Vector3 lookup would not
                 // match this method.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_SprayPaintServerRpc>(Method("SprayPaintServerRpc", typeof(Vector3), typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("SprayPaintServerRpc", typeof(Vector3), typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_SprayPaintServerRpc>(Method("SprayPaintServerRpc", typeof(Vector3), typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("SprayPaintServerRpc", typeof(Vector3), typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator SprayPaintClientRpc
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_SprayPaintClientRpc>(Method("SprayPaintClientRpc", typeof(Vector3), typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("SprayPaintClientRpc", typeof(Vector3), typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_SprayPaintClientRpc>(Method("SprayPaintClientRpc", typeof(Vector3), typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("SprayPaintClientRpc", typeof(Vector3), typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator ToggleSprayCollisionOnHolder
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_ToggleSprayCollisionOnHolder>(Method("ToggleSprayCollisionOnHolder", typeof(bool)), value);
+                HookEndpointManager.Modify(Method("ToggleSprayCollisionOnHolder", typeof(bool)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_ToggleSprayCollisionOnHolder>(Method("ToggleSprayCollisionOnHolder", typeof(bool)), value);
+                HookEndpointManager.Unmodify(Method("ToggleSprayCollisionOnHolder", typeof(bool)), value);
             }
         }
         public static event ILContext.Manipulator AddSprayPaintLocal
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_AddSprayPaintLocal>(Method("AddSprayPaintLocal", typeof(Vector3), typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("AddSprayPaintLocal", typeof(Vector3), typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_AddSprayPaintLocal>(Method("AddSprayPaintLocal", typeof(Vector3), typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("AddSprayPaintLocal", typeof(Vector3), typeof(Vector3)), value);
             }
         }
         public static event ILContext.Manipulator StartSpraying
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StartSpraying>(Method("StartSpraying"), value);
+                HookEndpointManager.Modify(Method("StartSpraying"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StartSpraying>(Method("StartSpraying"), value);
+                HookEndpointManager.Unmodify(Method("StartSpraying"), value);
             }
         }
         public static event ILContext.Manipulator StopSpraying
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_StopSpraying>(Method("StopSpraying"), value);
+                HookEndpointManager.Modify(Method("StopSpraying"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_StopSpraying>(Method("StopSpraying"), value);
+                HookEndpointManager.Unmodify(Method("StopSpraying"), value);
             }
         }
         public static event ILContext.Manipulator PocketItem
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_PocketItem>(Method("PocketItem"), value);
+                HookEndpointManager.Modify(Method("PocketItem"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_PocketItem>(Method("PocketItem"), value);
+                HookEndpointManager.Unmodify(Method("PocketItem"), value);
             }
         }
         public static event ILContext.Manipulator DiscardItem
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_DiscardItem>(Method("DiscardItem"), value);
+                HookEndpointManager.Modify(Method("DiscardItem"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_DiscardItem>(Method("DiscardItem"), value);
+                HookEndpointManager.Unmodify(Method("DiscardItem"), value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -366,11 +366,11 @@ namespace IL
                 // Finds the parameterless instance constructor, public or not. Type.EmptyTypes
                 // plays the same role as the empty array Method receives. The Instance flag rules
                 // out the static constructor.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_ctor>(typeof(global::SprayPaintItem).GetConstructor(InstanceFlags, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Modify(typeof(global::SprayPaintItem).GetConstructor(InstanceFlags, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_ctor>(typeof(global::SprayPaintItem).GetConstructor(InstanceFlags, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Unmodify(typeof(global::SprayPaintItem).GetConstructor(InstanceFlags, null, Type.EmptyTypes, null), value);
             }
         }
         public static event ILContext.Manipulator __initializeVariables
@@ -379,11 +379,11 @@ namespace IL
             {
                 // This lookup uses instance flags, so the method must be an instance member. The
                 // static lookup would miss it.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___initializeVariables>(Method("__initializeVariables"), value);
+                HookEndpointManager.Modify(Method("__initializeVariables"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___initializeVariables>(Method("__initializeVariables"), value);
+                HookEndpointManager.Unmodify(Method("__initializeVariables"), value);
             }
         }
         public static event ILContext.Manipulator InitializeRPCS_SprayPaintItem
@@ -392,11 +392,11 @@ namespace IL
             {
                 // Looked up with static flags and no parameters. An instance method with the same
                 // name would not match.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook_InitializeRPCS_SprayPaintItem>(StaticMethod("InitializeRPCS_SprayPaintItem"), value);
+                HookEndpointManager.Modify(StaticMethod("InitializeRPCS_SprayPaintItem"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook_InitializeRPCS_SprayPaintItem>(StaticMethod("InitializeRPCS_SprayPaintItem"), value);
+                HookEndpointManager.Unmodify(StaticMethod("InitializeRPCS_SprayPaintItem"), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_1299951927
@@ -406,88 +406,88 @@ namespace IL
                 // The numeric suffix is part of the method name and must match character for
                 // character. The On delegate type carries the same suffix, and the two must stay
                 // paired.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_1299951927>(StaticMethod("__rpc_handler_1299951927", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_1299951927", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_1299951927>(StaticMethod("__rpc_handler_1299951927", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_1299951927", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_1284445210
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_1284445210>(StaticMethod("__rpc_handler_1284445210", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_1284445210", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_1284445210>(StaticMethod("__rpc_handler_1284445210", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_1284445210", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_3462977352
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_3462977352>(StaticMethod("__rpc_handler_3462977352", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_3462977352", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_3462977352>(StaticMethod("__rpc_handler_3462977352", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_3462977352", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_1040528291
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_1040528291>(StaticMethod("__rpc_handler_1040528291", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_1040528291", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_1040528291>(StaticMethod("__rpc_handler_1040528291", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_1040528291", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_3734429847
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_3734429847>(StaticMethod("__rpc_handler_3734429847", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_3734429847", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_3734429847>(StaticMethod("__rpc_handler_3734429847", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_3734429847", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_1393841103
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_1393841103>(StaticMethod("__rpc_handler_1393841103", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_1393841103", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_1393841103>(StaticMethod("__rpc_handler_1393841103", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_1393841103", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_629055349
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_629055349>(StaticMethod("__rpc_handler_629055349", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_629055349", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_629055349>(StaticMethod("__rpc_handler_629055349", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_629055349", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __rpc_handler_3280104832
         {
             add
             {
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___rpc_handler_3280104832>(StaticMethod("__rpc_handler_3280104832", RpcHandlerParameters), value);
+                HookEndpointManager.Modify(StaticMethod("__rpc_handler_3280104832", RpcHandlerParameters), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___rpc_handler_3280104832>(StaticMethod("__rpc_handler_3280104832", RpcHandlerParameters), value);
+                HookEndpointManager.Unmodify(StaticMethod("__rpc_handler_3280104832", RpcHandlerParameters), value);
             }
         }
         public static event ILContext.Manipulator __getTypeName
@@ -497,11 +497,11 @@ namespace IL
                 // Parameterless instance lookup. If this name is declared on a base type and not
                 // overridden here, the public and protected inherited versions can still be found
                 // through this type.
-                HookEndpointManager.Modify<On.SprayPaintItem.hook___getTypeName>(Method("__getTypeName"), value);
+                HookEndpointManager.Modify(Method("__getTypeName"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SprayPaintItem.hook___getTypeName>(Method("__getTypeName"), value);
+                HookEndpointManager.Unmodify(Method("__getTypeName"), value);
             }
         }
     }

@@ -8,14 +8,19 @@ namespace On
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool ak(StartOfRound.aj orig, global::StartOfRound self);
+        public delegate bool aj(global::StartOfRound self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool ag(StartOfRound.af orig, global::StartOfRound self);
+        public delegate bool af(global::StartOfRound self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool ae(StartOfRound.ad orig, global::StartOfRound self);
+        public delegate bool ad(global::StartOfRound self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool am(StartOfRound.al orig, global::StartOfRound self);
+        public delegate bool al(global::StartOfRound self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool ai(StartOfRound.ah orig, global::StartOfRound self);
+        public delegate bool ah(global::StartOfRound self);
         /// <summary>
         /// Every hook_ delegate takes the original method as its first parameter and the instance
         /// as its second, and the rest follow the original's order. A handler that returns without

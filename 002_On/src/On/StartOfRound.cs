@@ -14,13 +14,11 @@ namespace On {
         /// NetworkBehaviour. A hook that needs members of the game's round controller must cast
         /// target to global::StartOfRound itself.
         /// </summary>
-        public delegate void orig___rpc_handler_3953483456(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         /// <summary>
         /// A hook receives orig as its first argument. Calling orig(target, reader, rpcParams) runs
         /// the game's handler, so code placed before or after that call runs before or after it. A
         /// hook that never calls orig replaces the handler for that message.
         /// </summary>
-        public delegate void hook___rpc_handler_3953483456(orig___rpc_handler_3953483456 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         /// <summary>
         /// This event has custom accessors and no backing field. Callers can only use += and -= on
         /// it, and it cannot be raised or tested for null from here. Subscribing installs a hook
@@ -42,13 +40,11 @@ namespace On {
         /// name. If a block is copied and only the event name is edited, the hook still attaches to
         /// whichever method the string names.
         /// </summary>
-        public delegate void orig___rpc_handler_418581783(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         /// <summary>
         /// Every handler has its own hook delegate type even though all the signatures are
         /// identical. A method group converts to any of them, but a variable typed as one hook
         /// delegate cannot be passed to another handler's event without creating a new delegate.
         /// </summary>
-        public delegate void hook___rpc_handler_418581783(orig___rpc_handler_418581783 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         /// <summary>
         /// Because the target method is static, a hook added here sees every call to this handler,
         /// whichever object is passed as target. Any filtering by object has to happen inside the
@@ -65,8 +61,6 @@ namespace On {
         /// Nothing in this file catches exceptions. An exception thrown by a hook, or by orig
         /// called from a hook, leaves the hook and reaches whatever called the handler.
         /// </summary>
-        public delegate void orig___rpc_handler_3380566632(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_3380566632(orig___rpc_handler_3380566632 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_3380566632 __rpc_handler_3380566632 {
             // Nothing in this file records whether a hook was added. Calling -= with a delegate
             // that was never added still performs the lookup and hands the request to
@@ -78,8 +72,6 @@ namespace On {
         /// reader and rpcParams are passed on to orig exactly as the hook received them. A hook
         /// that passes different values changes what the game's handler receives.
         /// </summary>
-        public delegate void orig___rpc_handler_1076853239(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1076853239(orig___rpc_handler_1076853239 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1076853239 __rpc_handler_1076853239 {
             // typeof(global::Unity.Netcode.FastBufferReader) must name the same type the game's
             // handler declares. A reader type from another assembly with the same name would not
@@ -91,8 +83,6 @@ namespace On {
         /// The numeric suffix is part of the game method's name and must be copied exactly. The
         /// event, both delegates and the string all repeat it, and they must stay in step.
         /// </summary>
-        public delegate void orig___rpc_handler_1846610026(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1846610026(orig___rpc_handler_1846610026 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1846610026 __rpc_handler_1846610026 {
             // These members are generated per handler. To cover another handler, add a matching
             // block rather than reusing one, since each event is tied to the single method named
@@ -105,8 +95,6 @@ namespace On {
         /// only ways to affect the outcome are the arguments it passes to orig and whether it calls
         /// orig at all.
         /// </summary>
-        public delegate void orig___rpc_handler_2369901769(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_2369901769(orig___rpc_handler_2369901769 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_2369901769 __rpc_handler_2369901769 {
             // The add accessor passes value straight to HookEndpointManager.Add without checking
             // it here. Whatever the library does with a null delegate applies unchanged.
@@ -117,8 +105,6 @@ namespace On {
         /// Every block in this class has the same shape. Code written against one handler works
         /// against another once the delegate types and the event name are swapped.
         /// </summary>
-        public delegate void orig___rpc_handler_475465488(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_475465488(orig___rpc_handler_475465488 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_475465488 __rpc_handler_475465488 {
             // If the game's handler is missing at run time, the failure shows up on +=, not when
             // the add-on is compiled.
@@ -129,8 +115,6 @@ namespace On {
         /// A hook may call orig more than once. Each call runs the game's handler again with the
         /// arguments passed in that call.
         /// </summary>
-        public delegate void orig___rpc_handler_886676601(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_886676601(orig___rpc_handler_886676601 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_886676601 __rpc_handler_886676601 {
             // Since the class is static, hooks attached here belong to no instance. They stay in
             // place until removed with -=, whichever add-on object added them.
@@ -142,104 +126,72 @@ namespace On {
         /// HookEndpointManager.Add is generic over this delegate type, so the type, not the
         /// parameter names, is what is checked.
         /// </summary>
-        public delegate void orig___rpc_handler_682230258(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_682230258(orig___rpc_handler_682230258 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_682230258 __rpc_handler_682230258 {
             // Only the method name and parameter types select the target. The return type is not
             // part of the lookup.
             add => HookEndpointManager.Add<hook___rpc_handler_682230258>(typeof(global::StartOfRound).GetMethod("__rpc_handler_682230258", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_682230258>(typeof(global::StartOfRound).GetMethod("__rpc_handler_682230258", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_1613265729(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1613265729(orig___rpc_handler_1613265729 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1613265729 __rpc_handler_1613265729 {
             // In the Type array, global:: keeps the Unity.Netcode names bound to the library even
             // if a nested type with a clashing name is added to this class.
             add => HookEndpointManager.Add<hook___rpc_handler_1613265729>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1613265729", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_1613265729>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1613265729", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_744998938(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_744998938(orig___rpc_handler_744998938 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_744998938 __rpc_handler_744998938 {
             // The handler is looked up on global::StartOfRound only. A method with the same name
             // declared on a base type would not be found by this call.
             add => HookEndpointManager.Add<hook___rpc_handler_744998938>(typeof(global::StartOfRound).GetMethod("__rpc_handler_744998938", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_744998938>(typeof(global::StartOfRound).GetMethod("__rpc_handler_744998938", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_1450473930(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1450473930(orig___rpc_handler_1450473930 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1450473930 __rpc_handler_1450473930 {
             add => HookEndpointManager.Add<hook___rpc_handler_1450473930>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1450473930", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_1450473930>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1450473930", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_1089447320(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1089447320(orig___rpc_handler_1089447320 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1089447320 __rpc_handler_1089447320 {
             add => HookEndpointManager.Add<hook___rpc_handler_1089447320>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1089447320", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_1089447320>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1089447320", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_2028434619(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_2028434619(orig___rpc_handler_2028434619 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_2028434619 __rpc_handler_2028434619 {
             add => HookEndpointManager.Add<hook___rpc_handler_2028434619>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2028434619", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_2028434619>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2028434619", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_794862467(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_794862467(orig___rpc_handler_794862467 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_794862467 __rpc_handler_794862467 {
             add => HookEndpointManager.Add<hook___rpc_handler_794862467>(typeof(global::StartOfRound).GetMethod("__rpc_handler_794862467", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_794862467>(typeof(global::StartOfRound).GetMethod("__rpc_handler_794862467", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_2659636069(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_2659636069(orig___rpc_handler_2659636069 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_2659636069 __rpc_handler_2659636069 {
             add => HookEndpointManager.Add<hook___rpc_handler_2659636069>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2659636069", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_2659636069>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2659636069", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_1043433721(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1043433721(orig___rpc_handler_1043433721 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1043433721 __rpc_handler_1043433721 {
             add => HookEndpointManager.Add<hook___rpc_handler_1043433721>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1043433721", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_1043433721>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1043433721", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_1482204640(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1482204640(orig___rpc_handler_1482204640 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1482204640 __rpc_handler_1482204640 {
             add => HookEndpointManager.Add<hook___rpc_handler_1482204640>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1482204640", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_1482204640>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1482204640", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_2721053021(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_2721053021(orig___rpc_handler_2721053021 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_2721053021 __rpc_handler_2721053021 {
             add => HookEndpointManager.Add<hook___rpc_handler_2721053021>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2721053021", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_2721053021>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2721053021", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_1068504982(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_1068504982(orig___rpc_handler_1068504982 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_1068504982 __rpc_handler_1068504982 {
             add => HookEndpointManager.Add<hook___rpc_handler_1068504982>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1068504982", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_1068504982>(typeof(global::StartOfRound).GetMethod("__rpc_handler_1068504982", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_2441193238(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_2441193238(orig___rpc_handler_2441193238 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_2441193238 __rpc_handler_2441193238 {
             add => HookEndpointManager.Add<hook___rpc_handler_2441193238>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2441193238", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_2441193238>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2441193238", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_907290724(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_907290724(orig___rpc_handler_907290724 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_907290724 __rpc_handler_907290724 {
             add => HookEndpointManager.Add<hook___rpc_handler_907290724>(typeof(global::StartOfRound).GetMethod("__rpc_handler_907290724", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_907290724>(typeof(global::StartOfRound).GetMethod("__rpc_handler_907290724", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_3083945322(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_3083945322(orig___rpc_handler_3083945322 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_3083945322 __rpc_handler_3083945322 {
             add => HookEndpointManager.Add<hook___rpc_handler_3083945322>(typeof(global::StartOfRound).GetMethod("__rpc_handler_3083945322", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_3083945322>(typeof(global::StartOfRound).GetMethod("__rpc_handler_3083945322", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
         }
-        public delegate void orig___rpc_handler_2578118202(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        public delegate void hook___rpc_handler_2578118202(orig___rpc_handler_2578118202 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
         public static event hook___rpc_handler_2578118202 __rpc_handler_2578118202 {
             add => HookEndpointManager.Add<hook___rpc_handler_2578118202>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2578118202", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);
             remove => HookEndpointManager.Remove<hook___rpc_handler_2578118202>(typeof(global::StartOfRound).GetMethod("__rpc_handler_2578118202", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams), }, null), value);

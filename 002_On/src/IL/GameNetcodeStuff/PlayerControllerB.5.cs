@@ -13,7 +13,7 @@ namespace IL.GameNetcodeStuff;
 /// global:: prefix on the game type is required. Inside this namespace,
 /// GameNetcodeStuff.PlayerControllerB would bind to this static class instead.
 /// </summary>
-public static class PlayerControllerB
+public static partial class PlayerControllerB
 {
 
 	/// <summary>

@@ -9,7 +9,7 @@ namespace IL.GameNetcodeStuff
     /// unqualified GameNetcodeStuff.PlayerControllerB would resolve to this static class instead of
     /// the game type.
     /// </summary>
-    public static class PlayerControllerB
+    public static partial class PlayerControllerB
     {
         /// <summary>
         /// Lets you manipulate the IL code of <see cref="global::GameNetcodeStuff.PlayerControllerB.PlayerIsHearingOthersThroughWalkieTalkie"/>.

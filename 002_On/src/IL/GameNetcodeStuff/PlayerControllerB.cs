@@ -10,7 +10,7 @@ namespace IL.GameNetcodeStuff;
 /// target. The class holds no state. Each accessor reflects on the target again, every time it
 /// runs.
 /// </summary>
-public static class PlayerControllerB
+public static partial class PlayerControllerB
 {
 	/// <summary>
 	/// Custom add and remove accessors leave this event without a backing field. It cannot be

@@ -70,9 +70,11 @@ namespace On.GameNetcodeStuff {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsFoolproof(orig_IsFoolproof orig, global::GameNetcodeStuff.PlayerControllerB self);
+        public delegate bool orig_IsFoolproof(global::GameNetcodeStuff.PlayerControllerB self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsLifeProtector(orig_IsLifeProtector orig, global::GameNetcodeStuff.PlayerControllerB self);
+        public delegate bool orig_IsLifeProtector(global::GameNetcodeStuff.PlayerControllerB self);
 
         /// <summary>
         /// The CallbackContext arrives by value. Passing a different context to orig changes what

@@ -170,5 +170,7 @@ namespace On.GameNetcodeStuff
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_waitToEndOfFrameToDiscard(orig_waitToEndOfFrameToDiscard orig, global::GameNetcodeStuff.PlayerControllerB self);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool au(global::GameNetcodeStuff.PlayerControllerB self);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool ar(global::GameNetcodeStuff.PlayerControllerB self);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool at(ar orig, global::GameNetcodeStuff.PlayerControllerB self);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool av(au orig, global::GameNetcodeStuff.PlayerControllerB self);
     }
 }
