@@ -5,6 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using static MonoMod.Cil.ILContext;
 namespace IL.Steamworks
 {
+	using System = global::System;
 	public static partial class ISteamFriends
 	{
 		/// <summary>

@@ -4,6 +4,7 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 namespace IL.Steamworks {
+    using System = global::System;
     /// <summary>
     /// IL-level counterparts of the On hooks, editing the body of each target method instead of
     /// wrapping the call; each event targets the same MethodBase as its On twin.

@@ -2,6 +2,7 @@ using MonoMod.Cil;
 using System;
 
 namespace IL.Steamworks {
+    using System = global::System;
     /// <summary>
     /// These events rewrite the IL of the same members instead of wrapping them; each is keyed by
     /// the matching On hook delegate type so both kinds of change apply to one method.

@@ -13,7 +13,7 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator RequestFriendRichPresence {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_RequestFriendRichPresence>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("RequestFriendRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("RequestFriendRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
@@ -21,7 +21,7 @@ namespace IL.Steamworks {
 			// Unmodify undoes only a manipulator that was added before, so pass the same delegate
 			// instance that was given to add. A fresh lambda with the same body will not match.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_RequestFriendRichPresence>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("RequestFriendRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("RequestFriendRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
@@ -33,12 +33,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _InviteUserToGame {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__InviteUserToGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__InviteUserToGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 		}
@@ -49,12 +49,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator InviteUserToGame {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_InviteUserToGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_InviteUserToGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("InviteUserToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 		}
@@ -126,24 +126,24 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _GetFriendCoplayTime {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__GetFriendCoplayTime>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__GetFriendCoplayTime>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator GetFriendCoplayTime {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_GetFriendCoplayTime>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_GetFriendCoplayTime>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
@@ -154,24 +154,24 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _GetFriendCoplayGame {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__GetFriendCoplayGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__GetFriendCoplayGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator GetFriendCoplayGame {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_GetFriendCoplayGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_GetFriendCoplayGame>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendCoplayGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
@@ -182,48 +182,48 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _JoinClanChatRoom {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__JoinClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__JoinClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator JoinClanChatRoom {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_JoinClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_JoinClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("JoinClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator _LeaveClanChatRoom {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__LeaveClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__LeaveClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator LeaveClanChatRoom {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_LeaveClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_LeaveClanChatRoom>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("LeaveClanChatRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
@@ -234,24 +234,24 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _GetClanChatMemberCount {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__GetClanChatMemberCount>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__GetClanChatMemberCount>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator GetClanChatMemberCount {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_GetClanChatMemberCount>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_GetClanChatMemberCount>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMemberCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
@@ -262,12 +262,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _GetChatMemberByIndex {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__GetChatMemberByIndex>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(int) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(int) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__GetChatMemberByIndex>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(int) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(int) }, null),
 				value
 			);
 		}
@@ -278,12 +278,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator GetChatMemberByIndex {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_GetChatMemberByIndex>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(int) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(int) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_GetChatMemberByIndex>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(int) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetChatMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(int) }, null),
 				value
 			);
 		}
@@ -294,24 +294,24 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _SendClanChatMessage {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__SendClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__SendClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 		}
 
 		public static event ILContext.Manipulator SendClanChatMessage {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_SendClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_SendClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(string) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("SendClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(string) }, null),
 				value
 			);
 		}
@@ -323,12 +323,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _GetClanChatMessage {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__GetClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__GetClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null),
 				value
 			);
 		}
@@ -340,12 +340,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator GetClanChatMessage {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_GetClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_GetClanChatMessage>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("GetClanChatMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(int), typeof(nint), typeof(int), typeof(ChatEntryType).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null),
 				value
 			);
 		}
@@ -356,12 +356,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator _IsClanChatAdmin {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook__IsClanChatAdmin>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook__IsClanChatAdmin>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(SteamId), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(nint), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}
@@ -371,12 +371,12 @@ namespace IL.Steamworks {
 		/// </summary>
 		public static event ILContext.Manipulator IsClanChatAdmin {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamFriends.hook_IsClanChatAdmin>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamFriends.hook_IsClanChatAdmin>(
-				typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SteamId), typeof(SteamId) }, null),
+				typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanChatAdmin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null),
 				value
 			);
 		}

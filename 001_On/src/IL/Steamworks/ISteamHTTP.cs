@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using Target = Steamworks.ISteamHTTP;
-using Hooks = On.Steamworks.ISteamHTTP;
 using HTTPMethod = Steamworks.HTTPMethod;
 using HTTPRequestHandle = Steamworks.Data.HTTPRequestHandle;
 using HTTPCookieContainerHandle = Steamworks.Data.HTTPCookieContainerHandle;
@@ -71,8 +70,8 @@ namespace IL.Steamworks
 		{
 			// The type argument names the On-hook delegate type generated for the same target. If
 			// one side of the pair is edited, the other must change with it.
-			add { HookEndpointManager.Modify<Hooks.hook_ctor>( Constructor( typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_ctor>( Constructor( typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify( Constructor( typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify( Constructor( typeof( bool ) ), value ); }
 		}
 
 		/// <summary>
@@ -83,26 +82,26 @@ namespace IL.Steamworks
 		{
 			// The bare name expands to an empty Type array through params, not to a lookup by name
 			// alone.
-			add { HookEndpointManager.Modify<Hooks.hook_SteamAPI_SteamHTTP_v003>( StaticMethod( "SteamAPI_SteamHTTP_v003" ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SteamAPI_SteamHTTP_v003>( StaticMethod( "SteamAPI_SteamHTTP_v003" ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "SteamAPI_SteamHTTP_v003" ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "SteamAPI_SteamHTTP_v003" ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetUserInterfacePointer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetUserInterfacePointer>( InstanceMethod( "GetUserInterfacePointer" ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetUserInterfacePointer>( InstanceMethod( "GetUserInterfacePointer" ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetUserInterfacePointer" ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetUserInterfacePointer" ), value ); }
 		}
 
 		public static event ILContext.Manipulator SteamAPI_SteamGameServerHTTP_v003
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SteamAPI_SteamGameServerHTTP_v003>( StaticMethod( "SteamAPI_SteamGameServerHTTP_v003" ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SteamAPI_SteamGameServerHTTP_v003>( StaticMethod( "SteamAPI_SteamGameServerHTTP_v003" ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "SteamAPI_SteamGameServerHTTP_v003" ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "SteamAPI_SteamGameServerHTTP_v003" ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetServerInterfacePointer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetServerInterfacePointer>( InstanceMethod( "GetServerInterfacePointer" ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetServerInterfacePointer>( InstanceMethod( "GetServerInterfacePointer" ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetServerInterfacePointer" ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetServerInterfacePointer" ), value ); }
 		}
 
 		/// <summary>
@@ -115,62 +114,62 @@ namespace IL.Steamworks
 		{
 			// HTTPMethod and string must stay in this order. Reflection matches parameter
 			// positions, not just the set of types.
-			add { HookEndpointManager.Modify<Hooks.hook__CreateHTTPRequest>( StaticMethod( "_CreateHTTPRequest", typeof( IntPtr ), typeof( HTTPMethod ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__CreateHTTPRequest>( StaticMethod( "_CreateHTTPRequest", typeof( IntPtr ), typeof( HTTPMethod ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_CreateHTTPRequest", typeof( IntPtr ), typeof( HTTPMethod ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_CreateHTTPRequest", typeof( IntPtr ), typeof( HTTPMethod ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator CreateHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_CreateHTTPRequest>( InstanceMethod( "CreateHTTPRequest", typeof( HTTPMethod ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_CreateHTTPRequest>( InstanceMethod( "CreateHTTPRequest", typeof( HTTPMethod ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "CreateHTTPRequest", typeof( HTTPMethod ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "CreateHTTPRequest", typeof( HTTPMethod ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator _SetHTTPRequestContextValue
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestContextValue>( StaticMethod( "_SetHTTPRequestContextValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestContextValue>( StaticMethod( "_SetHTTPRequestContextValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestContextValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestContextValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestContextValue
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestContextValue>( InstanceMethod( "SetHTTPRequestContextValue", typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestContextValue>( InstanceMethod( "SetHTTPRequestContextValue", typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestContextValue", typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestContextValue", typeof( HTTPRequestHandle ), typeof( ulong ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator _SetHTTPRequestNetworkActivityTimeout
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestNetworkActivityTimeout>( StaticMethod( "_SetHTTPRequestNetworkActivityTimeout", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestNetworkActivityTimeout>( StaticMethod( "_SetHTTPRequestNetworkActivityTimeout", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestNetworkActivityTimeout", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestNetworkActivityTimeout", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestNetworkActivityTimeout
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestNetworkActivityTimeout>( InstanceMethod( "SetHTTPRequestNetworkActivityTimeout", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestNetworkActivityTimeout>( InstanceMethod( "SetHTTPRequestNetworkActivityTimeout", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestNetworkActivityTimeout", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestNetworkActivityTimeout", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator _SetHTTPRequestHeaderValue
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestHeaderValue>( StaticMethod( "_SetHTTPRequestHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestHeaderValue>( StaticMethod( "_SetHTTPRequestHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestHeaderValue
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestHeaderValue>( InstanceMethod( "SetHTTPRequestHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestHeaderValue>( InstanceMethod( "SetHTTPRequestHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator _SetHTTPRequestGetOrPostParameter
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestGetOrPostParameter>( StaticMethod( "_SetHTTPRequestGetOrPostParameter", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestGetOrPostParameter>( StaticMethod( "_SetHTTPRequestGetOrPostParameter", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestGetOrPostParameter", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestGetOrPostParameter", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestGetOrPostParameter
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestGetOrPostParameter>( InstanceMethod( "SetHTTPRequestGetOrPostParameter", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestGetOrPostParameter>( InstanceMethod( "SetHTTPRequestGetOrPostParameter", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestGetOrPostParameter", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestGetOrPostParameter", typeof( HTTPRequestHandle ), typeof( string ), typeof( string ) ), value ); }
 		}
 
 		/// <summary>
@@ -179,14 +178,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SendHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SendHTTPRequest>( StaticMethod( "_SendHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SendHTTPRequest>( StaticMethod( "_SendHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SendHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SendHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
 		}
 
 		public static event ILContext.Manipulator SendHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SendHTTPRequest>( InstanceMethod( "SendHTTPRequest", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SendHTTPRequest>( InstanceMethod( "SendHTTPRequest", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SendHTTPRequest", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SendHTTPRequest", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
 		}
 
 		/// <summary>
@@ -194,14 +193,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SendHTTPRequestAndStreamResponse
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SendHTTPRequestAndStreamResponse>( StaticMethod( "_SendHTTPRequestAndStreamResponse", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SendHTTPRequestAndStreamResponse>( StaticMethod( "_SendHTTPRequestAndStreamResponse", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SendHTTPRequestAndStreamResponse", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SendHTTPRequestAndStreamResponse", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
 		}
 
 		public static event ILContext.Manipulator SendHTTPRequestAndStreamResponse
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SendHTTPRequestAndStreamResponse>( InstanceMethod( "SendHTTPRequestAndStreamResponse", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SendHTTPRequestAndStreamResponse>( InstanceMethod( "SendHTTPRequestAndStreamResponse", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SendHTTPRequestAndStreamResponse", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SendHTTPRequestAndStreamResponse", typeof( HTTPRequestHandle ), typeof( SteamAPICall_t ).MakeByRefType() ), value ); }
 		}
 
 		/// <summary>
@@ -210,26 +209,26 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _DeferHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__DeferHTTPRequest>( StaticMethod( "_DeferHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__DeferHTTPRequest>( StaticMethod( "_DeferHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_DeferHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_DeferHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator DeferHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_DeferHTTPRequest>( InstanceMethod( "DeferHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_DeferHTTPRequest>( InstanceMethod( "DeferHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "DeferHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "DeferHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator _PrioritizeHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__PrioritizeHTTPRequest>( StaticMethod( "_PrioritizeHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__PrioritizeHTTPRequest>( StaticMethod( "_PrioritizeHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_PrioritizeHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_PrioritizeHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator PrioritizeHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_PrioritizeHTTPRequest>( InstanceMethod( "PrioritizeHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_PrioritizeHTTPRequest>( InstanceMethod( "PrioritizeHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "PrioritizeHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "PrioritizeHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
 		}
 
 		/// <summary>
@@ -238,14 +237,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPResponseHeaderSize
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPResponseHeaderSize>( StaticMethod( "_GetHTTPResponseHeaderSize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPResponseHeaderSize>( StaticMethod( "_GetHTTPResponseHeaderSize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPResponseHeaderSize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPResponseHeaderSize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPResponseHeaderSize
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPResponseHeaderSize>( InstanceMethod( "GetHTTPResponseHeaderSize", typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPResponseHeaderSize>( InstanceMethod( "GetHTTPResponseHeaderSize", typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPResponseHeaderSize", typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPResponseHeaderSize", typeof( HTTPRequestHandle ), typeof( string ), typeof( uint ).MakeByRefType() ), value ); }
 		}
 
 		/// <summary>
@@ -254,14 +253,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPResponseHeaderValue
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPResponseHeaderValue>( StaticMethod( "_GetHTTPResponseHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPResponseHeaderValue>( StaticMethod( "_GetHTTPResponseHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPResponseHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPResponseHeaderValue", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPResponseHeaderValue
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPResponseHeaderValue>( InstanceMethod( "GetHTTPResponseHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPResponseHeaderValue>( InstanceMethod( "GetHTTPResponseHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPResponseHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPResponseHeaderValue", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
 		}
 
 		/// <summary>
@@ -269,14 +268,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPResponseBodySize
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPResponseBodySize>( StaticMethod( "_GetHTTPResponseBodySize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPResponseBodySize>( StaticMethod( "_GetHTTPResponseBodySize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPResponseBodySize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPResponseBodySize", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPResponseBodySize
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPResponseBodySize>( InstanceMethod( "GetHTTPResponseBodySize", typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPResponseBodySize>( InstanceMethod( "GetHTTPResponseBodySize", typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPResponseBodySize", typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPResponseBodySize", typeof( HTTPRequestHandle ), typeof( uint ).MakeByRefType() ), value ); }
 		}
 
 		/// <summary>
@@ -284,14 +283,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPResponseBodyData
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPResponseBodyData>( StaticMethod( "_GetHTTPResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPResponseBodyData>( StaticMethod( "_GetHTTPResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPResponseBodyData
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPResponseBodyData>( InstanceMethod( "GetHTTPResponseBodyData", typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPResponseBodyData>( InstanceMethod( "GetHTTPResponseBodyData", typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPResponseBodyData", typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPResponseBodyData", typeof( HTTPRequestHandle ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
 		}
 
 		/// <summary>
@@ -300,14 +299,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPStreamingResponseBodyData
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPStreamingResponseBodyData>( StaticMethod( "_GetHTTPStreamingResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPStreamingResponseBodyData>( StaticMethod( "_GetHTTPStreamingResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPStreamingResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPStreamingResponseBodyData", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPStreamingResponseBodyData
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPStreamingResponseBodyData>( InstanceMethod( "GetHTTPStreamingResponseBodyData", typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPStreamingResponseBodyData>( InstanceMethod( "GetHTTPStreamingResponseBodyData", typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPStreamingResponseBodyData", typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPStreamingResponseBodyData", typeof( HTTPRequestHandle ), typeof( uint ), typeof( byte ).MakeByRefType(), typeof( uint ) ), value ); }
 		}
 
 		/// <summary>
@@ -316,14 +315,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _ReleaseHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__ReleaseHTTPRequest>( StaticMethod( "_ReleaseHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__ReleaseHTTPRequest>( StaticMethod( "_ReleaseHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_ReleaseHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_ReleaseHTTPRequest", typeof( IntPtr ), typeof( HTTPRequestHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator ReleaseHTTPRequest
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_ReleaseHTTPRequest>( InstanceMethod( "ReleaseHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_ReleaseHTTPRequest>( InstanceMethod( "ReleaseHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "ReleaseHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "ReleaseHTTPRequest", typeof( HTTPRequestHandle ) ), value ); }
 		}
 
 		/// <summary>
@@ -331,14 +330,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPDownloadProgressPct
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPDownloadProgressPct>( StaticMethod( "_GetHTTPDownloadProgressPct", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPDownloadProgressPct>( StaticMethod( "_GetHTTPDownloadProgressPct", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPDownloadProgressPct", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPDownloadProgressPct", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPDownloadProgressPct
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPDownloadProgressPct>( InstanceMethod( "GetHTTPDownloadProgressPct", typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPDownloadProgressPct>( InstanceMethod( "GetHTTPDownloadProgressPct", typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPDownloadProgressPct", typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPDownloadProgressPct", typeof( HTTPRequestHandle ), typeof( float ).MakeByRefType() ), value ); }
 		}
 
 		/// <summary>
@@ -347,14 +346,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SetHTTPRequestRawPostBody
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestRawPostBody>( StaticMethod( "_SetHTTPRequestRawPostBody", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestRawPostBody>( StaticMethod( "_SetHTTPRequestRawPostBody", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestRawPostBody", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestRawPostBody", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestRawPostBody
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestRawPostBody>( InstanceMethod( "SetHTTPRequestRawPostBody", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestRawPostBody>( InstanceMethod( "SetHTTPRequestRawPostBody", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestRawPostBody", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestRawPostBody", typeof( HTTPRequestHandle ), typeof( string ), typeof( byte[] ), typeof( uint ) ), value ); }
 		}
 
 		/// <summary>
@@ -363,14 +362,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _CreateCookieContainer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__CreateCookieContainer>( StaticMethod( "_CreateCookieContainer", typeof( IntPtr ), typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__CreateCookieContainer>( StaticMethod( "_CreateCookieContainer", typeof( IntPtr ), typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_CreateCookieContainer", typeof( IntPtr ), typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_CreateCookieContainer", typeof( IntPtr ), typeof( bool ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator CreateCookieContainer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_CreateCookieContainer>( InstanceMethod( "CreateCookieContainer", typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_CreateCookieContainer>( InstanceMethod( "CreateCookieContainer", typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "CreateCookieContainer", typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "CreateCookieContainer", typeof( bool ) ), value ); }
 		}
 
 		/// <summary>
@@ -379,14 +378,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _ReleaseCookieContainer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__ReleaseCookieContainer>( StaticMethod( "_ReleaseCookieContainer", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__ReleaseCookieContainer>( StaticMethod( "_ReleaseCookieContainer", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_ReleaseCookieContainer", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_ReleaseCookieContainer", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator ReleaseCookieContainer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_ReleaseCookieContainer>( InstanceMethod( "ReleaseCookieContainer", typeof( HTTPCookieContainerHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_ReleaseCookieContainer>( InstanceMethod( "ReleaseCookieContainer", typeof( HTTPCookieContainerHandle ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "ReleaseCookieContainer", typeof( HTTPCookieContainerHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "ReleaseCookieContainer", typeof( HTTPCookieContainerHandle ) ), value ); }
 		}
 
 		/// <summary>
@@ -395,14 +394,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SetCookie
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetCookie>( StaticMethod( "_SetCookie", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetCookie>( StaticMethod( "_SetCookie", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetCookie", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetCookie", typeof( IntPtr ), typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetCookie
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetCookie>( InstanceMethod( "SetCookie", typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetCookie>( InstanceMethod( "SetCookie", typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetCookie", typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetCookie", typeof( HTTPCookieContainerHandle ), typeof( string ), typeof( string ), typeof( string ) ), value ); }
 		}
 
 		/// <summary>
@@ -411,26 +410,26 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SetHTTPRequestCookieContainer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestCookieContainer>( StaticMethod( "_SetHTTPRequestCookieContainer", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestCookieContainer>( StaticMethod( "_SetHTTPRequestCookieContainer", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestCookieContainer", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestCookieContainer", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestCookieContainer
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestCookieContainer>( InstanceMethod( "SetHTTPRequestCookieContainer", typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestCookieContainer>( InstanceMethod( "SetHTTPRequestCookieContainer", typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestCookieContainer", typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestCookieContainer", typeof( HTTPRequestHandle ), typeof( HTTPCookieContainerHandle ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator _SetHTTPRequestUserAgentInfo
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestUserAgentInfo>( StaticMethod( "_SetHTTPRequestUserAgentInfo", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestUserAgentInfo>( StaticMethod( "_SetHTTPRequestUserAgentInfo", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestUserAgentInfo", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestUserAgentInfo", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestUserAgentInfo
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestUserAgentInfo>( InstanceMethod( "SetHTTPRequestUserAgentInfo", typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestUserAgentInfo>( InstanceMethod( "SetHTTPRequestUserAgentInfo", typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestUserAgentInfo", typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestUserAgentInfo", typeof( HTTPRequestHandle ), typeof( string ) ), value ); }
 		}
 
 		/// <summary>
@@ -438,14 +437,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SetHTTPRequestRequiresVerifiedCertificate
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestRequiresVerifiedCertificate>( StaticMethod( "_SetHTTPRequestRequiresVerifiedCertificate", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestRequiresVerifiedCertificate>( StaticMethod( "_SetHTTPRequestRequiresVerifiedCertificate", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestRequiresVerifiedCertificate", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestRequiresVerifiedCertificate", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestRequiresVerifiedCertificate
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestRequiresVerifiedCertificate>( InstanceMethod( "SetHTTPRequestRequiresVerifiedCertificate", typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestRequiresVerifiedCertificate>( InstanceMethod( "SetHTTPRequestRequiresVerifiedCertificate", typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestRequiresVerifiedCertificate", typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestRequiresVerifiedCertificate", typeof( HTTPRequestHandle ), typeof( bool ) ), value ); }
 		}
 
 		/// <summary>
@@ -454,14 +453,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _SetHTTPRequestAbsoluteTimeoutMS
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__SetHTTPRequestAbsoluteTimeoutMS>( StaticMethod( "_SetHTTPRequestAbsoluteTimeoutMS", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__SetHTTPRequestAbsoluteTimeoutMS>( StaticMethod( "_SetHTTPRequestAbsoluteTimeoutMS", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_SetHTTPRequestAbsoluteTimeoutMS", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_SetHTTPRequestAbsoluteTimeoutMS", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetHTTPRequestAbsoluteTimeoutMS
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetHTTPRequestAbsoluteTimeoutMS>( InstanceMethod( "SetHTTPRequestAbsoluteTimeoutMS", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetHTTPRequestAbsoluteTimeoutMS>( InstanceMethod( "SetHTTPRequestAbsoluteTimeoutMS", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "SetHTTPRequestAbsoluteTimeoutMS", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "SetHTTPRequestAbsoluteTimeoutMS", typeof( HTTPRequestHandle ), typeof( uint ) ), value ); }
 		}
 
 		/// <summary>
@@ -470,14 +469,14 @@ namespace IL.Steamworks
 		/// </summary>
 		public static event ILContext.Manipulator _GetHTTPRequestWasTimedOut
 		{
-			add { HookEndpointManager.Modify<Hooks.hook__GetHTTPRequestWasTimedOut>( StaticMethod( "_GetHTTPRequestWasTimedOut", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook__GetHTTPRequestWasTimedOut>( StaticMethod( "_GetHTTPRequestWasTimedOut", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( StaticMethod( "_GetHTTPRequestWasTimedOut", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( StaticMethod( "_GetHTTPRequestWasTimedOut", typeof( IntPtr ), typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetHTTPRequestWasTimedOut
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetHTTPRequestWasTimedOut>( InstanceMethod( "GetHTTPRequestWasTimedOut", typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetHTTPRequestWasTimedOut>( InstanceMethod( "GetHTTPRequestWasTimedOut", typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
+			add { HookEndpointManager.Modify( InstanceMethod( "GetHTTPRequestWasTimedOut", typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
+			remove { HookEndpointManager.Unmodify( InstanceMethod( "GetHTTPRequestWasTimedOut", typeof( HTTPRequestHandle ), typeof( bool ).MakeByRefType() ), value ); }
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace IL.Steamworks
 				// This uses GetConstructor rather than GetMethod. The constructor is an instance
 				// member, so Instance is required here even though the event itself is static. The
 				// single bool in the type list selects the constructor taking one bool.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_ctor>(typeof(global::Steamworks.ISteamInventory).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -35,7 +35,7 @@ namespace IL.Steamworks
 				// The lookup repeats the constructor signature from the add accessor. Changing one
 				// without the other would remove from a different constructor than the one
 				// modified.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_ctor>(typeof(global::Steamworks.ISteamInventory).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -53,14 +53,14 @@ namespace IL.Steamworks
 				// This method is static, so BindingFlags.Static is used. With Instance the lookup
 				// would skip it and return null. The empty type array asks for the parameterless
 				// overload; passing null instead would throw ArgumentNullException.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SteamAPI_SteamInventory_v003>(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SteamAPI_SteamInventory_v003>(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -77,14 +77,14 @@ namespace IL.Steamworks
 			{
 				// Instance with an empty type list matches only the parameterless
 				// GetUserInterfacePointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -101,14 +101,14 @@ namespace IL.Steamworks
 			{
 				// Static flags with an empty type array select the parameterless static
 				// SteamAPI_SteamGameServerInventory_v003.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SteamAPI_SteamGameServerInventory_v003>(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamGameServerInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamGameServerInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SteamAPI_SteamGameServerInventory_v003>(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamGameServerInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SteamAPI_SteamGameServerInventory_v003", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -120,14 +120,14 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flags with no parameters select GetServerInterfacePointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetServerInterfacePointer>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetServerInterfacePointer>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -144,7 +144,7 @@ namespace IL.Steamworks
 			add
 			{
 				// The first type is IntPtr, and the result handle goes by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetResultStatus>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
@@ -152,7 +152,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetResultStatus>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
@@ -170,14 +170,14 @@ namespace IL.Steamworks
 			{
 				// This is the instance form, so the IntPtr is dropped and Instance replaces Static
 				// in the flags.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetResultStatus>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultStatus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultStatus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetResultStatus>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultStatus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultStatus", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
 				}, null), value);
@@ -191,7 +191,7 @@ namespace IL.Steamworks
 				// _GetResultItems takes its count by reference, so the last type is uint made
 				// by-ref. Plain typeof(uint) would not match a ref or out parameter, and GetMethod
 				// would return null. The details array goes by value, so it has no MakeByRefType.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetResultItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -203,7 +203,7 @@ namespace IL.Steamworks
 			{
 				// The removal lookup repeats the by-ref uint. Dropping MakeByRefType here alone
 				// would leave the rewriter attached.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetResultItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -219,7 +219,7 @@ namespace IL.Steamworks
 			{
 				// The instance GetResultItems keeps the same array and by-ref count as
 				// _GetResultItems, without the leading IntPtr.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetResultItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(global::Steamworks.Data.SteamItemDetails_t[]),
@@ -228,7 +228,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetResultItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(global::Steamworks.Data.SteamItemDetails_t[]),
@@ -244,7 +244,7 @@ namespace IL.Steamworks
 				// The static form takes the property value as an IntPtr buffer followed by a
 				// by-ref uint. The instance form below takes a by-ref string instead, so the two
 				// type lists cannot be swapped.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetResultItemProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItemProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItemProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -256,7 +256,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetResultItemProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItemProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultItemProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -274,7 +274,7 @@ namespace IL.Steamworks
 			{
 				// Here the value is a by-ref string and the size a by-ref uint. Both need
 				// MakeByRefType, while the property name string before them goes by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetResultItemProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItemProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItemProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(uint),
@@ -285,7 +285,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetResultItemProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItemProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultItemProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(uint),
@@ -302,7 +302,7 @@ namespace IL.Steamworks
 			{
 				// This has the same two-parameter shape as _GetResultStatus: an IntPtr, then the
 				// result handle by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetResultTimestamp>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultTimestamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultTimestamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
@@ -310,7 +310,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetResultTimestamp>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultTimestamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetResultTimestamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
@@ -323,14 +323,14 @@ namespace IL.Steamworks
 			add
 			{
 				// This is the instance GetResultTimestamp, taking only the result handle by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetResultTimestamp>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultTimestamp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultTimestamp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetResultTimestamp>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultTimestamp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetResultTimestamp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
 				}, null), value);
@@ -342,7 +342,7 @@ namespace IL.Steamworks
 			add
 			{
 				// The SteamId is the third parameter and goes by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__CheckResultSteamID>(typeof(global::Steamworks.ISteamInventory).GetMethod("_CheckResultSteamID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_CheckResultSteamID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -351,7 +351,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__CheckResultSteamID>(typeof(global::Steamworks.ISteamInventory).GetMethod("_CheckResultSteamID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_CheckResultSteamID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -366,7 +366,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance CheckResultSteamID: the result handle and then the SteamId,
 				// both by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_CheckResultSteamID>(typeof(global::Steamworks.ISteamInventory).GetMethod("CheckResultSteamID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("CheckResultSteamID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(global::Steamworks.SteamId)
@@ -374,7 +374,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_CheckResultSteamID>(typeof(global::Steamworks.ISteamInventory).GetMethod("CheckResultSteamID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("CheckResultSteamID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(global::Steamworks.SteamId)
@@ -388,7 +388,7 @@ namespace IL.Steamworks
 			{
 				// The result handle goes by value here, as it does for the other calls that only
 				// read or release an existing result.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__DestroyResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("_DestroyResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_DestroyResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
@@ -396,7 +396,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__DestroyResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("_DestroyResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_DestroyResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
@@ -409,14 +409,14 @@ namespace IL.Steamworks
 			add
 			{
 				// This is the instance DestroyResult, taking the result handle by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_DestroyResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("DestroyResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("DestroyResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_DestroyResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("DestroyResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("DestroyResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t)
 				}, null), value);
@@ -429,7 +429,7 @@ namespace IL.Steamworks
 			{
 				// Unlike _DestroyResult, the result handle is by-ref here, so MakeByRefType is
 				// needed on it.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetAllItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetAllItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetAllItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
@@ -437,7 +437,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetAllItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetAllItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetAllItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
@@ -450,14 +450,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The instance GetAllItems takes only the by-ref result handle.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetAllItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetAllItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetAllItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetAllItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetAllItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetAllItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
 				}, null), value);
@@ -471,7 +471,7 @@ namespace IL.Steamworks
 				// Both the result handle and the item id are by-ref here, unlike _ConsumeItem,
 				// where the item id goes by value. Copying a type list between the two would find
 				// no method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetItemsByID>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsByID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsByID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -481,7 +481,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetItemsByID>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsByID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsByID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -497,7 +497,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance GetItemsByID. The result handle and the item id are both
 				// by-ref, and the trailing uint is by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetItemsByID>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsByID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsByID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryItemId).MakeByRefType(),
@@ -506,7 +506,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetItemsByID>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsByID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsByID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryItemId).MakeByRefType(),
@@ -521,7 +521,7 @@ namespace IL.Steamworks
 			{
 				// The result handle goes by value, and only the trailing uint is by-ref. Compare
 				// _DeserializeResult, where the pattern is reversed.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SerializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SerializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SerializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -531,7 +531,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SerializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SerializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SerializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
@@ -547,7 +547,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance SerializeResult, with the same by-value handle, IntPtr and
 				// by-ref uint as the static form.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SerializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("SerializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SerializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(global::System.IntPtr),
@@ -556,7 +556,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SerializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("SerializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SerializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t),
 					typeof(global::System.IntPtr),
@@ -571,7 +571,7 @@ namespace IL.Steamworks
 			{
 				// The result handle is by-ref here, while _SerializeResult below passes it by
 				// value. The IntPtr, uint and bool that follow are all by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__DeserializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("_DeserializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_DeserializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -582,7 +582,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__DeserializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("_DeserializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_DeserializeResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -599,7 +599,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance DeserializeResult. The by-ref result handle comes first,
 				// and there is no leading IntPtr.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_DeserializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("DeserializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("DeserializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::System.IntPtr),
@@ -609,7 +609,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_DeserializeResult>(typeof(global::Steamworks.ISteamInventory).GetMethod("DeserializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("DeserializeResult", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::System.IntPtr),
@@ -625,7 +625,7 @@ namespace IL.Steamworks
 			{
 				// The by-ref result handle comes first, then the InventoryDefId[] and uint[]
 				// arrays by value, then a plain uint.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GenerateItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GenerateItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GenerateItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -636,7 +636,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GenerateItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GenerateItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GenerateItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -653,7 +653,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance GenerateItems, with the same four types as _GenerateItems
 				// minus the IntPtr.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GenerateItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GenerateItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GenerateItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -663,7 +663,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GenerateItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GenerateItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GenerateItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -678,7 +678,7 @@ namespace IL.Steamworks
 			add
 			{
 				// The only parameter after the IntPtr is the by-ref result handle.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GrantPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GrantPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GrantPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
@@ -686,7 +686,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GrantPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GrantPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GrantPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
@@ -699,14 +699,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The instance GrantPromoItems takes just the by-ref result handle.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GrantPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GrantPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GrantPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GrantPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("GrantPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GrantPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
 				}, null), value);
@@ -720,7 +720,7 @@ namespace IL.Steamworks
 				// A single InventoryDefId goes by value. The plural _AddPromoItems below takes an
 				// array and a uint instead, and that difference is what the lookup uses to tell
 				// them apart.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__AddPromoItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -729,7 +729,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__AddPromoItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -744,7 +744,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance AddPromoItem: a by-ref result handle and one
 				// InventoryDefId.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_AddPromoItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId)
@@ -752,7 +752,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_AddPromoItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId)
@@ -766,7 +766,7 @@ namespace IL.Steamworks
 			{
 				// Here the InventoryDefId is an array followed by a uint, unlike the single-id
 				// _AddPromoItem above.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__AddPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -776,7 +776,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__AddPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_AddPromoItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -792,7 +792,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance AddPromoItems, with the same array and uint as the static
 				// form.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_AddPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -801,7 +801,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_AddPromoItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("AddPromoItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -816,7 +816,7 @@ namespace IL.Steamworks
 			{
 				// The result handle is by-ref but the InventoryItemId is passed by value. A by-ref
 				// item id would not match this method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__ConsumeItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("_ConsumeItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_ConsumeItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -826,7 +826,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__ConsumeItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("_ConsumeItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_ConsumeItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -842,7 +842,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance ConsumeItem. The result handle is by-ref, and the item id
 				// and uint go by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_ConsumeItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("ConsumeItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("ConsumeItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -851,7 +851,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_ConsumeItem>(typeof(global::Steamworks.ISteamInventory).GetMethod("ConsumeItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("ConsumeItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -866,7 +866,7 @@ namespace IL.Steamworks
 			{
 				// The type list is positional. The InventoryDefId[] group comes before the
 				// InventoryItemId[] group, and swapping the two groups finds no method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__ExchangeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_ExchangeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_ExchangeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -880,7 +880,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__ExchangeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_ExchangeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_ExchangeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -900,7 +900,7 @@ namespace IL.Steamworks
 			{
 				// The instance ExchangeItems keeps the same two groups in the same order as
 				// _ExchangeItems, without the leading IntPtr.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_ExchangeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("ExchangeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("ExchangeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -913,7 +913,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_ExchangeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("ExchangeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("ExchangeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -932,7 +932,7 @@ namespace IL.Steamworks
 			{
 				// The two InventoryItemId parameters sit on either side of the uint, and both go
 				// by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__TransferItemQuantity>(typeof(global::Steamworks.ISteamInventory).GetMethod("_TransferItemQuantity", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_TransferItemQuantity", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -943,7 +943,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__TransferItemQuantity>(typeof(global::Steamworks.ISteamInventory).GetMethod("_TransferItemQuantity", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_TransferItemQuantity", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -960,7 +960,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance TransferItemQuantity, with the same item id, uint, item id
 				// order as the static form.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_TransferItemQuantity>(typeof(global::Steamworks.ISteamInventory).GetMethod("TransferItemQuantity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("TransferItemQuantity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -970,7 +970,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_TransferItemQuantity>(typeof(global::Steamworks.ISteamInventory).GetMethod("TransferItemQuantity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("TransferItemQuantity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -985,14 +985,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The interface pointer is the only parameter of _SendItemDropHeartbeat.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SendItemDropHeartbeat>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SendItemDropHeartbeat>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
@@ -1005,14 +1005,14 @@ namespace IL.Steamworks
 			{
 				// An empty type list with Instance flags selects the parameterless
 				// SendItemDropHeartbeat.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SendItemDropHeartbeat>(typeof(global::Steamworks.ISteamInventory).GetMethod("SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SendItemDropHeartbeat>(typeof(global::Steamworks.ISteamInventory).GetMethod("SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SendItemDropHeartbeat", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -1025,7 +1025,7 @@ namespace IL.Steamworks
 			{
 				// This has the same shape as _AddPromoItem: a by-ref result handle and one
 				// InventoryDefId by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__TriggerItemDrop>(typeof(global::Steamworks.ISteamInventory).GetMethod("_TriggerItemDrop", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_TriggerItemDrop", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -1034,7 +1034,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__TriggerItemDrop>(typeof(global::Steamworks.ISteamInventory).GetMethod("_TriggerItemDrop", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_TriggerItemDrop", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -1049,7 +1049,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance TriggerItemDrop: a by-ref result handle and one
 				// InventoryDefId.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_TriggerItemDrop>(typeof(global::Steamworks.ISteamInventory).GetMethod("TriggerItemDrop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("TriggerItemDrop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId)
@@ -1057,7 +1057,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_TriggerItemDrop>(typeof(global::Steamworks.ISteamInventory).GetMethod("TriggerItemDrop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("TriggerItemDrop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.Data.InventoryDefId)
@@ -1073,7 +1073,7 @@ namespace IL.Steamworks
 				// their position tells them apart, so reordering cannot change the lookup's
 				// result, and a rewriter must not rely on the type list to know which group is
 				// which.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__TradeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_TradeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_TradeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -1088,7 +1088,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__TradeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("_TradeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_TradeItems", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
@@ -1109,7 +1109,7 @@ namespace IL.Steamworks
 			{
 				// SteamId comes right after the by-ref result handle. Putting it anywhere else in
 				// the list finds no method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_TradeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("TradeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("TradeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.SteamId),
@@ -1123,7 +1123,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_TradeItems>(typeof(global::Steamworks.ISteamInventory).GetMethod("TradeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("TradeItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType(),
 					typeof(global::Steamworks.SteamId),
@@ -1142,14 +1142,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The only parameter is the interface pointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__LoadItemDefinitions>(typeof(global::Steamworks.ISteamInventory).GetMethod("_LoadItemDefinitions", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_LoadItemDefinitions", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__LoadItemDefinitions>(typeof(global::Steamworks.ISteamInventory).GetMethod("_LoadItemDefinitions", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_LoadItemDefinitions", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
@@ -1161,14 +1161,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The instance LoadItemDefinitions takes no parameters.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_LoadItemDefinitions>(typeof(global::Steamworks.ISteamInventory).GetMethod("LoadItemDefinitions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("LoadItemDefinitions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_LoadItemDefinitions>(typeof(global::Steamworks.ISteamInventory).GetMethod("LoadItemDefinitions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("LoadItemDefinitions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -1180,7 +1180,7 @@ namespace IL.Steamworks
 			add
 			{
 				// The InventoryDefId[] goes by value, and only the trailing uint is by-ref.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1189,7 +1189,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1203,7 +1203,7 @@ namespace IL.Steamworks
 			add
 			{
 				// This is the instance GetItemDefinitionIDs, with the same array and by-ref uint.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId[]),
 					typeof(uint).MakeByRefType()
@@ -1211,7 +1211,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId[]),
 					typeof(uint).MakeByRefType()
@@ -1225,7 +1225,7 @@ namespace IL.Steamworks
 			{
 				// As with _GetResultItemProperty, the static form takes an IntPtr buffer and a
 				// by-ref uint where the instance form takes a by-ref string.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetItemDefinitionProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId),
@@ -1236,7 +1236,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetItemDefinitionProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId),
@@ -1253,7 +1253,7 @@ namespace IL.Steamworks
 			{
 				// The third type is a by-ref string and the second a plain string. Their order is
 				// what tells the name from the output value in this lookup.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetItemDefinitionProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId),
 					typeof(string),
@@ -1263,7 +1263,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetItemDefinitionProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemDefinitionProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId),
 					typeof(string),
@@ -1278,7 +1278,7 @@ namespace IL.Steamworks
 			add
 			{
 				// A SteamId by value follows the interface pointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__RequestEligiblePromoItemDefinitionsIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId)
@@ -1286,7 +1286,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__RequestEligiblePromoItemDefinitionsIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId)
@@ -1301,14 +1301,14 @@ namespace IL.Steamworks
 				// The instance RequestEligiblePromoItemDefinitionsIDs takes only the SteamId. The
 				// name is spelled differently from GetEligiblePromoItemDefinitionIDs below and
 				// must be kept as written.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_RequestEligiblePromoItemDefinitionsIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_RequestEligiblePromoItemDefinitionsIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestEligiblePromoItemDefinitionsIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId)
 				}, null), value);
@@ -1320,7 +1320,7 @@ namespace IL.Steamworks
 			add
 			{
 				// This takes a SteamId, an InventoryDefId[] by value, and a by-ref uint.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetEligiblePromoItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1330,7 +1330,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetEligiblePromoItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1346,7 +1346,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance GetEligiblePromoItemDefinitionIDs, with the same three
 				// types minus the IntPtr.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetEligiblePromoItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1355,7 +1355,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetEligiblePromoItemDefinitionIDs>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetEligiblePromoItemDefinitionIDs", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1370,7 +1370,7 @@ namespace IL.Steamworks
 			{
 				// There is no result handle here. The arrays and the uint follow the IntPtr
 				// directly.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__StartPurchase>(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartPurchase", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartPurchase", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1380,7 +1380,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__StartPurchase>(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartPurchase", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartPurchase", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1396,7 +1396,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance StartPurchase: InventoryDefId[], uint[] and uint, all by
 				// value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_StartPurchase>(typeof(global::Steamworks.ISteamInventory).GetMethod("StartPurchase", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("StartPurchase", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId[]),
 					typeof(uint[]),
@@ -1405,7 +1405,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_StartPurchase>(typeof(global::Steamworks.ISteamInventory).GetMethod("StartPurchase", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("StartPurchase", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId[]),
 					typeof(uint[]),
@@ -1419,14 +1419,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The only parameter is the interface pointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__RequestPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__RequestPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_RequestPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
@@ -1438,14 +1438,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The instance RequestPrices takes no parameters.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_RequestPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_RequestPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("RequestPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -1457,14 +1457,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The only parameter is the interface pointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetNumItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetNumItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
@@ -1476,14 +1476,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The instance GetNumItemsWithPrices takes no parameters.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetNumItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetNumItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetNumItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -1497,7 +1497,7 @@ namespace IL.Steamworks
 				// The two ulong[] parameters have identical types, so the lookup cannot
 				// distinguish them. Any rewriter that treats them differently has to go by
 				// argument index.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1508,7 +1508,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemsWithPrices", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId[]),
@@ -1525,7 +1525,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance GetItemsWithPrices, with the same three arrays and trailing
 				// uint as the static form, minus the IntPtr.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId[]),
 					typeof(ulong[]),
@@ -1535,7 +1535,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetItemsWithPrices>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemsWithPrices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId[]),
 					typeof(ulong[]),
@@ -1551,7 +1551,7 @@ namespace IL.Steamworks
 			{
 				// Both ulong parameters are by-ref. A list with plain typeof(ulong) for either one
 				// would match nothing.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__GetItemPrice>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId),
@@ -1561,7 +1561,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__GetItemPrice>(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_GetItemPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.InventoryDefId),
@@ -1577,7 +1577,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance GetItemPrice. The definition id goes by value and both
 				// ulong outputs go by reference.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_GetItemPrice>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemPrice", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemPrice", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId),
 					typeof(ulong).MakeByRefType(),
@@ -1586,7 +1586,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_GetItemPrice>(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemPrice", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("GetItemPrice", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.InventoryDefId),
 					typeof(ulong).MakeByRefType(),
@@ -1600,14 +1600,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The only parameter is the interface pointer.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__StartUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__StartUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_StartUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr)
 				}, null), value);
@@ -1619,14 +1619,14 @@ namespace IL.Steamworks
 			add
 			{
 				// The instance StartUpdateProperties takes no parameters.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_StartUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("StartUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("StartUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_StartUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("StartUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("StartUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					
 				}, null), value);
@@ -1639,7 +1639,7 @@ namespace IL.Steamworks
 			{
 				// The update handle and the item id both go by value here. Only the
 				// result-producing calls in this class use by-ref handles.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__RemoveProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("_RemoveProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_RemoveProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1649,7 +1649,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__RemoveProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("_RemoveProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_RemoveProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1665,7 +1665,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance RemoveProperty: update handle, item id and property name,
 				// all by value.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_RemoveProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("RemoveProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("RemoveProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1674,7 +1674,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_RemoveProperty>(typeof(global::Steamworks.ISteamInventory).GetMethod("RemoveProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("RemoveProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1695,7 +1695,7 @@ namespace IL.Steamworks
 				// _SetProperty has four static overloads that differ only in the type of their
 				// last parameter. The full type list, ending in string here, is what selects this
 				// one. A lookup by name alone would throw AmbiguousMatchException.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_string>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1709,7 +1709,7 @@ namespace IL.Steamworks
 				// This must list the same five types as the add accessor. If it does not, the
 				// rewriter is removed from a different overload, or from none, and stays on this
 				// one.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_string>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1730,7 +1730,7 @@ namespace IL.Steamworks
 			{
 				// This resolves the instance SetProperty whose value parameter is a string. The
 				// bool, long and float forms below differ from it only in this last type.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_string>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1740,7 +1740,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_string>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1756,7 +1756,7 @@ namespace IL.Steamworks
 			{
 				// The last type is bool. This is the only thing that separates this lookup from
 				// the string, long and float overloads of _SetProperty.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_bool>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1767,7 +1767,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_bool>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1784,7 +1784,7 @@ namespace IL.Steamworks
 			{
 				// This selects the instance SetProperty overload whose last parameter is bool.
 				// Listing string here instead would silently target the string overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_bool>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1794,7 +1794,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_bool>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1810,7 +1810,7 @@ namespace IL.Steamworks
 			{
 				// typeof(long) has to match the parameter exactly. An int here would find no
 				// method, and GetMethod would return null.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_long>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1821,7 +1821,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_long>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1838,7 +1838,7 @@ namespace IL.Steamworks
 			{
 				// This selects the instance SetProperty overload whose last parameter is a 64-bit
 				// long.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_long>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1848,7 +1848,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_long>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1864,7 +1864,7 @@ namespace IL.Steamworks
 			{
 				// The last type is float, not double. A double would match none of the
 				// _SetProperty overloads.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_float>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1875,7 +1875,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SetProperty_IntPtr_SteamInventoryUpdateHandle_t_InventoryItemId_string_float>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SetProperty", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1891,7 +1891,7 @@ namespace IL.Steamworks
 			add
 			{
 				// This selects the instance SetProperty overload whose last parameter is float.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_float>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1901,7 +1901,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SetProperty_SteamInventoryUpdateHandle_t_InventoryItemId_string_float>(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SetProperty", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.InventoryItemId),
@@ -1917,7 +1917,7 @@ namespace IL.Steamworks
 			{
 				// The update handle goes by value, and the result handle that follows it is
 				// by-ref.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook__SubmitUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SubmitUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SubmitUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1926,7 +1926,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook__SubmitUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("_SubmitUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("_SubmitUpdateProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
@@ -1941,7 +1941,7 @@ namespace IL.Steamworks
 			{
 				// This is the instance SubmitUpdateProperties. The update handle is by value and
 				// the result handle is by-ref.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamInventory.hook_SubmitUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("SubmitUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamInventory).GetMethod("SubmitUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()
@@ -1949,7 +1949,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamInventory.hook_SubmitUpdateProperties>(typeof(global::Steamworks.ISteamInventory).GetMethod("SubmitUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamInventory).GetMethod("SubmitUpdateProperties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.SteamInventoryUpdateHandle_t),
 					typeof(global::Steamworks.Data.SteamInventoryResult_t).MakeByRefType()

@@ -3,6 +3,7 @@ using MonoMod.Cil;
 using System.Runtime.CompilerServices;
 
 namespace IL.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event here rewrites the IL body of one member of the Steamworks players-response class;
     /// the matching On delegate type only tells the endpoint manager which hook list the member
@@ -17,13 +18,13 @@ namespace IL.Steamworks {
             add {
                 // Adding a manipulator rewrites the constructor body for every instance built
                 // afterwards, so attach it before the objects you care about are created.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_ctor>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetConstructor(
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(bool) }, null
                 ), value);
             }
             // Removal must pass the same delegate instance that was added, or nothing is detached.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_ctor>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetConstructor(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetConstructor(
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(bool) }, null
                 ), value);
             }
@@ -36,13 +37,13 @@ namespace IL.Steamworks {
             add {
                 // The parameter list (IntPtr, string, int, float) must match exactly, since
                 // GetMethod with explicit types does no loose matching.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook__AddPlayerToList>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_AddPlayerToList",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_AddPlayerToList",
                     (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(global::System.IntPtr), typeof(string), typeof(int), typeof(float) }, null
                 ), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook__AddPlayerToList>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_AddPlayerToList",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_AddPlayerToList",
                     (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(global::System.IntPtr), typeof(string), typeof(int), typeof(float) }, null
                 ), value);
             }
@@ -55,12 +56,12 @@ namespace IL.Steamworks {
             add {
                 // Matched on (string, int, float); a changed signature makes GetMethod return
                 // null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_AddPlayerToList>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("AddPlayerToList",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("AddPlayerToList",
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(string), typeof(int), typeof(float) }, null
                 ), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_AddPlayerToList>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("AddPlayerToList",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("AddPlayerToList",
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(string), typeof(int), typeof(float) }, null
                 ), value);
             }
@@ -70,13 +71,13 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator _PlayersFailedToRespond {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook__PlayersFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersFailedToRespond",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersFailedToRespond",
                     (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(global::System.IntPtr) }, null
                 ), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook__PlayersFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersFailedToRespond",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersFailedToRespond",
                     (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(global::System.IntPtr) }, null
                 ), value);
             }
@@ -86,12 +87,12 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator PlayersFailedToRespond {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_PlayersFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersFailedToRespond",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersFailedToRespond",
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] {  }, null
                 ), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_PlayersFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersFailedToRespond",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersFailedToRespond",
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] {  }, null
                 ), value);
             }
@@ -101,13 +102,13 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator _PlayersRefreshComplete {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook__PlayersRefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersRefreshComplete",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersRefreshComplete",
                     (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(global::System.IntPtr) }, null
                 ), value);
             }
 
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook__PlayersRefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersRefreshComplete",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("_PlayersRefreshComplete",
                     (System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] { typeof(global::System.IntPtr) }, null
                 ), value);
             }
@@ -117,14 +118,14 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator PlayersRefreshComplete {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_PlayersRefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersRefreshComplete",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersRefreshComplete",
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] {  }, null
                 ), value);
             }
             // Each add and remove repeats the lookup, so the reflection cost is paid on every
             // attach and detach.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPlayersResponse.hook_PlayersRefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersRefreshComplete",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamMatchmakingPlayersResponse).GetMethod("PlayersRefreshComplete",
                     (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new Type[] {  }, null
                 ), value);
             }

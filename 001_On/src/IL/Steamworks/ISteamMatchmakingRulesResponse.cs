@@ -3,6 +3,7 @@ using MonoMod.Cil;
 using System.Runtime.CompilerServices;
 
 namespace IL.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event here rewrites the IL body of a rules-response member and shares the On delegate
     /// type as its key, so IL and On hooks can target the same method together.

@@ -5,6 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.Steamworks
 {
+	using System = global::System;
 	public static partial class ISteamUGC
 	{
 		/// <summary>

@@ -5,6 +5,7 @@ using MonoMod.Cil;
 
 namespace IL.Steamworks
 {
+    using System = global::System;
     public static partial class ISteamFriends
     {
         /// <summary>

@@ -1,6 +1,7 @@
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Steamworks
 {
+    using System = global::System;
     
     /// <summary>
     /// Each event in this class has explicit add and remove accessors and no delegate field behind

@@ -80,6 +80,7 @@ namespace IL.Steamworks {
     }
 }
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// These events add On-style detours to SteamVideo. A handler receives the original method as
     /// its first argument. It runs the original only if it calls orig, and it may change the

@@ -4,6 +4,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.Steamworks {
+    using System = global::System;
     /// <summary>
     /// These events apply IL manipulators that rewrite the body of the same methods the On hooks
     /// detour. The manipulator runs against the method body when it is attached, not on each call.

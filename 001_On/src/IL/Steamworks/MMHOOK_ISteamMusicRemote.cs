@@ -11,6 +11,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using Steamworks;
 
 namespace IL.Steamworks {
+	using System = global::System;
 	/// <summary>Patch class of <see cref="global::Steamworks.ISteamMusicRemote"/></summary>
 	public static class ISteamMusicRemote {
 		/// <summary>

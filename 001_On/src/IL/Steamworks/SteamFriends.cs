@@ -125,8 +125,8 @@ namespace IL.Steamworks
 		{
 			// Both accessors pass a single SteamId parameter, so only the one-argument overload is
 			// rewritten. Any other overload of this name is left unchanged.
-			add { HookEndpointManager.Modify<Hooks.hook_GetFromSource>( Method( "GetFromSource", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetFromSource>( Method( "GetFromSource", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_GetFromSource>( Method( "GetFromSource", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_GetFromSource>( Method( "GetFromSource", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator OpenOverlay
@@ -139,14 +139,14 @@ namespace IL.Steamworks
 		{
 			// Parameter order matters here. The method takes (SteamId, string), and reversing the
 			// types would match nothing.
-			add { HookEndpointManager.Modify<Hooks.hook_OpenUserOverlay>( Method( "OpenUserOverlay", StaticFlags, typeof( SteamId ), typeof( string ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_OpenUserOverlay>( Method( "OpenUserOverlay", StaticFlags, typeof( SteamId ), typeof( string ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_OpenUserOverlay>( Method( "OpenUserOverlay", StaticFlags, typeof( global::Steamworks.SteamId ), typeof( string ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_OpenUserOverlay>( Method( "OpenUserOverlay", StaticFlags, typeof( global::Steamworks.SteamId ), typeof( string ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator OpenStoreOverlay
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_OpenStoreOverlay>( Method( "OpenStoreOverlay", StaticFlags, typeof( AppId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_OpenStoreOverlay>( Method( "OpenStoreOverlay", StaticFlags, typeof( AppId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_OpenStoreOverlay>( Method( "OpenStoreOverlay", StaticFlags, typeof( global::Steamworks.AppId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_OpenStoreOverlay>( Method( "OpenStoreOverlay", StaticFlags, typeof( global::Steamworks.AppId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator OpenWebOverlay
@@ -159,22 +159,22 @@ namespace IL.Steamworks
 
 		public static event ILContext.Manipulator OpenGameInviteOverlay
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_OpenGameInviteOverlay>( Method( "OpenGameInviteOverlay", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_OpenGameInviteOverlay>( Method( "OpenGameInviteOverlay", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_OpenGameInviteOverlay>( Method( "OpenGameInviteOverlay", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_OpenGameInviteOverlay>( Method( "OpenGameInviteOverlay", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator SetPlayedWith
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_SetPlayedWith>( Method( "SetPlayedWith", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_SetPlayedWith>( Method( "SetPlayedWith", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_SetPlayedWith>( Method( "SetPlayedWith", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_SetPlayedWith>( Method( "SetPlayedWith", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator RequestUserInformation
 		{
 			// RequestUserInformation and CacheUserInformationAsync share the (SteamId, bool)
 			// signature. Each is told apart by name alone.
-			add { HookEndpointManager.Modify<Hooks.hook_RequestUserInformation>( Method( "RequestUserInformation", StaticFlags, typeof( SteamId ), typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_RequestUserInformation>( Method( "RequestUserInformation", StaticFlags, typeof( SteamId ), typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_RequestUserInformation>( Method( "RequestUserInformation", StaticFlags, typeof( global::Steamworks.SteamId ), typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_RequestUserInformation>( Method( "RequestUserInformation", StaticFlags, typeof( global::Steamworks.SteamId ), typeof( bool ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator CacheUserInformationAsync
@@ -182,26 +182,26 @@ namespace IL.Steamworks
 			// The async method is resolved by name and parameters like any other. The manipulator
 			// therefore rewrites this method's own IL, whatever the compiler generated for its
 			// asynchronous body.
-			add { HookEndpointManager.Modify<Hooks.hook_CacheUserInformationAsync>( Method( "CacheUserInformationAsync", StaticFlags, typeof( SteamId ), typeof( bool ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_CacheUserInformationAsync>( Method( "CacheUserInformationAsync", StaticFlags, typeof( SteamId ), typeof( bool ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_CacheUserInformationAsync>( Method( "CacheUserInformationAsync", StaticFlags, typeof( global::Steamworks.SteamId ), typeof( bool ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_CacheUserInformationAsync>( Method( "CacheUserInformationAsync", StaticFlags, typeof( global::Steamworks.SteamId ), typeof( bool ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetSmallAvatarAsync
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetSmallAvatarAsync>( Method( "GetSmallAvatarAsync", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetSmallAvatarAsync>( Method( "GetSmallAvatarAsync", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_GetSmallAvatarAsync>( Method( "GetSmallAvatarAsync", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_GetSmallAvatarAsync>( Method( "GetSmallAvatarAsync", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetMediumAvatarAsync
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetMediumAvatarAsync>( Method( "GetMediumAvatarAsync", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetMediumAvatarAsync>( Method( "GetMediumAvatarAsync", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_GetMediumAvatarAsync>( Method( "GetMediumAvatarAsync", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_GetMediumAvatarAsync>( Method( "GetMediumAvatarAsync", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetLargeAvatarAsync
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetLargeAvatarAsync>( Method( "GetLargeAvatarAsync", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetLargeAvatarAsync>( Method( "GetLargeAvatarAsync", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_GetLargeAvatarAsync>( Method( "GetLargeAvatarAsync", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_GetLargeAvatarAsync>( Method( "GetLargeAvatarAsync", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetRichPresence
@@ -224,14 +224,14 @@ namespace IL.Steamworks
 
 		public static event ILContext.Manipulator IsFollowing
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_IsFollowing>( Method( "IsFollowing", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_IsFollowing>( Method( "IsFollowing", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_IsFollowing>( Method( "IsFollowing", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_IsFollowing>( Method( "IsFollowing", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetFollowerCount
 		{
-			add { HookEndpointManager.Modify<Hooks.hook_GetFollowerCount>( Method( "GetFollowerCount", StaticFlags, typeof( SteamId ) ), value ); }
-			remove { HookEndpointManager.Unmodify<Hooks.hook_GetFollowerCount>( Method( "GetFollowerCount", StaticFlags, typeof( SteamId ) ), value ); }
+			add { HookEndpointManager.Modify<Hooks.hook_GetFollowerCount>( Method( "GetFollowerCount", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
+			remove { HookEndpointManager.Unmodify<Hooks.hook_GetFollowerCount>( Method( "GetFollowerCount", StaticFlags, typeof( global::Steamworks.SteamId ) ), value ); }
 		}
 
 		public static event ILContext.Manipulator GetFollowingList

@@ -6,6 +6,7 @@ using Steamworks.Data;
 using HookGen = MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event here pairs one method of the server class with the On.Steamworks.SteamServer hook
     /// delegate type of the same name. The add and remove accessors must look up the same method,

@@ -27,7 +27,7 @@ namespace IL.Steamworks
 				// without Static means the static type initializer is never chosen, and the
 				// single-bool array picks the one constructor overload taking a bool. Any other
 				// constructor on the type stays unpatched.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_ctor>(typeof(global::Steamworks.ISteamGameServer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
@@ -40,7 +40,7 @@ namespace IL.Steamworks
 			{
 				// The remove repeats the bool signature exactly so that Unmodify addresses the
 				// same ConstructorInfo the add modified. Change both sides together or neither.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_ctor>(typeof(global::Steamworks.ISteamGameServer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
@@ -58,7 +58,7 @@ namespace IL.Steamworks
 				// SteamAPI_SteamGameServer_v013 is static and parameterless. The empty Type[]
 				// selects the zero-parameter overload specifically; it has to be an empty array
 				// rather than null, because this GetMethod overload throws on a null types array.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SteamAPI_SteamGameServer_v013>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SteamAPI_SteamGameServer_v013", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SteamAPI_SteamGameServer_v013", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -66,7 +66,7 @@ namespace IL.Steamworks
 			// match it against the registration made by the add.
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SteamAPI_SteamGameServer_v013>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SteamAPI_SteamGameServer_v013", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SteamAPI_SteamGameServer_v013", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -83,13 +83,13 @@ namespace IL.Steamworks
 				// Instance and parameterless, so the empty array matters: adding a
 				// GetServerInterfacePointer overload with parameters later will not make this
 				// lookup ambiguous.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetServerInterfacePointer>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetServerInterfacePointer>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerInterfacePointer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -103,7 +103,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetProduct>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -111,7 +111,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetProduct>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -127,14 +127,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetProduct>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetProduct>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetProduct", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -148,7 +148,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetGameDescription>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -156,7 +156,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetGameDescription>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -172,14 +172,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetGameDescription>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetGameDescription>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameDescription", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -193,7 +193,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetModDir>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -201,7 +201,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetModDir>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -216,14 +216,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetModDir>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetModDir>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetModDir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -238,7 +238,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetDedicatedServer>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(bool),
@@ -246,7 +246,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetDedicatedServer>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(bool),
@@ -261,14 +261,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetDedicatedServer>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetDedicatedServer>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetDedicatedServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
@@ -282,7 +282,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__LogOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -290,7 +290,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__LogOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -306,14 +306,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_LogOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_LogOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -327,14 +327,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__LogOnAnonymous>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__LogOnAnonymous>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -348,13 +348,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_LogOnAnonymous>(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_LogOnAnonymous>(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOnAnonymous", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -367,14 +367,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__LogOff>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__LogOff>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -388,13 +388,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_LogOff>(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_LogOff>(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("LogOff", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -407,14 +407,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__BLoggedOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__BLoggedOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -428,13 +428,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_BLoggedOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_BLoggedOn>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -447,14 +447,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__BSecure>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__BSecure>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -468,13 +468,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_BSecure>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_BSecure>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BSecure", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -487,14 +487,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__GetSteamID>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__GetSteamID>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -508,13 +508,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetSteamID>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetSteamID>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -527,14 +527,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__WasRestartRequested>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__WasRestartRequested>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -548,13 +548,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_WasRestartRequested>(typeof(global::Steamworks.ISteamGameServer).GetMethod("WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_WasRestartRequested>(typeof(global::Steamworks.ISteamGameServer).GetMethod("WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("WasRestartRequested", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -567,7 +567,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetMaxPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -575,7 +575,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetMaxPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -591,14 +591,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetMaxPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(int),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetMaxPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMaxPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(int),
 				}, null), value);
@@ -612,7 +612,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetBotPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -620,7 +620,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetBotPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -635,14 +635,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetBotPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(int),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetBotPlayerCount>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetBotPlayerCount", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(int),
 				}, null), value);
@@ -656,7 +656,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -664,7 +664,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -679,14 +679,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -700,7 +700,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetMapName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -708,7 +708,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetMapName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -723,14 +723,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetMapName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetMapName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetMapName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -744,7 +744,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetPasswordProtected>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(bool),
@@ -752,7 +752,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetPasswordProtected>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(bool),
@@ -767,14 +767,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetPasswordProtected>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetPasswordProtected>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetPasswordProtected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
@@ -789,7 +789,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetSpectatorPort>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(ushort),
@@ -797,7 +797,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetSpectatorPort>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(ushort),
@@ -813,14 +813,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetSpectatorPort>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(ushort),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetSpectatorPort>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorPort", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(ushort),
 				}, null), value);
@@ -834,7 +834,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetSpectatorServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -842,7 +842,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetSpectatorServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -857,14 +857,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetSpectatorServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetSpectatorServerName>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetSpectatorServerName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -878,14 +878,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__ClearAllKeyValues>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__ClearAllKeyValues>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -899,13 +899,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_ClearAllKeyValues>(typeof(global::Steamworks.ISteamGameServer).GetMethod("ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_ClearAllKeyValues>(typeof(global::Steamworks.ISteamGameServer).GetMethod("ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("ClearAllKeyValues", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -919,7 +919,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetKeyValue>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -928,7 +928,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetKeyValue>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -945,7 +945,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetKeyValue>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -953,7 +953,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetKeyValue>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetKeyValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -968,7 +968,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetGameTags>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -976,7 +976,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetGameTags>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -991,14 +991,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetGameTags>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetGameTags>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameTags", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -1012,7 +1012,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetGameData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -1020,7 +1020,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetGameData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -1035,14 +1035,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetGameData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetGameData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetGameData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -1056,7 +1056,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetRegion>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -1064,7 +1064,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetRegion>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(string),
@@ -1079,14 +1079,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetRegion>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetRegion>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetRegion", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(string),
 				}, null), value);
@@ -1106,7 +1106,7 @@ namespace IL.Steamworks
 				// ref and out alike. A plain typeof(SteamId) here describes a different signature,
 				// so GetMethod would return null. This pair and its instance twin are the only
 				// lookups in this class with a by-ref SteamId.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SendUserConnectAndAuthenticate>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(uint),
@@ -1117,7 +1117,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SendUserConnectAndAuthenticate>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(uint),
@@ -1139,7 +1139,7 @@ namespace IL.Steamworks
 				// SteamId. The IntPtr in the middle is an ordinary parameter, not the instance
 				// pointer, and it must stay in second place because reflection matches parameter
 				// order exactly.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SendUserConnectAndAuthenticate>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(uint),
 					typeof(global::System.IntPtr),
@@ -1149,7 +1149,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SendUserConnectAndAuthenticate>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserConnectAndAuthenticate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(uint),
 					typeof(global::System.IntPtr),
@@ -1166,14 +1166,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__CreateUnauthenticatedUserConnection>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__CreateUnauthenticatedUserConnection>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -1187,13 +1187,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_CreateUnauthenticatedUserConnection>(typeof(global::Steamworks.ISteamGameServer).GetMethod("CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_CreateUnauthenticatedUserConnection>(typeof(global::Steamworks.ISteamGameServer).GetMethod("CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("CreateUnauthenticatedUserConnection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -1207,7 +1207,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SendUserDisconnect>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1215,7 +1215,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SendUserDisconnect>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1230,14 +1230,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SendUserDisconnect>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SendUserDisconnect>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SendUserDisconnect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
@@ -1252,7 +1252,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__BUpdateUserData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1262,7 +1262,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__BUpdateUserData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1279,7 +1279,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_BUpdateUserData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(string),
@@ -1288,7 +1288,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_BUpdateUserData>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BUpdateUserData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(string),
@@ -1307,7 +1307,7 @@ namespace IL.Steamworks
 				// The final parameter is ref uint, so typeof(uint).MakeByRefType() is required
 				// here. A bare typeof(uint) would match a by-value overload if one existed, and
 				// the manipulator would then land on the wrong method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__GetAuthSessionTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1317,7 +1317,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__GetAuthSessionTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1337,7 +1337,7 @@ namespace IL.Steamworks
 				// This is the instance counterpart of _GetAuthSessionTicket: IntPtr, int, ref
 				// uint. The IntPtr kept here is a regular argument, so only the static side's
 				// first IntPtr is dropped.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetAuthSessionTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1346,7 +1346,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetAuthSessionTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1363,7 +1363,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__BeginAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1373,7 +1373,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__BeginAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1390,7 +1390,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_BeginAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1399,7 +1399,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_BeginAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1415,7 +1415,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__EndAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1423,7 +1423,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__EndAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1438,14 +1438,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_EndAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_EndAuthSession>(typeof(global::Steamworks.ISteamGameServer).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
@@ -1460,7 +1460,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__CancelAuthTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.HAuthTicket),
@@ -1468,7 +1468,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__CancelAuthTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.Data.HAuthTicket),
@@ -1483,14 +1483,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_CancelAuthTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HAuthTicket),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_CancelAuthTicket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HAuthTicket),
 				}, null), value);
@@ -1505,7 +1505,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__UserHasLicenseForApp>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1514,7 +1514,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__UserHasLicenseForApp>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1530,7 +1530,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_UserHasLicenseForApp>(typeof(global::Steamworks.ISteamGameServer).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(global::Steamworks.AppId),
@@ -1538,7 +1538,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_UserHasLicenseForApp>(typeof(global::Steamworks.ISteamGameServer).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(global::Steamworks.AppId),
@@ -1554,7 +1554,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__RequestUserGroupStatus>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1563,7 +1563,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__RequestUserGroupStatus>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1579,7 +1579,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_RequestUserGroupStatus>(typeof(global::Steamworks.ISteamGameServer).GetMethod("RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(global::Steamworks.SteamId),
@@ -1587,7 +1587,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_RequestUserGroupStatus>(typeof(global::Steamworks.ISteamGameServer).GetMethod("RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("RequestUserGroupStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 					typeof(global::Steamworks.SteamId),
@@ -1602,14 +1602,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__GetGameplayStats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__GetGameplayStats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -1623,13 +1623,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetGameplayStats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetGameplayStats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetGameplayStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -1642,14 +1642,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__GetServerReputation>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__GetServerReputation>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -1663,13 +1663,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetServerReputation>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetServerReputation>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetServerReputation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -1682,14 +1682,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__GetPublicIP>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__GetPublicIP>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -1703,13 +1703,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetPublicIP>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetPublicIP>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetPublicIP", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -1723,7 +1723,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__HandleIncomingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1734,7 +1734,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__HandleIncomingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1753,7 +1753,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_HandleIncomingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1763,7 +1763,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_HandleIncomingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("HandleIncomingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1783,7 +1783,7 @@ namespace IL.Steamworks
 				// Two by-ref parameters follow the IntPtr and int: ref uint, then ref ushort.
 				// Swapping them, or dropping MakeByRefType on either one, turns this into a
 				// signature the type does not declare, and the lookup comes back null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__GetNextOutgoingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1794,7 +1794,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__GetNextOutgoingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::System.IntPtr),
@@ -1815,7 +1815,7 @@ namespace IL.Steamworks
 				// This is the instance form of the outgoing-packet lookup: IntPtr, int, ref uint,
 				// ref ushort. It keeps both by-ref markers from the static side and drops only the
 				// first IntPtr.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_GetNextOutgoingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1825,7 +1825,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_GetNextOutgoingPacket>(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("GetNextOutgoingPacket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1842,7 +1842,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__EnableHeartbeats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(bool),
@@ -1850,7 +1850,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__EnableHeartbeats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(bool),
@@ -1865,14 +1865,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_EnableHeartbeats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_EnableHeartbeats>(typeof(global::Steamworks.ISteamGameServer).GetMethod("EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("EnableHeartbeats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(bool),
 				}, null), value);
@@ -1886,7 +1886,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__SetHeartbeatInterval>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1894,7 +1894,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__SetHeartbeatInterval>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(int),
@@ -1909,14 +1909,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_SetHeartbeatInterval>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(int),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_SetHeartbeatInterval>(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("SetHeartbeatInterval", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(int),
 				}, null), value);
@@ -1930,14 +1930,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__ForceHeartbeat>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__ForceHeartbeat>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 				}, null), value);
@@ -1951,13 +1951,13 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_ForceHeartbeat>(typeof(global::Steamworks.ISteamGameServer).GetMethod("ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_ForceHeartbeat>(typeof(global::Steamworks.ISteamGameServer).GetMethod("ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("ForceHeartbeat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 				}, null), value);
 			}
@@ -1970,7 +1970,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__AssociateWithClan>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1978,7 +1978,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__AssociateWithClan>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -1993,14 +1993,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_AssociateWithClan>(typeof(global::Steamworks.ISteamGameServer).GetMethod("AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_AssociateWithClan>(typeof(global::Steamworks.ISteamGameServer).GetMethod("AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("AssociateWithClan", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
@@ -2014,7 +2014,7 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook__ComputeNewPlayerCompatibility>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -2022,7 +2022,7 @@ namespace IL.Steamworks
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook__ComputeNewPlayerCompatibility>(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("_ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.IntPtr),
 					typeof(global::Steamworks.SteamId),
@@ -2039,14 +2039,14 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamGameServer.hook_ComputeNewPlayerCompatibility>(typeof(global::Steamworks.ISteamGameServer).GetMethod("ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamGameServer).GetMethod("ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamGameServer.hook_ComputeNewPlayerCompatibility>(typeof(global::Steamworks.ISteamGameServer).GetMethod("ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamGameServer).GetMethod("ComputeNewPlayerCompatibility", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.SteamId),
 				}, null), value);

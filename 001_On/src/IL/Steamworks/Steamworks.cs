@@ -46,11 +46,11 @@ namespace IL.Steamworks {
 }
 
 namespace On.Steamworks {
-	using System;
-	using System.ComponentModel;
-	using System.Runtime.InteropServices;
+	using global::System;
+	using global::System.ComponentModel;
+	using global::System.Runtime.InteropServices;
 	using Steamworks;
-	using System.Reflection;
+	using global::System.Reflection;
 	using MonoMod.RuntimeDetour;
 	using MonoMod.RuntimeDetour.HookGen;
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Steamworks;
 namespace On.Steamworks
 {
+    using System = global::System;
     public static partial class ISteamFriends
     {
         /// <summary>

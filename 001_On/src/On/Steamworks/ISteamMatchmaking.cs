@@ -89,10 +89,10 @@ namespace On.Steamworks {
             add {
                 // Eight parameter types in order: pointer, index, then six by-reference fields.
                 // Reordering any of them changes which method is found.
-                HookEndpointManager.Add<hook__GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(int), typeof(AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook__GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(int), typeof(global::Steamworks.AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(int), typeof(AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook__GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(int), typeof(global::Steamworks.AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -101,10 +101,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetFavoriteGame GetFavoriteGame {
             add {
-                HookEndpointManager.Add<hook_GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(global::Steamworks.AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_GetFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(global::Steamworks.AppId).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -113,10 +113,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__AddFavoriteGame _AddFavoriteGame {
             add {
-                HookEndpointManager.Add<hook__AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Add<hook__AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Remove<hook__AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -125,10 +125,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_AddFavoriteGame AddFavoriteGame {
             add {
-                HookEndpointManager.Add<hook_AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Add<hook_AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
+                HookEndpointManager.Remove<hook_AddFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint), typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -137,10 +137,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__RemoveFavoriteGame _RemoveFavoriteGame {
             add {
-                HookEndpointManager.Add<hook__RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
+                HookEndpointManager.Add<hook__RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
+                HookEndpointManager.Remove<hook__RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -149,10 +149,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_RemoveFavoriteGame RemoveFavoriteGame {
             add {
-                HookEndpointManager.Add<hook_RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
+                HookEndpointManager.Add<hook_RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
+                HookEndpointManager.Remove<hook_RemoveFavoriteGame>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RemoveFavoriteGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.AppId), typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
         }
         /// <summary>
@@ -324,10 +324,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__AddRequestLobbyListCompatibleMembersFilter _AddRequestLobbyListCompatibleMembersFilter {
             add {
-                HookEndpointManager.Add<hook__AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -335,10 +335,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_AddRequestLobbyListCompatibleMembersFilter AddRequestLobbyListCompatibleMembersFilter {
             add {
-                HookEndpointManager.Add<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -393,10 +393,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__JoinLobby _JoinLobby {
             add {
-                HookEndpointManager.Add<hook__JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -404,10 +404,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_JoinLobby JoinLobby {
             add {
-                HookEndpointManager.Add<hook_JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_JoinLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -416,10 +416,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__LeaveLobby _LeaveLobby {
             add {
-                HookEndpointManager.Add<hook__LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -427,10 +427,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_LeaveLobby LeaveLobby {
             add {
-                HookEndpointManager.Add<hook_LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_LeaveLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -439,10 +439,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__InviteUserToLobby _InviteUserToLobby {
             add {
-                HookEndpointManager.Add<hook__InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -450,10 +450,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_InviteUserToLobby InviteUserToLobby {
             add {
-                HookEndpointManager.Add<hook_InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_InviteUserToLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -461,10 +461,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetNumLobbyMembers _GetNumLobbyMembers {
             add {
-                HookEndpointManager.Add<hook__GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -472,10 +472,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetNumLobbyMembers GetNumLobbyMembers {
             add {
-                HookEndpointManager.Add<hook_GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_GetNumLobbyMembers>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -483,10 +483,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyMemberByIndex _GetLobbyMemberByIndex {
             add {
-                HookEndpointManager.Add<hook__GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -494,10 +494,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyMemberByIndex GetLobbyMemberByIndex {
             add {
-                HookEndpointManager.Add<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -506,10 +506,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyData _GetLobbyData {
             add {
-                HookEndpointManager.Add<hook__GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -517,10 +517,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyData GetLobbyData {
             add {
-                HookEndpointManager.Add<hook_GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -528,10 +528,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyData _SetLobbyData {
             add {
-                HookEndpointManager.Add<hook__SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -540,10 +540,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyData SetLobbyData {
             add {
-                HookEndpointManager.Add<hook_SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -551,10 +551,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyDataCount _GetLobbyDataCount {
             add {
-                HookEndpointManager.Add<hook__GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -562,10 +562,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyDataCount GetLobbyDataCount {
             add {
-                HookEndpointManager.Add<hook_GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyDataCount>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -576,10 +576,10 @@ namespace On.Steamworks {
             add {
                 // Seven types: pointer, lobby, index, key buffer, key size, value buffer, value
                 // size. None are ByRef, because the buffers are pointers.
-                HookEndpointManager.Add<hook__GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int), typeof(IntPtr), typeof(int), typeof(IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int), typeof(IntPtr), typeof(int), typeof(IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int), typeof(IntPtr), typeof(int), typeof(IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int), typeof(IntPtr), typeof(int), typeof(IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -590,10 +590,10 @@ namespace On.Steamworks {
             add {
                 // Both strings are ByRef. The delegate declares them out, so a handler must assign
                 // both on every path, including when it skips orig.
-                HookEndpointManager.Add<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int), typeof(string).MakeByRefType(), typeof(string).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int), typeof(string).MakeByRefType(), typeof(string).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int), typeof(string).MakeByRefType(), typeof(string).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int), typeof(string).MakeByRefType(), typeof(string).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -601,10 +601,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__DeleteLobbyData _DeleteLobbyData {
             add {
-                HookEndpointManager.Add<hook__DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook__DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook__DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -612,10 +612,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_DeleteLobbyData DeleteLobbyData {
             add {
-                HookEndpointManager.Add<hook_DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_DeleteLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -623,10 +623,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyMemberData _GetLobbyMemberData {
             add {
-                HookEndpointManager.Add<hook__GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -634,10 +634,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyMemberData GetLobbyMemberData {
             add {
-                HookEndpointManager.Add<hook_GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -646,10 +646,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyMemberData _SetLobbyMemberData {
             add {
-                HookEndpointManager.Add<hook__SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -658,10 +658,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyMemberData SetLobbyMemberData {
             add {
-                HookEndpointManager.Add<hook_SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyMemberData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(string), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -670,10 +670,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SendLobbyChatMsg _SendLobbyChatMsg {
             add {
-                HookEndpointManager.Add<hook__SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook__SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook__SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -681,10 +681,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SendLobbyChatMsg SendLobbyChatMsg {
             add {
-                HookEndpointManager.Add<hook_SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(IntPtr), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(IntPtr), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_SendLobbyChatMsg>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(IntPtr), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -695,10 +695,10 @@ namespace On.Steamworks {
             add {
                 // The entry type is looked up as ChatEntryType by reference, while the delegates
                 // declare it as a plain int.
-                HookEndpointManager.Add<hook__GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int), typeof(SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int), typeof(global::Steamworks.SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int), typeof(SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int), typeof(global::Steamworks.SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -707,10 +707,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyChatEntry GetLobbyChatEntry {
             add {
-                HookEndpointManager.Add<hook_GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int), typeof(SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int), typeof(global::Steamworks.SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int), typeof(SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyChatEntry>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int), typeof(global::Steamworks.SteamId).MakeByRefType(), typeof(IntPtr), typeof(int), typeof(ChatEntryType).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -718,10 +718,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__RequestLobbyData _RequestLobbyData {
             add {
-                HookEndpointManager.Add<hook__RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -729,10 +729,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_RequestLobbyData RequestLobbyData {
             add {
-                HookEndpointManager.Add<hook_RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_RequestLobbyData>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -741,10 +741,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyGameServer _SetLobbyGameServer {
             add {
-                HookEndpointManager.Add<hook__SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(uint), typeof(ushort), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(uint), typeof(ushort), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(uint), typeof(ushort), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(uint), typeof(ushort), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -752,10 +752,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyGameServer SetLobbyGameServer {
             add {
-                HookEndpointManager.Add<hook_SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(uint), typeof(ushort), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(uint), typeof(ushort), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(uint), typeof(ushort), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(uint), typeof(ushort), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -764,10 +764,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyGameServer _GetLobbyGameServer {
             add {
-                HookEndpointManager.Add<hook__GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -776,10 +776,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyGameServer GetLobbyGameServer {
             add {
-                HookEndpointManager.Add<hook_GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(SteamId).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyGameServer>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -787,10 +787,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyMemberLimit _SetLobbyMemberLimit {
             add {
-                HookEndpointManager.Add<hook__SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -798,10 +798,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyMemberLimit SetLobbyMemberLimit {
             add {
-                HookEndpointManager.Add<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -809,10 +809,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyMemberLimit _GetLobbyMemberLimit {
             add {
-                HookEndpointManager.Add<hook__GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -820,10 +820,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyMemberLimit GetLobbyMemberLimit {
             add {
-                HookEndpointManager.Add<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -831,10 +831,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyType _SetLobbyType {
             add {
-                HookEndpointManager.Add<hook__SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(LobbyType) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(LobbyType) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(LobbyType) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(LobbyType) }, null), value);
             }
         }
         /// <summary>
@@ -842,10 +842,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyType SetLobbyType {
             add {
-                HookEndpointManager.Add<hook_SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(LobbyType) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(LobbyType) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(LobbyType) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyType>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(LobbyType) }, null), value);
             }
         }
         /// <summary>
@@ -853,10 +853,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyJoinable _SetLobbyJoinable {
             add {
-                HookEndpointManager.Add<hook__SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -864,10 +864,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyJoinable SetLobbyJoinable {
             add {
-                HookEndpointManager.Add<hook_SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyJoinable>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -875,10 +875,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetLobbyOwner _GetLobbyOwner {
             add {
-                HookEndpointManager.Add<hook__GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -886,10 +886,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetLobbyOwner GetLobbyOwner {
             add {
-                HookEndpointManager.Add<hook_GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_GetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -897,10 +897,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLobbyOwner _SetLobbyOwner {
             add {
-                HookEndpointManager.Add<hook__SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -908,10 +908,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLobbyOwner SetLobbyOwner {
             add {
-                HookEndpointManager.Add<hook_SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_SetLobbyOwner>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -919,10 +919,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__SetLinkedLobby _SetLinkedLobby {
             add {
-                HookEndpointManager.Add<hook__SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook__SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook__SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("_SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         /// <summary>
@@ -930,10 +930,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetLinkedLobby SetLinkedLobby {
             add {
-                HookEndpointManager.Add<hook_SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Add<hook_SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SteamId), typeof(SteamId) }, null), value);
+                HookEndpointManager.Remove<hook_SetLinkedLobby>(typeof(global::Steamworks.ISteamMatchmaking).GetMethod("SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Steamworks.SteamId), typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
 
@@ -943,16 +943,16 @@ namespace On.Steamworks {
         /// from code completion.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_AddFavoriteGame(object self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
+        public delegate int orig_AddFavoriteGame(object self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
         /// <summary>
         /// The hook delegate takes orig first, then self, then the original parameters in the same
         /// order as the reflected lookup.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_AddFavoriteGame(orig_AddFavoriteGame orig, object self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
+        public delegate int hook_AddFavoriteGame(orig_AddFavoriteGame orig, object self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_AddRequestLobbyListCompatibleMembersFilter(object self, SteamId steamIDLobby);
+        public delegate void orig_AddRequestLobbyListCompatibleMembersFilter(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_AddRequestLobbyListDistanceFilter(object self, int eLobbyDistanceFilter);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -971,68 +971,68 @@ namespace On.Steamworks {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate ValueType orig_CreateLobby(object self, int eLobbyType, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_DeleteLobbyData(object self, SteamId steamIDLobby, string pchKey);
+        public delegate bool orig_DeleteLobbyData(object self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetFavoriteGame(object self, int iGame, ref AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
+        public delegate bool orig_GetFavoriteGame(object self, int iGame, ref global::Steamworks.AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate int orig_GetFavoriteGameCount(object self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId orig_GetLobbyByIndex(object self, int iLobby);
+        public delegate global::Steamworks.SteamId orig_GetLobbyByIndex(object self, int iLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetLobbyChatEntry(object self, SteamId steamIDLobby, int iChatID, ref SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
+        public delegate int orig_GetLobbyChatEntry(object self, global::Steamworks.SteamId steamIDLobby, int iChatID, ref global::Steamworks.SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate string orig_GetLobbyData(object self, SteamId steamIDLobby, string pchKey);
+        public delegate string orig_GetLobbyData(object self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         /// <summary>
         /// Out parameters: the callee must assign both strings before returning.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetLobbyDataByIndex(object self, SteamId steamIDLobby, int iLobbyData, out string pchKey, out string pchValue);
+        public delegate bool orig_GetLobbyDataByIndex(object self, global::Steamworks.SteamId steamIDLobby, int iLobbyData, out string pchKey, out string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetLobbyDataCount(object self, SteamId steamIDLobby);
+        public delegate int orig_GetLobbyDataCount(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetLobbyGameServer(object self, SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref SteamId psteamIDGameServer);
+        public delegate bool orig_GetLobbyGameServer(object self, global::Steamworks.SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref global::Steamworks.SteamId psteamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId orig_GetLobbyMemberByIndex(object self, SteamId steamIDLobby, int iMember);
+        public delegate global::Steamworks.SteamId orig_GetLobbyMemberByIndex(object self, global::Steamworks.SteamId steamIDLobby, int iMember);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate string orig_GetLobbyMemberData(object self, SteamId steamIDLobby, SteamId steamIDUser, string pchKey);
+        public delegate string orig_GetLobbyMemberData(object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDUser, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetLobbyMemberLimit(object self, SteamId steamIDLobby);
+        public delegate int orig_GetLobbyMemberLimit(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId orig_GetLobbyOwner(object self, SteamId steamIDLobby);
+        public delegate global::Steamworks.SteamId orig_GetLobbyOwner(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetNumLobbyMembers(object self, SteamId steamIDLobby);
+        public delegate int orig_GetNumLobbyMembers(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate IntPtr orig_GetUserInterfacePointer(object self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_InviteUserToLobby(object self, SteamId steamIDLobby, SteamId steamIDInvitee);
+        public delegate bool orig_InviteUserToLobby(object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDInvitee);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType orig_JoinLobby(object self, SteamId steamIDLobby);
+        public delegate ValueType orig_JoinLobby(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_LeaveLobby(object self, SteamId steamIDLobby);
+        public delegate void orig_LeaveLobby(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_RemoveFavoriteGame(object self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
+        public delegate bool orig_RemoveFavoriteGame(object self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_RequestLobbyData(object self, SteamId steamIDLobby);
+        public delegate bool orig_RequestLobbyData(object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate ValueType orig_RequestLobbyList(object self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SendLobbyChatMsg(object self, SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
+        public delegate bool orig_SendLobbyChatMsg(object self, global::Steamworks.SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLinkedLobby(object self, SteamId steamIDLobby, SteamId steamIDLobbyDependent);
+        public delegate bool orig_SetLinkedLobby(object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDLobbyDependent);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLobbyData(object self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate bool orig_SetLobbyData(object self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetLobbyGameServer(object self, SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, SteamId steamIDGameServer);
+        public delegate void orig_SetLobbyGameServer(object self, global::Steamworks.SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.SteamId steamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLobbyJoinable(object self, SteamId steamIDLobby, bool bLobbyJoinable);
+        public delegate bool orig_SetLobbyJoinable(object self, global::Steamworks.SteamId steamIDLobby, bool bLobbyJoinable);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetLobbyMemberData(object self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate void orig_SetLobbyMemberData(object self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLobbyMemberLimit(object self, SteamId steamIDLobby, int cMaxMembers);
+        public delegate bool orig_SetLobbyMemberLimit(object self, global::Steamworks.SteamId steamIDLobby, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLobbyOwner(object self, SteamId steamIDLobby, SteamId steamIDNewOwner);
+        public delegate bool orig_SetLobbyOwner(object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDNewOwner);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLobbyType(object self, SteamId steamIDLobby, int eLobbyType);
+        public delegate bool orig_SetLobbyType(object self, global::Steamworks.SteamId steamIDLobby, int eLobbyType);
         /// <summary>
         /// Static and parameterless, so there is no self argument.
         /// </summary>
@@ -1047,9 +1047,9 @@ namespace On.Steamworks {
         /// Static-layer orig delegates take the native pointer as self instead of an object.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig__AddFavoriteGame(IntPtr self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
+        public delegate int orig__AddFavoriteGame(IntPtr self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig__AddRequestLobbyListCompatibleMembersFilter(IntPtr self, SteamId steamIDLobby);
+        public delegate void orig__AddRequestLobbyListCompatibleMembersFilter(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig__AddRequestLobbyListDistanceFilter(IntPtr self, int eLobbyDistanceFilter);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -1065,66 +1065,66 @@ namespace On.Steamworks {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate ValueType orig__CreateLobby(IntPtr self, int eLobbyType, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__DeleteLobbyData(IntPtr self, SteamId steamIDLobby, string pchKey);
+        public delegate bool orig__DeleteLobbyData(IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__GetFavoriteGame(IntPtr self, int iGame, ref AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
+        public delegate bool orig__GetFavoriteGame(IntPtr self, int iGame, ref global::Steamworks.AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate int orig__GetFavoriteGameCount(IntPtr self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId orig__GetLobbyByIndex(IntPtr self, int iLobby);
+        public delegate global::Steamworks.SteamId orig__GetLobbyByIndex(IntPtr self, int iLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig__GetLobbyChatEntry(IntPtr self, SteamId steamIDLobby, int iChatID, ref SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
+        public delegate int orig__GetLobbyChatEntry(IntPtr self, global::Steamworks.SteamId steamIDLobby, int iChatID, ref global::Steamworks.SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType orig__GetLobbyData(IntPtr self, SteamId steamIDLobby, string pchKey);
+        public delegate ValueType orig__GetLobbyData(IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         /// <summary>
         /// Buffer form: the callee writes into caller memory limited by the two sizes.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__GetLobbyDataByIndex(IntPtr self, SteamId steamIDLobby, int iLobbyData, IntPtr pchKey, int cchKeyBufferSize, IntPtr pchValue, int cchValueBufferSize);
+        public delegate bool orig__GetLobbyDataByIndex(IntPtr self, global::Steamworks.SteamId steamIDLobby, int iLobbyData, IntPtr pchKey, int cchKeyBufferSize, IntPtr pchValue, int cchValueBufferSize);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig__GetLobbyDataCount(IntPtr self, SteamId steamIDLobby);
+        public delegate int orig__GetLobbyDataCount(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__GetLobbyGameServer(IntPtr self, SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref SteamId psteamIDGameServer);
+        public delegate bool orig__GetLobbyGameServer(IntPtr self, global::Steamworks.SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref global::Steamworks.SteamId psteamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId orig__GetLobbyMemberByIndex(IntPtr self, SteamId steamIDLobby, int iMember);
+        public delegate global::Steamworks.SteamId orig__GetLobbyMemberByIndex(IntPtr self, global::Steamworks.SteamId steamIDLobby, int iMember);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType orig__GetLobbyMemberData(IntPtr self, SteamId steamIDLobby, SteamId steamIDUser, string pchKey);
+        public delegate ValueType orig__GetLobbyMemberData(IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDUser, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig__GetLobbyMemberLimit(IntPtr self, SteamId steamIDLobby);
+        public delegate int orig__GetLobbyMemberLimit(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId orig__GetLobbyOwner(IntPtr self, SteamId steamIDLobby);
+        public delegate global::Steamworks.SteamId orig__GetLobbyOwner(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig__GetNumLobbyMembers(IntPtr self, SteamId steamIDLobby);
+        public delegate int orig__GetNumLobbyMembers(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__InviteUserToLobby(IntPtr self, SteamId steamIDLobby, SteamId steamIDInvitee);
+        public delegate bool orig__InviteUserToLobby(IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDInvitee);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType orig__JoinLobby(IntPtr self, SteamId steamIDLobby);
+        public delegate ValueType orig__JoinLobby(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig__LeaveLobby(IntPtr self, SteamId steamIDLobby);
+        public delegate void orig__LeaveLobby(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__RemoveFavoriteGame(IntPtr self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
+        public delegate bool orig__RemoveFavoriteGame(IntPtr self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__RequestLobbyData(IntPtr self, SteamId steamIDLobby);
+        public delegate bool orig__RequestLobbyData(IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate ValueType orig__RequestLobbyList(IntPtr self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SendLobbyChatMsg(IntPtr self, SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
+        public delegate bool orig__SendLobbyChatMsg(IntPtr self, global::Steamworks.SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SetLinkedLobby(IntPtr self, SteamId steamIDLobby, SteamId steamIDLobbyDependent);
+        public delegate bool orig__SetLinkedLobby(IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDLobbyDependent);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SetLobbyData(IntPtr self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate bool orig__SetLobbyData(IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig__SetLobbyGameServer(IntPtr self, SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, SteamId steamIDGameServer);
+        public delegate void orig__SetLobbyGameServer(IntPtr self, global::Steamworks.SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.SteamId steamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SetLobbyJoinable(IntPtr self, SteamId steamIDLobby, bool bLobbyJoinable);
+        public delegate bool orig__SetLobbyJoinable(IntPtr self, global::Steamworks.SteamId steamIDLobby, bool bLobbyJoinable);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig__SetLobbyMemberData(IntPtr self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate void orig__SetLobbyMemberData(IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SetLobbyMemberLimit(IntPtr self, SteamId steamIDLobby, int cMaxMembers);
+        public delegate bool orig__SetLobbyMemberLimit(IntPtr self, global::Steamworks.SteamId steamIDLobby, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SetLobbyOwner(IntPtr self, SteamId steamIDLobby, SteamId steamIDNewOwner);
+        public delegate bool orig__SetLobbyOwner(IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDNewOwner);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig__SetLobbyType(IntPtr self, SteamId steamIDLobby, int eLobbyType);
+        public delegate bool orig__SetLobbyType(IntPtr self, global::Steamworks.SteamId steamIDLobby, int eLobbyType);
 
         /// <summary>
         /// Hook delegates take orig first. The handler decides whether and when to call it, and
@@ -1141,15 +1141,15 @@ namespace On.Steamworks {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate int hook_GetFavoriteGameCount(orig_GetFavoriteGameCount orig, object self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__GetFavoriteGame(orig__GetFavoriteGame orig, IntPtr self, int iGame, ref AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
+        public delegate bool hook__GetFavoriteGame(orig__GetFavoriteGame orig, IntPtr self, int iGame, ref global::Steamworks.AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetFavoriteGame(orig_GetFavoriteGame orig, object self, int iGame, ref AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
+        public delegate bool hook_GetFavoriteGame(orig_GetFavoriteGame orig, object self, int iGame, ref global::Steamworks.AppId pnAppID, ref uint pnIP, ref ushort pnConnPort, ref ushort pnQueryPort, ref uint punFlags, ref uint pRTime32LastPlayedOnServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook__AddFavoriteGame(orig__AddFavoriteGame orig, IntPtr self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
+        public delegate int hook__AddFavoriteGame(orig__AddFavoriteGame orig, IntPtr self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__RemoveFavoriteGame(orig__RemoveFavoriteGame orig, IntPtr self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
+        public delegate bool hook__RemoveFavoriteGame(orig__RemoveFavoriteGame orig, IntPtr self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_RemoveFavoriteGame(orig_RemoveFavoriteGame orig, object self, AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
+        public delegate bool hook_RemoveFavoriteGame(orig_RemoveFavoriteGame orig, object self, global::Steamworks.AppId nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
         /// <summary>
         /// The handler must return a boxed value of the original struct type, or the result from
         /// orig.
@@ -1183,119 +1183,119 @@ namespace On.Steamworks {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void hook_AddRequestLobbyListResultCountFilter(orig_AddRequestLobbyListResultCountFilter orig, object self, int cMaxResults);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook__AddRequestLobbyListCompatibleMembersFilter(orig__AddRequestLobbyListCompatibleMembersFilter orig, IntPtr self, SteamId steamIDLobby);
+        public delegate void hook__AddRequestLobbyListCompatibleMembersFilter(orig__AddRequestLobbyListCompatibleMembersFilter orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_AddRequestLobbyListCompatibleMembersFilter(orig_AddRequestLobbyListCompatibleMembersFilter orig, object self, SteamId steamIDLobby);
+        public delegate void hook_AddRequestLobbyListCompatibleMembersFilter(orig_AddRequestLobbyListCompatibleMembersFilter orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId hook__GetLobbyByIndex(orig__GetLobbyByIndex orig, IntPtr self, int iLobby);
+        public delegate global::Steamworks.SteamId hook__GetLobbyByIndex(orig__GetLobbyByIndex orig, IntPtr self, int iLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId hook_GetLobbyByIndex(orig_GetLobbyByIndex orig, object self, int iLobby);
+        public delegate global::Steamworks.SteamId hook_GetLobbyByIndex(orig_GetLobbyByIndex orig, object self, int iLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate ValueType hook__CreateLobby(orig__CreateLobby orig, IntPtr self, int eLobbyType, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate ValueType hook_CreateLobby(orig_CreateLobby orig, object self, int eLobbyType, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType hook__JoinLobby(orig__JoinLobby orig, IntPtr self, SteamId steamIDLobby);
+        public delegate ValueType hook__JoinLobby(orig__JoinLobby orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType hook_JoinLobby(orig_JoinLobby orig, object self, SteamId steamIDLobby);
+        public delegate ValueType hook_JoinLobby(orig_JoinLobby orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook__LeaveLobby(orig__LeaveLobby orig, IntPtr self, SteamId steamIDLobby);
+        public delegate void hook__LeaveLobby(orig__LeaveLobby orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_LeaveLobby(orig_LeaveLobby orig, object self, SteamId steamIDLobby);
+        public delegate void hook_LeaveLobby(orig_LeaveLobby orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__InviteUserToLobby(orig__InviteUserToLobby orig, IntPtr self, SteamId steamIDLobby, SteamId steamIDInvitee);
+        public delegate bool hook__InviteUserToLobby(orig__InviteUserToLobby orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDInvitee);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_InviteUserToLobby(orig_InviteUserToLobby orig, object self, SteamId steamIDLobby, SteamId steamIDInvitee);
+        public delegate bool hook_InviteUserToLobby(orig_InviteUserToLobby orig, object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDInvitee);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook__GetNumLobbyMembers(orig__GetNumLobbyMembers orig, IntPtr self, SteamId steamIDLobby);
+        public delegate int hook__GetNumLobbyMembers(orig__GetNumLobbyMembers orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_GetNumLobbyMembers(orig_GetNumLobbyMembers orig, object self, SteamId steamIDLobby);
+        public delegate int hook_GetNumLobbyMembers(orig_GetNumLobbyMembers orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId hook__GetLobbyMemberByIndex(orig__GetLobbyMemberByIndex orig, IntPtr self, SteamId steamIDLobby, int iMember);
+        public delegate global::Steamworks.SteamId hook__GetLobbyMemberByIndex(orig__GetLobbyMemberByIndex orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, int iMember);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId hook_GetLobbyMemberByIndex(orig_GetLobbyMemberByIndex orig, object self, SteamId steamIDLobby, int iMember);
+        public delegate global::Steamworks.SteamId hook_GetLobbyMemberByIndex(orig_GetLobbyMemberByIndex orig, object self, global::Steamworks.SteamId steamIDLobby, int iMember);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType hook__GetLobbyData(orig__GetLobbyData orig, IntPtr self, SteamId steamIDLobby, string pchKey);
+        public delegate ValueType hook__GetLobbyData(orig__GetLobbyData orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SetLobbyData(orig__SetLobbyData orig, IntPtr self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate bool hook__SetLobbyData(orig__SetLobbyData orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLobbyData(orig_SetLobbyData orig, object self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate bool hook_SetLobbyData(orig_SetLobbyData orig, object self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate string hook_GetLobbyData(orig_GetLobbyData orig, object self, SteamId steamIDLobby, string pchKey);
+        public delegate string hook_GetLobbyData(orig_GetLobbyData orig, object self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook__GetLobbyDataCount(orig__GetLobbyDataCount orig, IntPtr self, SteamId steamIDLobby);
+        public delegate int hook__GetLobbyDataCount(orig__GetLobbyDataCount orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_GetLobbyDataCount(orig_GetLobbyDataCount orig, object self, SteamId steamIDLobby);
+        public delegate int hook_GetLobbyDataCount(orig_GetLobbyDataCount orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__GetLobbyDataByIndex(orig__GetLobbyDataByIndex orig, IntPtr self, SteamId steamIDLobby, int iLobbyData, IntPtr pchKey, int cchKeyBufferSize, IntPtr pchValue, int cchValueBufferSize);
+        public delegate bool hook__GetLobbyDataByIndex(orig__GetLobbyDataByIndex orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, int iLobbyData, IntPtr pchKey, int cchKeyBufferSize, IntPtr pchValue, int cchValueBufferSize);
         /// <summary>
         /// out parameters mean every return path of a handler must assign pchKey and pchValue.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetLobbyDataByIndex(orig_GetLobbyDataByIndex orig, object self, SteamId steamIDLobby, int iLobbyData, out string pchKey, out string pchValue);
+        public delegate bool hook_GetLobbyDataByIndex(orig_GetLobbyDataByIndex orig, object self, global::Steamworks.SteamId steamIDLobby, int iLobbyData, out string pchKey, out string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__DeleteLobbyData(orig__DeleteLobbyData orig, IntPtr self, SteamId steamIDLobby, string pchKey);
+        public delegate bool hook__DeleteLobbyData(orig__DeleteLobbyData orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_DeleteLobbyData(orig_DeleteLobbyData orig, object self, SteamId steamIDLobby, string pchKey);
+        public delegate bool hook_DeleteLobbyData(orig_DeleteLobbyData orig, object self, global::Steamworks.SteamId steamIDLobby, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate ValueType hook__GetLobbyMemberData(orig__GetLobbyMemberData orig, IntPtr self, SteamId steamIDLobby, SteamId steamIDUser, string pchKey);
+        public delegate ValueType hook__GetLobbyMemberData(orig__GetLobbyMemberData orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDUser, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook__SetLobbyMemberData(orig__SetLobbyMemberData orig, IntPtr self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate void hook__SetLobbyMemberData(orig__SetLobbyMemberData orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetLobbyMemberData(orig_SetLobbyMemberData orig, object self, SteamId steamIDLobby, string pchKey, string pchValue);
+        public delegate void hook_SetLobbyMemberData(orig_SetLobbyMemberData orig, object self, global::Steamworks.SteamId steamIDLobby, string pchKey, string pchValue);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate string hook_GetLobbyMemberData(orig_GetLobbyMemberData orig, object self, SteamId steamIDLobby, SteamId steamIDUser, string pchKey);
+        public delegate string hook_GetLobbyMemberData(orig_GetLobbyMemberData orig, object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDUser, string pchKey);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SendLobbyChatMsg(orig__SendLobbyChatMsg orig, IntPtr self, SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
+        public delegate bool hook__SendLobbyChatMsg(orig__SendLobbyChatMsg orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SendLobbyChatMsg(orig_SendLobbyChatMsg orig, object self, SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
+        public delegate bool hook_SendLobbyChatMsg(orig_SendLobbyChatMsg orig, object self, global::Steamworks.SteamId steamIDLobby, IntPtr pvMsgBody, int cubMsgBody);
         /// <summary>
         /// pvData points to cubData bytes of caller memory. Writes beyond that are outside the
         /// buffer.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook__GetLobbyChatEntry(orig__GetLobbyChatEntry orig, IntPtr self, SteamId steamIDLobby, int iChatID, ref SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
+        public delegate int hook__GetLobbyChatEntry(orig__GetLobbyChatEntry orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, int iChatID, ref global::Steamworks.SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_GetLobbyChatEntry(orig_GetLobbyChatEntry orig, object self, SteamId steamIDLobby, int iChatID, ref SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
+        public delegate int hook_GetLobbyChatEntry(orig_GetLobbyChatEntry orig, object self, global::Steamworks.SteamId steamIDLobby, int iChatID, ref global::Steamworks.SteamId pSteamIDUser, IntPtr pvData, int cubData, int peChatEntryType);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__RequestLobbyData(orig__RequestLobbyData orig, IntPtr self, SteamId steamIDLobby);
+        public delegate bool hook__RequestLobbyData(orig__RequestLobbyData orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_RequestLobbyData(orig_RequestLobbyData orig, object self, SteamId steamIDLobby);
+        public delegate bool hook_RequestLobbyData(orig_RequestLobbyData orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook__SetLobbyGameServer(orig__SetLobbyGameServer orig, IntPtr self, SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, SteamId steamIDGameServer);
+        public delegate void hook__SetLobbyGameServer(orig__SetLobbyGameServer orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.SteamId steamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetLobbyGameServer(orig_SetLobbyGameServer orig, object self, SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, SteamId steamIDGameServer);
+        public delegate void hook_SetLobbyGameServer(orig_SetLobbyGameServer orig, object self, global::Steamworks.SteamId steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.SteamId steamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__GetLobbyGameServer(orig__GetLobbyGameServer orig, IntPtr self, SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref SteamId psteamIDGameServer);
+        public delegate bool hook__GetLobbyGameServer(orig__GetLobbyGameServer orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref global::Steamworks.SteamId psteamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetLobbyGameServer(orig_GetLobbyGameServer orig, object self, SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref SteamId psteamIDGameServer);
+        public delegate bool hook_GetLobbyGameServer(orig_GetLobbyGameServer orig, object self, global::Steamworks.SteamId steamIDLobby, ref uint punGameServerIP, ref ushort punGameServerPort, ref global::Steamworks.SteamId psteamIDGameServer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook__GetLobbyMemberLimit(orig__GetLobbyMemberLimit orig, IntPtr self, SteamId steamIDLobby);
+        public delegate int hook__GetLobbyMemberLimit(orig__GetLobbyMemberLimit orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SetLobbyMemberLimit(orig__SetLobbyMemberLimit orig, IntPtr self, SteamId steamIDLobby, int cMaxMembers);
+        public delegate bool hook__SetLobbyMemberLimit(orig__SetLobbyMemberLimit orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLobbyMemberLimit(orig_SetLobbyMemberLimit orig, object self, SteamId steamIDLobby, int cMaxMembers);
+        public delegate bool hook_SetLobbyMemberLimit(orig_SetLobbyMemberLimit orig, object self, global::Steamworks.SteamId steamIDLobby, int cMaxMembers);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_GetLobbyMemberLimit(orig_GetLobbyMemberLimit orig, object self, SteamId steamIDLobby);
+        public delegate int hook_GetLobbyMemberLimit(orig_GetLobbyMemberLimit orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SetLobbyType(orig__SetLobbyType orig, IntPtr self, SteamId steamIDLobby, int eLobbyType);
+        public delegate bool hook__SetLobbyType(orig__SetLobbyType orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, int eLobbyType);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLobbyType(orig_SetLobbyType orig, object self, SteamId steamIDLobby, int eLobbyType);
+        public delegate bool hook_SetLobbyType(orig_SetLobbyType orig, object self, global::Steamworks.SteamId steamIDLobby, int eLobbyType);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SetLobbyJoinable(orig__SetLobbyJoinable orig, IntPtr self, SteamId steamIDLobby, bool bLobbyJoinable);
+        public delegate bool hook__SetLobbyJoinable(orig__SetLobbyJoinable orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, bool bLobbyJoinable);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLobbyJoinable(orig_SetLobbyJoinable orig, object self, SteamId steamIDLobby, bool bLobbyJoinable);
+        public delegate bool hook_SetLobbyJoinable(orig_SetLobbyJoinable orig, object self, global::Steamworks.SteamId steamIDLobby, bool bLobbyJoinable);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId hook__GetLobbyOwner(orig__GetLobbyOwner orig, IntPtr self, SteamId steamIDLobby);
+        public delegate global::Steamworks.SteamId hook__GetLobbyOwner(orig__GetLobbyOwner orig, IntPtr self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamId hook_GetLobbyOwner(orig_GetLobbyOwner orig, object self, SteamId steamIDLobby);
+        public delegate global::Steamworks.SteamId hook_GetLobbyOwner(orig_GetLobbyOwner orig, object self, global::Steamworks.SteamId steamIDLobby);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SetLobbyOwner(orig__SetLobbyOwner orig, IntPtr self, SteamId steamIDLobby, SteamId steamIDNewOwner);
+        public delegate bool hook__SetLobbyOwner(orig__SetLobbyOwner orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDNewOwner);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLobbyOwner(orig_SetLobbyOwner orig, object self, SteamId steamIDLobby, SteamId steamIDNewOwner);
+        public delegate bool hook_SetLobbyOwner(orig_SetLobbyOwner orig, object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDNewOwner);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook__SetLinkedLobby(orig__SetLinkedLobby orig, IntPtr self, SteamId steamIDLobby, SteamId steamIDLobbyDependent);
+        public delegate bool hook__SetLinkedLobby(orig__SetLinkedLobby orig, IntPtr self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDLobbyDependent);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLinkedLobby(orig_SetLinkedLobby orig, object self, SteamId steamIDLobby, SteamId steamIDLobbyDependent);
+        public delegate bool hook_SetLinkedLobby(orig_SetLinkedLobby orig, object self, global::Steamworks.SteamId steamIDLobby, global::Steamworks.SteamId steamIDLobbyDependent);
     }
 }

@@ -5,6 +5,7 @@ using System.ComponentModel;
 
 
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event here attaches a detour around one member of the Steamworks rules-response class;
     /// handlers receive the original as a delegate and decide whether and how to call it.

@@ -7,6 +7,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Steamworks
 {
+    using System = global::System;
     /// <summary>
     /// Hook events for each call of global::Steamworks.ISteamRemoteStorage. Each call gets an orig_
     /// delegate, which is the shape of the original call, and a hook_ delegate, which is the shape

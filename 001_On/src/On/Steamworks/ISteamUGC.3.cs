@@ -13,8 +13,6 @@ namespace On.Steamworks
     /// <summary>On-hook for ISteamUGC.</summary>
     public static partial class ISteamUGC
     {
-        // <summary>The _SetReturnOnlyIDs hook delegate type.</summary>
-        public delegate bool hook__SetReturnOnlyIDs(orig__SetReturnOnlyIDs orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnOnlyIDs);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnOnlyIDs.</summary>
         public static event hook__SetReturnOnlyIDs _SetReturnOnlyIDs
         {
@@ -30,8 +28,6 @@ namespace On.Steamworks
             // array here must stay identical to those in add.
             remove => HookEndpointManager.Remove<hook__SetReturnOnlyIDs>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnOnlyIDs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnOnlyIDs hook delegate type.</summary>
-        public delegate bool hook_SetReturnOnlyIDs(orig_SetReturnOnlyIDs orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnOnlyIDs);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnOnlyIDs.</summary>
         public static event hook_SetReturnOnlyIDs SetReturnOnlyIDs
         {
@@ -45,8 +41,6 @@ namespace On.Steamworks
             // removed.
             remove => HookEndpointManager.Remove<hook_SetReturnOnlyIDs>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnOnlyIDs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnKeyValueTags hook delegate type.</summary>
-        public delegate bool hook__SetReturnKeyValueTags(orig__SetReturnKeyValueTags orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnKeyValueTags);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnKeyValueTags.</summary>
         public static event hook__SetReturnKeyValueTags _SetReturnKeyValueTags
         {
@@ -57,8 +51,6 @@ namespace On.Steamworks
             // This must match the add lookup exactly, so that the registered hook is found again.
             remove => HookEndpointManager.Remove<hook__SetReturnKeyValueTags>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnKeyValueTags", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnKeyValueTags hook delegate type.</summary>
-        public delegate bool hook_SetReturnKeyValueTags(orig_SetReturnKeyValueTags orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnKeyValueTags);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnKeyValueTags.</summary>
         public static event hook_SetReturnKeyValueTags SetReturnKeyValueTags
         {
@@ -68,8 +60,6 @@ namespace On.Steamworks
             // This is the same lookup as add.
             remove => HookEndpointManager.Remove<hook_SetReturnKeyValueTags>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnKeyValueTags", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnLongDescription hook delegate type.</summary>
-        public delegate bool hook__SetReturnLongDescription(orig__SetReturnLongDescription orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnLongDescription);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnLongDescription.</summary>
         public static event hook__SetReturnLongDescription _SetReturnLongDescription
         {
@@ -78,8 +68,6 @@ namespace On.Steamworks
             // This mirrors add so that removal resolves the same method.
             remove => HookEndpointManager.Remove<hook__SetReturnLongDescription>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnLongDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnLongDescription hook delegate type.</summary>
-        public delegate bool hook_SetReturnLongDescription(orig_SetReturnLongDescription orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnLongDescription);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnLongDescription.</summary>
         public static event hook_SetReturnLongDescription SetReturnLongDescription
         {
@@ -89,8 +77,6 @@ namespace On.Steamworks
             // This is the same lookup as add.
             remove => HookEndpointManager.Remove<hook_SetReturnLongDescription>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnLongDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnMetadata hook delegate type.</summary>
-        public delegate bool hook__SetReturnMetadata(orig__SetReturnMetadata orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnMetadata);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnMetadata.</summary>
         public static event hook__SetReturnMetadata _SetReturnMetadata
         {
@@ -100,8 +86,6 @@ namespace On.Steamworks
             // This mirrors the add lookup.
             remove => HookEndpointManager.Remove<hook__SetReturnMetadata>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnMetadata hook delegate type.</summary>
-        public delegate bool hook_SetReturnMetadata(orig_SetReturnMetadata orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnMetadata);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnMetadata.</summary>
         public static event hook_SetReturnMetadata SetReturnMetadata
         {
@@ -110,8 +94,6 @@ namespace On.Steamworks
             // This is the same lookup as add.
             remove => HookEndpointManager.Remove<hook_SetReturnMetadata>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnChildren hook delegate type.</summary>
-        public delegate bool hook__SetReturnChildren(orig__SetReturnChildren orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnChildren);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnChildren.</summary>
         public static event hook__SetReturnChildren _SetReturnChildren
         {
@@ -120,8 +102,6 @@ namespace On.Steamworks
             // This must stay identical to the add lookup.
             remove => HookEndpointManager.Remove<hook__SetReturnChildren>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnChildren", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnChildren hook delegate type.</summary>
-        public delegate bool hook_SetReturnChildren(orig_SetReturnChildren orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnChildren);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnChildren.</summary>
         public static event hook_SetReturnChildren SetReturnChildren
         {
@@ -130,8 +110,6 @@ namespace On.Steamworks
             // This is the same lookup as add.
             remove => HookEndpointManager.Remove<hook_SetReturnChildren>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnChildren", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnAdditionalPreviews hook delegate type.</summary>
-        public delegate bool hook__SetReturnAdditionalPreviews(orig__SetReturnAdditionalPreviews orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnAdditionalPreviews);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnAdditionalPreviews.</summary>
         public static event hook__SetReturnAdditionalPreviews _SetReturnAdditionalPreviews
         {
@@ -140,8 +118,6 @@ namespace On.Steamworks
             // This mirrors add so the same method is unhooked.
             remove => HookEndpointManager.Remove<hook__SetReturnAdditionalPreviews>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnAdditionalPreviews", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnAdditionalPreviews hook delegate type.</summary>
-        public delegate bool hook_SetReturnAdditionalPreviews(orig_SetReturnAdditionalPreviews orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnAdditionalPreviews);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnAdditionalPreviews.</summary>
         public static event hook_SetReturnAdditionalPreviews SetReturnAdditionalPreviews
         {
@@ -150,8 +126,6 @@ namespace On.Steamworks
             // This is the same lookup as add.
             remove => HookEndpointManager.Remove<hook_SetReturnAdditionalPreviews>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnAdditionalPreviews", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnTotalOnly hook delegate type.</summary>
-        public delegate bool hook__SetReturnTotalOnly(orig__SetReturnTotalOnly orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnTotalOnly);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnTotalOnly.</summary>
         public static event hook__SetReturnTotalOnly _SetReturnTotalOnly
         {
@@ -160,8 +134,6 @@ namespace On.Steamworks
             // This must match the add lookup.
             remove => HookEndpointManager.Remove<hook__SetReturnTotalOnly>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnTotalOnly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetReturnTotalOnly hook delegate type.</summary>
-        public delegate bool hook_SetReturnTotalOnly(orig_SetReturnTotalOnly orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bReturnTotalOnly);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnTotalOnly.</summary>
         public static event hook_SetReturnTotalOnly SetReturnTotalOnly
         {
@@ -170,8 +142,6 @@ namespace On.Steamworks
             // This is the same lookup as add.
             remove => HookEndpointManager.Remove<hook_SetReturnTotalOnly>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnTotalOnly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The _SetReturnPlaytimeStats hook delegate type.</summary>
-        public delegate bool hook__SetReturnPlaytimeStats(orig__SetReturnPlaytimeStats orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, uint unDays);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetReturnPlaytimeStats.</summary>
         public static event hook__SetReturnPlaytimeStats _SetReturnPlaytimeStats
         {
@@ -183,8 +153,6 @@ namespace On.Steamworks
             // hooked in the add accessor.
             remove => HookEndpointManager.Remove<hook__SetReturnPlaytimeStats>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnPlaytimeStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
-        // <summary>The SetReturnPlaytimeStats hook delegate type.</summary>
-        public delegate bool hook_SetReturnPlaytimeStats(orig_SetReturnPlaytimeStats orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, uint unDays);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetReturnPlaytimeStats.</summary>
         public static event hook_SetReturnPlaytimeStats SetReturnPlaytimeStats
         {
@@ -196,8 +164,6 @@ namespace On.Steamworks
             // MethodInfo.
             remove => HookEndpointManager.Remove<hook_SetReturnPlaytimeStats>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnPlaytimeStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
-        // <summary>The _SetLanguage hook delegate type.</summary>
-        public delegate bool hook__SetLanguage(orig__SetLanguage orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, string pchLanguage);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetLanguage.</summary>
         public static event hook__SetLanguage _SetLanguage
         {
@@ -209,8 +175,6 @@ namespace On.Steamworks
             // same method.
             remove => HookEndpointManager.Remove<hook__SetLanguage>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
-        // <summary>The SetLanguage hook delegate type.</summary>
-        public delegate bool hook_SetLanguage(orig_SetLanguage orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, string pchLanguage);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetLanguage.</summary>
         public static event hook_SetLanguage SetLanguage
         {
@@ -220,8 +184,6 @@ namespace On.Steamworks
             // This repeats the add lookup so the hook detaches from the same overload.
             remove => HookEndpointManager.Remove<hook_SetLanguage>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
-        // <summary>The _SetAllowCachedResponse hook delegate type.</summary>
-        public delegate bool hook__SetAllowCachedResponse(orig__SetAllowCachedResponse orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, uint unMaxAgeSeconds);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetAllowCachedResponse.</summary>
         public static event hook__SetAllowCachedResponse _SetAllowCachedResponse
         {
@@ -232,8 +194,6 @@ namespace On.Steamworks
             // The lookup is identical to add, including the uint parameter.
             remove => HookEndpointManager.Remove<hook__SetAllowCachedResponse>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetAllowCachedResponse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
-        // <summary>The SetAllowCachedResponse hook delegate type.</summary>
-        public delegate bool hook_SetAllowCachedResponse(orig_SetAllowCachedResponse orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, uint unMaxAgeSeconds);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetAllowCachedResponse.</summary>
         public static event hook_SetAllowCachedResponse SetAllowCachedResponse
         {
@@ -244,8 +204,6 @@ namespace On.Steamworks
             // This is the same resolution as add, so that removal targets the same method.
             remove => HookEndpointManager.Remove<hook_SetAllowCachedResponse>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetAllowCachedResponse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
-        // <summary>The _SetCloudFileNameFilter hook delegate type.</summary>
-        public delegate bool hook__SetCloudFileNameFilter(orig__SetCloudFileNameFilter orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, string pMatchCloudFileName);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetCloudFileNameFilter.</summary>
         public static event hook__SetCloudFileNameFilter _SetCloudFileNameFilter
         {
@@ -256,8 +214,6 @@ namespace On.Steamworks
             // This mirrors the add lookup for _SetCloudFileNameFilter.
             remove => HookEndpointManager.Remove<hook__SetCloudFileNameFilter>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetCloudFileNameFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
-        // <summary>The SetCloudFileNameFilter hook delegate type.</summary>
-        public delegate bool hook_SetCloudFileNameFilter(orig_SetCloudFileNameFilter orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, string pMatchCloudFileName);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetCloudFileNameFilter.</summary>
         public static event hook_SetCloudFileNameFilter SetCloudFileNameFilter
         {
@@ -267,8 +223,6 @@ namespace On.Steamworks
             // This is the same lookup as add, so the hook can be detached.
             remove => HookEndpointManager.Remove<hook_SetCloudFileNameFilter>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetCloudFileNameFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
-        // <summary>The _SetMatchAnyTag hook delegate type.</summary>
-        public delegate bool hook__SetMatchAnyTag(orig__SetMatchAnyTag orig, IntPtr self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bMatchAnyTag);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC._SetMatchAnyTag.</summary>
         public static event hook__SetMatchAnyTag _SetMatchAnyTag
         {
@@ -278,8 +232,6 @@ namespace On.Steamworks
             // This mirrors add so removal finds the same method.
             remove => HookEndpointManager.Remove<hook__SetMatchAnyTag>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetMatchAnyTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
-        // <summary>The SetMatchAnyTag hook delegate type.</summary>
-        public delegate bool hook_SetMatchAnyTag(orig_SetMatchAnyTag orig, global::Steamworks.ISteamUGC self, global::Steamworks.Data.UGCQueryHandle_t handle, bool bMatchAnyTag);
         /// <summary>(Re)Add or remove a hook to/from ISteamUGC.SetMatchAnyTag.</summary>
         public static event hook_SetMatchAnyTag SetMatchAnyTag
         {

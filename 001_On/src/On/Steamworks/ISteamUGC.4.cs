@@ -9,8 +9,6 @@ namespace On.Steamworks {
         /// ValueType, so a hook must return a box of the same struct type, or an unboxing cast
         /// downstream throws.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook_CreateItem(orig_CreateItem orig, object self, global::Steamworks.AppId nConsumerAppId, int eFileType);
         /// <summary>
         /// The string overload pages by cursor and the uint overload pages by page number. Both are
         /// hooked separately, so a hook on one does not see calls to the other.
@@ -163,8 +161,6 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_RemoveItemPreview(orig_RemoveItemPreview orig, object self, global::System.ValueType handle, uint index);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook_RequestUGCDetails(orig_RequestUGCDetails orig, object self, global::Steamworks.Data.PublishedFileId nPublishedFileID, uint unMaxAgeSeconds);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType hook_SendQueryUGCRequest(orig_SendQueryUGCRequest orig, object self, global::System.ValueType handle);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetAllowCachedResponse(orig_SetAllowCachedResponse orig, object self, global::System.ValueType handle, uint unMaxAgeSeconds);
@@ -175,29 +171,11 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetItemContent(orig_SetItemContent orig, object self, global::System.ValueType handle, string pszContentFolder);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetItemDescription(orig_SetItemDescription orig, object self, global::System.ValueType handle, string pchDescription);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetItemMetadata(orig_SetItemMetadata orig, object self, global::System.ValueType handle, string pchMetaData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetItemPreview(orig_SetItemPreview orig, object self, global::System.ValueType handle, string pszPreviewFile);
-        /// <summary>
-        /// Both the update handle and the tag list are boxed structs; a hook should forward them
-        /// unchanged unless it builds a value of the same struct type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetItemTags(orig_SetItemTags orig, object self, global::System.ValueType updateHandle, global::System.ValueType pTags);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetItemTitle(orig_SetItemTitle orig, object self, global::System.ValueType handle, string pchTitle);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetItemUpdateLanguage(orig_SetItemUpdateLanguage orig, object self, global::System.ValueType handle, string pchLanguage);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetItemVisibility(orig_SetItemVisibility orig, object self, global::System.ValueType handle, int eVisibility);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetLanguage(orig_SetLanguage orig, object self, global::System.ValueType handle, string pchLanguage);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetMatchAnyTag(orig_SetMatchAnyTag orig, object self, global::System.ValueType handle, bool bMatchAnyTag);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetRankedByTrendDays(orig_SetRankedByTrendDays orig, object self, global::System.ValueType handle, uint unDays);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetReturnAdditionalPreviews(orig_SetReturnAdditionalPreviews orig, object self, global::System.ValueType handle, bool bReturnAdditionalPreviews);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -215,15 +193,7 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetReturnTotalOnly(orig_SetReturnTotalOnly orig, object self, global::System.ValueType handle, bool bReturnTotalOnly);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetSearchText(orig_SetSearchText orig, object self, global::System.ValueType handle, string pSearchText);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType hook_SetUserItemVote(orig_SetUserItemVote orig, object self, global::Steamworks.Data.PublishedFileId nPublishedFileID, bool bVoteUp);
-        /// <summary>
-        /// The boxed handle returned here is the handle later passed to the SetItem hooks and to
-        /// SubmitItemUpdate.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook_StartItemUpdate(orig_StartItemUpdate orig, object self, global::Steamworks.AppId nConsumerAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
         /// <summary>
         /// In and Out array with a separate count, as in the details request; the count is not
         /// checked against the array length here.
@@ -290,8 +260,6 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType hook__AddItemToFavorites(orig__AddItemToFavorites orig, global::System.IntPtr self, global::Steamworks.AppId nAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__AddRequiredKeyValueTag(orig__AddRequiredKeyValueTag orig, global::System.IntPtr self, global::System.ValueType handle, string pKey, string pValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook__AddRequiredTag(orig__AddRequiredTag orig, global::System.IntPtr self, global::System.ValueType handle, string pTagName);
         /// <summary>
         /// pTagGroups is a boxed struct passed by value, as with the tags in SetItemTags.
@@ -304,8 +272,6 @@ namespace On.Steamworks {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook__BInitWorkshopForGameServer(orig__BInitWorkshopForGameServer orig, global::System.IntPtr self, global::System.ValueType unWorkshopDepotID, string pszFolder);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook__CreateItem(orig__CreateItem orig, global::System.IntPtr self, global::Steamworks.AppId nConsumerAppId, int eFileType);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType hook__CreateQueryAllUGCRequest_IntPtr_UGCQuery_UgcType_AppId_AppId_string(orig__CreateQueryAllUGCRequest_IntPtr_UGCQuery_UgcType_AppId_AppId_string orig, global::System.IntPtr self, int eQueryType, global::Steamworks.UgcType eMatchingeMatchingUGCTypeFileType, global::Steamworks.AppId nCreatorAppID, global::Steamworks.AppId nConsumerAppID, string pchCursor);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -2,6 +2,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Reflection;
 namespace On.Steamworks{
+    using System = global::System;
 
     public static partial class ISteamUGC {
         /// <summary>

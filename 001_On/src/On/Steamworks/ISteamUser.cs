@@ -2,6 +2,7 @@ using System;
 
 namespace On.Steamworks
 {
+    using System = global::System;
 
     /// <summary>
     /// Hooks on steamAPI function calls and native object instances and methods

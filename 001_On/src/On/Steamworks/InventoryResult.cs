@@ -4,6 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Steamworks
 {
+	using System = global::System;
 	/// <summary>
 	/// Event surface for hooking Steamworks.InventoryResult, including its constructor, instance
 	/// methods and the static GetAsync.

@@ -1,13 +1,14 @@
 namespace On.Steamworks
 {
+    using System = global::System;
     using global::Steamworks;
     using global::Steamworks.Data;
-    using System;
-    using System.ComponentModel;
-    using System.Collections.Generic;
-    using System.Reflection;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Collections.Generic;
+    using global::System.Reflection;
     using MonoMod.RuntimeDetour.HookGen;
-    using System.Threading.Tasks;
+    using global::System.Threading.Tasks;
     /// <summary>
     /// Hook points for global::Steamworks.SteamApps; each event attaches or detaches a detour on
     /// the member of the same name through HookEndpointManager, and a handler receives the original
@@ -41,18 +42,18 @@ namespace On.Steamworks
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InstallDlc(AppId appid);
+        public delegate void orig_InstallDlc(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InstallDlc(orig_InstallDlc orig, AppId appid);
+        public delegate void hook_InstallDlc(orig_InstallDlc orig, global::Steamworks.AppId appid);
         public static event hook_InstallDlc InstallDlc
         {
             add
             {
-                HookEndpointManager.Add<hook_InstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("InstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_InstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("InstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("InstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_InstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("InstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -102,51 +103,51 @@ namespace On.Steamworks
         /// original answer.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsSubscribedToApp(AppId appid);
+        public delegate bool orig_IsSubscribedToApp(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsSubscribedToApp(orig_IsSubscribedToApp orig, AppId appid);
+        public delegate bool hook_IsSubscribedToApp(orig_IsSubscribedToApp orig, global::Steamworks.AppId appid);
         public static event hook_IsSubscribedToApp IsSubscribedToApp
         {
             add
             {
-                HookEndpointManager.Add<hook_IsSubscribedToApp>(typeof(global::Steamworks.SteamApps).GetMethod("IsSubscribedToApp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_IsSubscribedToApp>(typeof(global::Steamworks.SteamApps).GetMethod("IsSubscribedToApp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsSubscribedToApp>(typeof(global::Steamworks.SteamApps).GetMethod("IsSubscribedToApp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_IsSubscribedToApp>(typeof(global::Steamworks.SteamApps).GetMethod("IsSubscribedToApp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsDlcInstalled(AppId appid);
+        public delegate bool orig_IsDlcInstalled(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsDlcInstalled(orig_IsDlcInstalled orig, AppId appid);
+        public delegate bool hook_IsDlcInstalled(orig_IsDlcInstalled orig, global::Steamworks.AppId appid);
         public static event hook_IsDlcInstalled IsDlcInstalled
         {
             add
             {
-                HookEndpointManager.Add<hook_IsDlcInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsDlcInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_IsDlcInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsDlcInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsDlcInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsDlcInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_IsDlcInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsDlcInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
         /// The hook's DateTime replaces the original's result for every caller of PurchaseTime.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DateTime orig_PurchaseTime(AppId appid);
+        public delegate DateTime orig_PurchaseTime(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DateTime hook_PurchaseTime(orig_PurchaseTime orig, AppId appid);
+        public delegate DateTime hook_PurchaseTime(orig_PurchaseTime orig, global::Steamworks.AppId appid);
         public static event hook_PurchaseTime PurchaseTime
         {
             add
             {
-                HookEndpointManager.Add<hook_PurchaseTime>(typeof(global::Steamworks.SteamApps).GetMethod("PurchaseTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_PurchaseTime>(typeof(global::Steamworks.SteamApps).GetMethod("PurchaseTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_PurchaseTime>(typeof(global::Steamworks.SteamApps).GetMethod("PurchaseTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_PurchaseTime>(typeof(global::Steamworks.SteamApps).GetMethod("PurchaseTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -192,84 +193,84 @@ namespace On.Steamworks
         /// The DownloadProgress value from the hook is what callers receive.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DownloadProgress orig_DlcDownloadProgress(AppId appid);
+        public delegate DownloadProgress orig_DlcDownloadProgress(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DownloadProgress hook_DlcDownloadProgress(orig_DlcDownloadProgress orig, AppId appid);
+        public delegate DownloadProgress hook_DlcDownloadProgress(orig_DlcDownloadProgress orig, global::Steamworks.AppId appid);
         public static event hook_DlcDownloadProgress DlcDownloadProgress
         {
             add
             {
-                HookEndpointManager.Add<hook_DlcDownloadProgress>(typeof(global::Steamworks.SteamApps).GetMethod("DlcDownloadProgress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_DlcDownloadProgress>(typeof(global::Steamworks.SteamApps).GetMethod("DlcDownloadProgress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_DlcDownloadProgress>(typeof(global::Steamworks.SteamApps).GetMethod("DlcDownloadProgress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_DlcDownloadProgress>(typeof(global::Steamworks.SteamApps).GetMethod("DlcDownloadProgress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UninstallDlc(AppId appid);
+        public delegate void orig_UninstallDlc(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UninstallDlc(orig_UninstallDlc orig, AppId appid);
+        public delegate void hook_UninstallDlc(orig_UninstallDlc orig, global::Steamworks.AppId appid);
         public static event hook_UninstallDlc UninstallDlc
         {
             add
             {
-                HookEndpointManager.Add<hook_UninstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("UninstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_UninstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("UninstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_UninstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("UninstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_UninstallDlc>(typeof(global::Steamworks.SteamApps).GetMethod("UninstallDlc", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
         /// The hook can return a different or empty sequence in place of the original's.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerable<DepotId> orig_InstalledDepots(AppId appid);
+        public delegate IEnumerable<DepotId> orig_InstalledDepots(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerable<DepotId> hook_InstalledDepots(orig_InstalledDepots orig, AppId appid);
+        public delegate IEnumerable<DepotId> hook_InstalledDepots(orig_InstalledDepots orig, global::Steamworks.AppId appid);
         public static event hook_InstalledDepots InstalledDepots
         {
             add
             {
-                HookEndpointManager.Add<hook_InstalledDepots>(typeof(global::Steamworks.SteamApps).GetMethod("InstalledDepots", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_InstalledDepots>(typeof(global::Steamworks.SteamApps).GetMethod("InstalledDepots", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InstalledDepots>(typeof(global::Steamworks.SteamApps).GetMethod("InstalledDepots", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_InstalledDepots>(typeof(global::Steamworks.SteamApps).GetMethod("InstalledDepots", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
         /// The returned path is what callers use; a handler may return any string.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_AppInstallDir(AppId appid);
+        public delegate string orig_AppInstallDir(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_AppInstallDir(orig_AppInstallDir orig, AppId appid);
+        public delegate string hook_AppInstallDir(orig_AppInstallDir orig, global::Steamworks.AppId appid);
         public static event hook_AppInstallDir AppInstallDir
         {
             add
             {
-                HookEndpointManager.Add<hook_AppInstallDir>(typeof(global::Steamworks.SteamApps).GetMethod("AppInstallDir", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_AppInstallDir>(typeof(global::Steamworks.SteamApps).GetMethod("AppInstallDir", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_AppInstallDir>(typeof(global::Steamworks.SteamApps).GetMethod("AppInstallDir", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_AppInstallDir>(typeof(global::Steamworks.SteamApps).GetMethod("AppInstallDir", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsAppInstalled(AppId appid);
+        public delegate bool orig_IsAppInstalled(global::Steamworks.AppId appid);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsAppInstalled(orig_IsAppInstalled orig, AppId appid);
+        public delegate bool hook_IsAppInstalled(orig_IsAppInstalled orig, global::Steamworks.AppId appid);
         public static event hook_IsAppInstalled IsAppInstalled
         {
             add
             {
-                HookEndpointManager.Add<hook_IsAppInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsAppInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Add<hook_IsAppInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsAppInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsAppInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsAppInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(AppId)}, null), value);
+                HookEndpointManager.Remove<hook_IsAppInstalled>(typeof(global::Steamworks.SteamApps).GetMethod("IsAppInstalled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>

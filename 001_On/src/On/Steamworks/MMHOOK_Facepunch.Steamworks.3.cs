@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 #pragma warning disable CS0108
 
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each routine gets a pair of delegates. The orig_ delegate has the target's own signature and
     /// calls the unhooked routine, or the next hook in the chain. The hook_ delegate takes that

@@ -7,6 +7,7 @@ using MonoMod.Utils;
 using System.Collections.Generic;
 
 namespace On.Steamworks {
+    using System = global::System;
     public static partial class ISteamUGC {
         /// <summary>
         /// Each event here pairs one library method with one hook delegate type. Adding a handler

@@ -65,6 +65,10 @@ namespace On.Steamworks {
         public delegate bool orig__RequestCurrentStats(global::System.IntPtr self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook__RequestCurrentStats(orig__RequestCurrentStats orig, global::System.IntPtr self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_RequestCurrentStats(global::Steamworks.ISteamUserStats self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_RequestCurrentStats(orig_RequestCurrentStats orig, global::Steamworks.ISteamUserStats self);
 
         /// <summary>
         /// The suffix after the method name lists the parameter types. It keeps overloads that

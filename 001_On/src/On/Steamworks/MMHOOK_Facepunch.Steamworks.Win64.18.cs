@@ -4,6 +4,7 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event here attaches a detour to the private or public member of the same name on the
     /// socket wrapper. The handler gets an orig delegate as its first argument. Calling orig runs

@@ -1,4 +1,5 @@
 namespace On.Steamworks {
+    using System = global::System;
     using FieldInfo = global::System.Reflection.FieldInfo;
     using NotSupportedException = global::System.NotSupportedException;
     using MethodBase = global::System.Reflection.MethodBase;

@@ -1,4 +1,5 @@
 namespace On.Steamworks {
+    using System = global::System;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;

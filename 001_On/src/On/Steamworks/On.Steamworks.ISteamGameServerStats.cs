@@ -1,4 +1,5 @@
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Hook events for the platform's game-server stats wrapper. Each event pairs a hook delegate
     /// with an orig delegate. The hook receives orig first and decides whether to call it, and with

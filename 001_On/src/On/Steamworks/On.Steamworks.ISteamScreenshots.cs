@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Reflection;
 
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event pairs an instance method with its static underscore-prefixed counterpart.
     /// Instance hooks receive the receiver as object. Static hooks receive a raw IntPtr as their

@@ -16,8 +16,6 @@ namespace On.Steamworks {
         /// other type throws InvalidCastException.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig_SetRankedByTrendDays(object self, global::System.ValueType handle, uint unDays);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig_SetReturnAdditionalPreviews(object self, global::System.ValueType handle, bool bReturnAdditionalPreviews);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig_SetReturnChildren(object self, global::System.ValueType handle, bool bReturnChildren);
@@ -39,25 +37,12 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig_SetReturnTotalOnly(object self, global::System.ValueType handle, bool bReturnTotalOnly);
         /// <summary>
-        /// The search text is passed through as a plain string. A hook that substitutes null or an
-        /// empty string forwards exactly that value to the original, with no check in between.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig_SetSearchText(object self, global::System.ValueType handle, string pSearchText);
-        /// <summary>
         /// The ValueType returned here and by the other result-returning delegates is boxed. A hook
         /// that replaces the result must return a box of the same struct type the caller unboxes,
         /// or the caller's cast fails.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate global::System.ValueType orig_SetUserItemVote(object self, global::Steamworks.Data.PublishedFileId nPublishedFileID, bool bVoteUp);
-        /// <summary>
-        /// The returned boxed value is what later update calls take as their handle parameter.
-        /// Replacing it in a hook redirects every following setter and the final submit onto
-        /// whatever handle the hook returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate global::System.ValueType orig_StartItemUpdate(object self, global::Steamworks.AppId nConsumerAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
         /// <summary>
         /// The [In, Out] array is marshalled both ways, so changes made to its elements can be seen
         /// by the caller after the call. The uint count travels separately from the array's Length.
@@ -144,15 +129,11 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate global::System.ValueType orig__AddItemToFavorites(nint self, global::Steamworks.AppId nAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__AddRequiredKeyValueTag(nint self, global::System.ValueType handle, string pKey, string pValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__AddRequiredTag(nint self, global::System.ValueType handle, string pTagName);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__AddRequiredTagGroup(nint self, global::System.ValueType handle, global::System.ValueType pTagGroups);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__BInitWorkshopForGameServer(nint self, global::System.ValueType unWorkshopDepotID, string pszFolder);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate global::System.ValueType orig__CreateItem(nint self, global::Steamworks.AppId nConsumerAppId, int eFileType);
         /// <summary>
         /// This overload and the next differ only in their last parameter: a string cursor here,
         /// and a uint page number there. The suffix on each name exists to tell the two apart, so a
@@ -278,8 +259,6 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__RemoveItemPreview(nint self, global::System.ValueType handle, uint index);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate global::System.ValueType orig__RequestUGCDetails(nint self, global::Steamworks.Data.PublishedFileId nPublishedFileID, uint unMaxAgeSeconds);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate global::System.ValueType orig__SendQueryUGCRequest(nint self, global::System.ValueType handle);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetAllowCachedResponse(nint self, global::System.ValueType handle, uint unMaxAgeSeconds);
@@ -290,29 +269,11 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetItemContent(nint self, global::System.ValueType handle, string pszContentFolder);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetItemDescription(nint self, global::System.ValueType handle, string pchDescription);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetItemMetadata(nint self, global::System.ValueType handle, string pchMetaData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetItemPreview(nint self, global::System.ValueType handle, string pszPreviewFile);
-        /// <summary>
-        /// The handle parameter here is named updateHandle, and the tags arrive boxed, just like
-        /// the tag groups given to AddRequiredTagGroup.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetItemTags(nint self, global::System.ValueType updateHandle, global::System.ValueType pTags);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetItemTitle(nint self, global::System.ValueType handle, string pchTitle);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetItemUpdateLanguage(nint self, global::System.ValueType handle, string pchLanguage);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetItemVisibility(nint self, global::System.ValueType handle, int eVisibility);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetLanguage(nint self, global::System.ValueType handle, string pchLanguage);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetMatchAnyTag(nint self, global::System.ValueType handle, bool bMatchAnyTag);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetRankedByTrendDays(nint self, global::System.ValueType handle, uint unDays);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetReturnAdditionalPreviews(nint self, global::System.ValueType handle, bool bReturnAdditionalPreviews);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -330,11 +291,7 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate bool orig__SetReturnTotalOnly(nint self, global::System.ValueType handle, bool bReturnTotalOnly);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig__SetSearchText(nint self, global::System.ValueType handle, string pSearchText);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public delegate global::System.ValueType orig__SetUserItemVote(nint self, global::Steamworks.Data.PublishedFileId nPublishedFileID, bool bVoteUp);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate global::System.ValueType orig__StartItemUpdate(nint self, global::Steamworks.AppId nConsumerAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
         /// <summary>
         /// These mirror the managed tracking delegates and follow the same rule that the count must
         /// match the array.

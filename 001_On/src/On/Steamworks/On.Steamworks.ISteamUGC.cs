@@ -51,9 +51,6 @@ namespace On.Steamworks {
         public delegate global::System.ValueType orig_AddItemToFavorites(object self, global::Steamworks.AppId nAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AddRequiredKeyValueTag(object self, global::System.ValueType handle, global::System.String pKey, global::System.String pValue);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_AddRequiredTag(object self, global::System.ValueType handle, global::System.String pTagName);
 
         /// <summary>
@@ -65,9 +62,6 @@ namespace On.Steamworks {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_BInitWorkshopForGameServer(object self, global::System.ValueType unWorkshopDepotID, global::System.String pszFolder);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType orig_CreateItem(object self, global::Steamworks.AppId nConsumerAppId, int eFileType);
 
         /// <summary>
         /// Two overloads share the name CreateQueryAllUGCRequest, so each delegate name carries its
@@ -241,9 +235,6 @@ namespace On.Steamworks {
         public delegate bool orig_RemoveItemPreview(object self, global::System.ValueType handle, global::System.UInt32 index);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType orig_RequestUGCDetails(object self, global::Steamworks.Data.PublishedFileId nPublishedFileID, global::System.UInt32 unMaxAgeSeconds);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType orig_SendQueryUGCRequest(object self, global::System.ValueType handle);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -259,25 +250,7 @@ namespace On.Steamworks {
         public delegate bool orig_SetItemContent(object self, global::System.ValueType handle, global::System.String pszContentFolder);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetItemDescription(object self, global::System.ValueType handle, global::System.String pchDescription);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetItemMetadata(object self, global::System.ValueType handle, global::System.String pchMetaData);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_SetItemPreview(object self, global::System.ValueType handle, global::System.String pszPreviewFile);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetItemTags(object self, global::System.ValueType updateHandle, global::System.ValueType pTags);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetItemTitle(object self, global::System.ValueType handle, global::System.String pchTitle);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetItemUpdateLanguage(object self, global::System.ValueType handle, global::System.String pchLanguage);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetItemVisibility(object self, global::System.ValueType handle, int eVisibility);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_SetLanguage(object self, global::System.ValueType handle, global::System.String pchLanguage);
@@ -349,9 +322,6 @@ namespace On.Steamworks {
         public delegate bool hook__RemoveItemPreview(orig__RemoveItemPreview orig, nint self, global::System.ValueType handle, uint index);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook__RequestUGCDetails(orig__RequestUGCDetails orig, nint self, global::Steamworks.Data.PublishedFileId nPublishedFileID, uint unMaxAgeSeconds);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType hook__SendQueryUGCRequest(orig__SendQueryUGCRequest orig, nint self, global::System.ValueType handle);
 
         /// <summary>
@@ -371,42 +341,13 @@ namespace On.Steamworks {
         public delegate bool hook__SetItemContent(orig__SetItemContent orig, nint self, global::System.ValueType handle, string pszContentFolder);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetItemDescription(orig__SetItemDescription orig, nint self, global::System.ValueType handle, string pchDescription);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetItemMetadata(orig__SetItemMetadata orig, nint self, global::System.ValueType handle, string pchMetaData);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook__SetItemPreview(orig__SetItemPreview orig, nint self, global::System.ValueType handle, string pszPreviewFile);
-
-        /// <summary>
-        /// updateHandle and pTags both cross as boxed structs, so both are subject to the unboxing
-        /// rule.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetItemTags(orig__SetItemTags orig, nint self, global::System.ValueType updateHandle, global::System.ValueType pTags);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetItemTitle(orig__SetItemTitle orig, nint self, global::System.ValueType handle, string pchTitle);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetItemUpdateLanguage(orig__SetItemUpdateLanguage orig, nint self, global::System.ValueType handle, string pchLanguage);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetItemVisibility(orig__SetItemVisibility orig, nint self, global::System.ValueType handle, int eVisibility);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook__SetLanguage(orig__SetLanguage orig, nint self, global::System.ValueType handle, string pchLanguage);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook__SetMatchAnyTag(orig__SetMatchAnyTag orig, nint self, global::System.ValueType handle, bool bMatchAnyTag);
-
-        /// <summary>
-        /// unDays is a plain uint. The delegate itself accepts any value; range rules, if any, come
-        /// from the call behind orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetRankedByTrendDays(orig__SetRankedByTrendDays orig, nint self, global::System.ValueType handle, uint unDays);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook__SetReturnAdditionalPreviews(orig__SetReturnAdditionalPreviews orig, nint self, global::System.ValueType handle, bool bReturnAdditionalPreviews);
@@ -433,13 +374,7 @@ namespace On.Steamworks {
         public delegate bool hook__SetReturnTotalOnly(orig__SetReturnTotalOnly orig, nint self, global::System.ValueType handle, bool bReturnTotalOnly);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__SetSearchText(orig__SetSearchText orig, nint self, global::System.ValueType handle, string pSearchText);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.ValueType hook__SetUserItemVote(orig__SetUserItemVote orig, nint self, global::Steamworks.Data.PublishedFileId nPublishedFileID, bool bVoteUp);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook__StartItemUpdate(orig__StartItemUpdate orig, nint self, global::Steamworks.AppId nConsumerAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
 
         /// <summary>
         /// The id array and its count follow the same [In, Out] rule as the other array parameters.

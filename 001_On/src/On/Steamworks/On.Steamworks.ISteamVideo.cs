@@ -4,6 +4,7 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using System.ComponentModel;
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Hook events for the members of Steamworks.ISteamVideo. Adding a handler detours the target
     /// method so the handler runs in its place and receives the original as a callable delegate;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 namespace On.Steamworks {
+    using System = global::System;
     /// <summary>
     /// Each event here pairs an orig_ delegate, which calls the wrapped member as it stood, with a
     /// hook_ delegate that receives that orig as its first argument; a handler that never invokes

@@ -386,9 +386,6 @@ namespace On.Steamworks {
         public delegate global::System.ValueType hook_AddItemToFavorites(orig_AddItemToFavorites orig, object self, global::Steamworks.AppId nAppId, global::Steamworks.Data.PublishedFileId nPublishedFileID);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_AddRequiredKeyValueTag(orig_AddRequiredKeyValueTag orig, object self, global::System.ValueType handle, string pKey, string pValue);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_AddRequiredTag(orig_AddRequiredTag orig, object self, global::System.ValueType handle, string pTagName);
 
         /// <summary>

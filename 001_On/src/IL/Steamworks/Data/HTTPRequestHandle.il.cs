@@ -3,7 +3,7 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using FieldAttributes = Mono.Cecil.FieldAttributes;
-using VariableAttributes = Mono.Cecil.VariableAttributes;
+using VariableAttributes = Mono.Cecil.Cil.VariableAttributes;
 
 namespace IL.Steamworks.Data {
 	/// <summary>

@@ -2,8 +2,8 @@ namespace IL.Steamworks.Data
 {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
-    using System;
-    using System.Reflection;
+    using global::System;
+    using global::System.Reflection;
 
     /// <summary>
     /// Instruction-editing events for RemotePlaySessionID_t. Each manipulator rewrites the target

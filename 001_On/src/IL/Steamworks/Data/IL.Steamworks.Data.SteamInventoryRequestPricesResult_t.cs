@@ -16,8 +16,8 @@ namespace IL.Steamworks.Data
         {
             // The lookup asks for an instance method with no parameters. A renamed method or one
             // that gains an overload with parameters makes GetMethod return a different result.
-            add => HookEndpointManager.Modify<global::On.Steamworks.Data.SteamInventoryRequestPricesResult_t.hook_CurrencyUTF8>(typeof(global::Steamworks.Data.SteamInventoryRequestPricesResult_t).GetMethod("CurrencyUTF8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.Data.SteamInventoryRequestPricesResult_t.hook_CurrencyUTF8>(typeof(global::Steamworks.Data.SteamInventoryRequestPricesResult_t).GetMethod("CurrencyUTF8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Steamworks.Data.SteamInventoryRequestPricesResult_t).GetMethod("CurrencyUTF8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.SteamInventoryRequestPricesResult_t).GetMethod("CurrencyUTF8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
     }
 }

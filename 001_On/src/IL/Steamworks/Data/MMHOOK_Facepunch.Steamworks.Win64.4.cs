@@ -1,5 +1,6 @@
 namespace IL.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Each event rewrites the body of a method on the handle type as IL, instead of wrapping the
     /// call. Every change applies to all callers until the matching remove runs.
@@ -80,6 +81,7 @@ namespace IL.Steamworks.Data
 }
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// On hooks wrap the five value-semantics methods of the server query handle. Each event
     /// corresponds to exactly one overload.
@@ -173,6 +175,7 @@ namespace On.Steamworks.Data
 }
 namespace IL.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// The IL counterparts for the server query handle are keyed by the same hook delegate types
     /// that the On class declares.
@@ -243,6 +246,7 @@ namespace IL.Steamworks.Data
 }
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// The same On hook set is repeated for the user-content handle type.
     /// </summary>

@@ -11,13 +11,13 @@ namespace IL.Steamworks.Data {
                 // endpoint manager group this IL edit with the wrapping hooks registered on the
                 // same ToString method. The value itself is an ILContext.Manipulator that rewrites
                 // the method's instructions rather than wrapping the call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_ToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
             }
             remove {
                 // Unmodify looks up the method with the same reflection query that add used, so
                 // the edit is undone on the method it was applied to. Passing a new delegate with
                 // the same target here does not match the one that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_ToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -28,10 +28,10 @@ namespace IL.Steamworks.Data {
         public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode {
             add {
                 // An empty Type array selects the parameterless GetHashCode overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_GetHashCode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_GetHashCode>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -43,10 +43,10 @@ namespace IL.Steamworks.Data {
             add {
                 // A Type array holding only object picks the Equals(object) overload rather than
                 // the typed overload that also takes one argument.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_Equals_object>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_Equals_object>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -58,10 +58,10 @@ namespace IL.Steamworks.Data {
             add {
                 // The parameter list is the handle type itself, so this selects the strongly typed
                 // Equals and not Equals(object).
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_Equals_InputActionSetHandle_t>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_Equals_InputActionSetHandle_t>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -74,10 +74,10 @@ namespace IL.Steamworks.Data {
                 // BindingFlags include NonPublic and Instance, so the lookup also finds a
                 // non-public instance CompareTo. Static methods with the same name are never
                 // matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_CompareTo>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.InputActionSetHandle_t.hook_CompareTo>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InputActionSetHandle_t) }, null), (global::System.Delegate)value);
             }
         }
     }

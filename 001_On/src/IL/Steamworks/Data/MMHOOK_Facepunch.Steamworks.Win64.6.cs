@@ -1,5 +1,6 @@
 namespace IL.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Instruction-editing hooks for the text, hashing, equality and ordering methods of
     /// InputAnalogActionHandle_t. Each event passes the handler to the manipulator with the
@@ -97,6 +98,7 @@ namespace IL.Steamworks.Data
 }
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Wrapping hooks for ControllerHandle_t. Each handler receives the original method as orig.
     /// Calling orig runs the original behaviour, and skipping it replaces that behaviour entirely
@@ -248,6 +250,7 @@ namespace On.Steamworks.Data
 }
 namespace IL.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Instruction-editing hooks for ControllerHandle_t. They rewrite the method body itself
     /// instead of wrapping the call, and they share the On hook delegate types as their key.
@@ -328,6 +331,7 @@ namespace IL.Steamworks.Data
 }
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Wrapping hooks for ControllerActionSetHandle_t. These follow the same rules as
     /// ControllerHandle_t but use their own delegate types, so a handler for one type cannot be

@@ -6,6 +6,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.Steamworks.Data
 {
+  using System = global::System;
   /// <summary>
   /// IL-level manipulators for gameserveritem_t: each event rewrites the body of one method, keyed
   /// by the matching On hook delegate type so IL and On hooks share one endpoint per method.
@@ -93,6 +94,7 @@ namespace IL.Steamworks.Data
 
 namespace On.Steamworks.Data
 {
+  using System = global::System;
   /// <summary>
   /// On-level hooks for MatchMakingKeyValuePair: handlers wrap InternalConstruct and receive the
   /// original as orig, which they may call, skip or call more than once.
@@ -133,6 +135,7 @@ namespace On.Steamworks.Data
 
 namespace IL.Steamworks.Data
 {
+  using System = global::System;
   /// <summary>
   /// IL manipulators for MatchMakingKeyValuePair mirror the On hooks above and use the same
   /// hook_InternalConstruct type as their key, so both act on one endpoint.

@@ -4,6 +4,7 @@ using System;
 using System.Reflection;
 
 namespace IL.Steamworks.Data {
+    using System = global::System;
     /// <summary>
     /// IL manipulators for SteamInventoryResult_t methods; each event rewrites the target method
     /// body instead of wrapping it, and pairs with the On hook delegate of the same name.

@@ -4,6 +4,7 @@ using System;
 using System.Reflection;
 
 namespace IL.Steamworks.Data {
+    using System = global::System;
     /// <summary>
     /// IL manipulators for SteamInventoryUpdateHandle_t, rewriting method bodies; they are
     /// registered under the On hook types of the same name in the other namespace.

@@ -1,5 +1,4 @@
 namespace On.Microsoft.CodeAnalysis {
-using self = global::Microsoft.CodeAnalysis.EmbeddedAttribute;
 /// <summary>
 /// This class holds On hooks that wrap the constructor of the attribute that self points to.
 /// Subscribing adds a detour and unsubscribing removes it.
@@ -8,10 +7,10 @@ public static class EmbeddedAttribute {
 public static event hook_ctor ctor {
 // An empty Type array picks the parameterless constructor only. The flags match any visibility but
 // leave out static constructors, so a type initializer is never hooked here.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Type.GetType("Microsoft.CodeAnalysis.EmbeddedAttribute, Facepunch.Steamworks.Win64").GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 // Removal looks the constructor up the same way as add. It must be given the same delegate
 // instance that was added, or nothing is detached.
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Type.GetType("Microsoft.CodeAnalysis.EmbeddedAttribute, Facepunch.Steamworks.Win64").GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 /// <summary>
 /// These delegates are hidden from editor completion. They stay public because handler signatures
@@ -24,7 +23,6 @@ public delegate void hook_ctor(orig_ctor orig, global::System.Attribute self);
 }
 }
 namespace IL.Microsoft.CodeAnalysis {
-using self = global::Microsoft.CodeAnalysis.EmbeddedAttribute;
 /// <summary>
 /// The IL counterpart edits the constructor's instructions in place through an
 /// ILContext.Manipulator, where the On version wraps the call.
@@ -33,8 +31,8 @@ public static class EmbeddedAttribute {
 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 // The generic argument is the On hook delegate type for the same constructor, so this IL edit and
 // any On.EmbeddedAttribute.ctor hook are registered against one shared endpoint for that method.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.CodeAnalysis.EmbeddedAttribute.hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.CodeAnalysis.EmbeddedAttribute.hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Microsoft.CodeAnalysis.EmbeddedAttribute.hook_ctor>((global::System.Type.GetType("Microsoft.CodeAnalysis.EmbeddedAttribute, Facepunch.Steamworks.Win64").GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Microsoft.CodeAnalysis.EmbeddedAttribute.hook_ctor>((global::System.Type.GetType("Microsoft.CodeAnalysis.EmbeddedAttribute, Facepunch.Steamworks.Win64").GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 }
 }

@@ -9,6 +9,7 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 
 namespace On.Steamworks.Data {
+	using System = global::System;
 	/// <summary>
 	/// Wrapping hooks for HTTPCookieContainerHandle, one event per hooked method. A handler that
 	/// never calls orig replaces the method entirely. A handler that calls orig can change its

@@ -9,6 +9,7 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 
 namespace On.Steamworks.Data {
+	using System = global::System;
 	/// <summary>
 	/// Wrapping hooks for HTTPRequestHandle. A handler gets the original method as orig plus the
 	/// receiver and arguments. Its return value becomes the call's result, and the original runs

@@ -7,6 +7,7 @@ using Steamworks.Data;
 using System.ComponentModel;
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Holds one On-hook event per hookable Leaderboard method, plus the matching hook_ and orig_
     /// delegate pairs whose parameters mirror the target with orig and, for instance methods, self

@@ -11,6 +11,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Hook points that wrap the managed methods of Steamworks.Data.FriendsGroupID_t. Each event
     /// resolves its target by reflection on every add and remove, so the lookup must find the same
@@ -292,6 +293,7 @@ namespace IL.Steamworks.Data
 }
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Wrapping hook points for Steamworks.Data.HServerListRequest. They are laid out the same way
     /// as FriendsGroupID_t, with one event per targeted method.

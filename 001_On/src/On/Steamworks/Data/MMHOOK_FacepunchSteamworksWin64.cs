@@ -1,5 +1,6 @@
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Hook points for the platform library's call-handle struct. Subscribing to an event here
     /// detours the matching instance method for the whole process, not for one value.
@@ -117,6 +118,7 @@ namespace On.Steamworks.Data
 }
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Hook points for the account-id struct, generated to the same pattern as the call-handle
     /// class. Every rule noted there applies here, with AccountID_t as the receiver type.
@@ -208,6 +210,7 @@ namespace On.Steamworks.Data
 }
 namespace IL.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// IL-level counterparts for the call-handle struct. A subscriber here supplies an
     /// ILContext.Manipulator that rewrites the method body, instead of wrapping the call as the On.
@@ -287,6 +290,7 @@ namespace IL.Steamworks.Data
 }
 namespace IL.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// IL-level manipulators for the cell-id struct, following the same pattern as the call-handle
     /// IL class. The generic arguments name hook delegate types under On.Steamworks.Data.CellID_t.

@@ -1,9 +1,10 @@
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     using MonoMod.RuntimeDetour.HookGen;
-    using System;
-    using System.ComponentModel;
-    using System.Reflection;
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Reflection;
 
     /// <summary>
     /// Wrapping hooks for SteamNetworkingPOPID, with the same layout as On.HSteamNetPollGroup. The

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 
 namespace On.Steamworks.Data
 {
+    using System = global::System;
     /// <summary>
     /// Static hook surface for the Steamworks.Data.Stat struct. Each event pairs a hook delegate,
     /// which receives the original as its first argument, with a reflection lookup of the exact

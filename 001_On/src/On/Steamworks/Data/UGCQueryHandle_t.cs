@@ -1,7 +1,7 @@
 namespace On.Steamworks.Data
 {
-    using System;
-    using System.ComponentModel;
+    using global::System;
+    using global::System.ComponentModel;
     using MonoMod.RuntimeDetour.HookGen;
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-namespace On.Steamworks.Data { public static class SNetSocket_t {
+namespace On.Steamworks.Data { using System = global::System; public static class SNetSocket_t {
 		/// <summary>
 		/// Hooks run around the socket handle's ToString; to remove one, pass the delegate instance
 		/// that was added.

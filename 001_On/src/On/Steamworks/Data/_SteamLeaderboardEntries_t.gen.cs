@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-namespace On.Steamworks.Data { public static class SteamLeaderboardEntries_t {
+namespace On.Steamworks.Data { using System = global::System; public static class SteamLeaderboardEntries_t {
 		/// <summary>
 		/// Each add looks the method up again by name and exact parameter types; if GetMethod finds
 		/// nothing, a null method reaches the endpoint manager.

@@ -3,6 +3,7 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Steamworks.Ugc {
+    using System = global::System;
     /// <summary>
     /// Hook endpoints for the struct Steamworks.Ugc.Query. Because the target is a value type,
     /// every hook receives the instance by ref. A builder method that changes fields on self and
