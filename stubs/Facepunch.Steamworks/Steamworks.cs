@@ -14,8 +14,7 @@ namespace Steamworks
 
     public struct AppId
     {
-        public uint Value;
-        public override string ToString() => Value.ToString();
+        public override string ToString() => default;
     }
 
     public class AuthTicket
@@ -325,7 +324,7 @@ namespace Steamworks
         public static System.Net.IPAddress Int32ToIp(uint p0) => default;
         public static uint IpToInt32(System.Net.IPAddress p0) => default;
         public static string ReadNullTerminatedUTF8String(System.IO.BinaryReader p0) => default;
-        public static uint Swap(uint p0) => (p0 >> 24) | ((p0 >> 8) & 0xFF00) | ((p0 << 8) & 0xFF0000) | (p0 << 24);
+        public static uint Swap(uint p0) => default;
         public static object ToType(IntPtr p0, Type p1) => default;
     }
 
