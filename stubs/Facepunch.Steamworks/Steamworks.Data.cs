@@ -838,6 +838,8 @@ namespace Steamworks.Data
 
     public struct servernetadr_t
     {
+        public uint IP;
+
         public static void InternalAssign(ref servernetadr_t p0, ref servernetadr_t p1) { }
         public static void InternalConstruct(ref servernetadr_t p0) { }
         public static ValueType InternalGetConnectionAddressString(ref servernetadr_t p0) => default;
@@ -848,7 +850,7 @@ namespace Steamworks.Data
         public static void InternalInit(ref servernetadr_t p0, uint p1, ushort p2, ushort p3) { }
         public static bool InternalIsLessThan(ref servernetadr_t p0, ref servernetadr_t p1) => default;
         public static void InternalSetConnectionPort(ref servernetadr_t p0, ushort p1) { }
-        public static void InternalSetIP(ref servernetadr_t p0, uint p1) { }
+        public static void InternalSetIP(ref servernetadr_t p0, uint p1) => p0.IP = p1;
         public static void InternalSetQueryPort(ref servernetadr_t p0, ushort p1) { }
     }
 }

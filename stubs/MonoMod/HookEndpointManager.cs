@@ -142,7 +142,8 @@ namespace MonoMod.RuntimeDetour.HookGen
             }
             Delegate hook = hooks[layer];
             ParameterInfo[] parameters = hook.GetType().GetMethod("Invoke").GetParameters();
-            Func<object[], object> next = values => RunLayer(method, hooks, layer - 1, values);
+            object[] passed = null;
+            Func<object[], object> next = values => RunLayer(method, hooks, layer - 1, passed = values);
             object[] call = new object[parameters.Length];
             call[0] = MakeOrig(parameters[0].ParameterType, next);
             for (int i = 1; i < call.Length && i - 1 < all.Length; i++)
@@ -150,8 +151,9 @@ namespace MonoMod.RuntimeDetour.HookGen
             try
             {
                 object result = hook.DynamicInvoke(call);
+                // A hook that names a by-ref struct as a plain ValueType can't hand the body's writes back; take them from its last orig call.
                 for (int i = 1; i < call.Length && i - 1 < all.Length; i++)
-                    all[i - 1] = call[i];
+                    all[i - 1] = parameters[i].ParameterType.IsByRef || passed == null ? call[i] : passed[i - 1];
                 return result;
             }
             catch (TargetInvocationException e)

@@ -170,7 +170,7 @@ namespace MMHOOK.Tests
         }
 
         [Fact]
-        public void ByRefArgumentsSetByAHookReachTheCaller()
+        public void ByRefArgumentsSetByAHookOrByTheBodyReachTheCaller()
         {
             On.Steamworks.Data.Lobby.hook_GetGameServer serve = (orig, ref self, ref ip, ref port, ref serverId) =>
             {
@@ -194,6 +194,20 @@ namespace MMHOOK.Tests
                 On.Steamworks.Data.Lobby.GetGameServer -= serve;
             }
             Assert.Equal((0x7F000001u, (ushort)27015, 42ul), (address, gamePort, server.Value));
+
+            // The hook names the by-ref struct as a plain ValueType; what the body writes still reaches the caller.
+            On.Steamworks.Data.servernetadr_t.hook_InternalSetIP pass = (orig, self, ip) => orig(self, ip);
+            Steamworks.Data.servernetadr_t serverAddress = default;
+            On.Steamworks.Data.servernetadr_t.InternalSetIP += pass;
+            try
+            {
+                Steamworks.Data.servernetadr_t.InternalSetIP(ref serverAddress, 0x7F000001);
+            }
+            finally
+            {
+                On.Steamworks.Data.servernetadr_t.InternalSetIP -= pass;
+            }
+            Assert.Equal(0x7F000001u, serverAddress.IP);
         }
 
         [Fact]
