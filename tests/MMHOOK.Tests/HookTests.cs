@@ -213,8 +213,8 @@ namespace MMHOOK.Tests
         [Fact]
         public void AttachingWhereTheLookupFindsNothingThrows()
         {
-            // fk looks up a compiler-generated lambda that the stand-in can't declare.
-            Assert.Throws<ArgumentNullException>(() => { On.GameNetcodeStuff.PlayerControllerB.fk += (orig, self) => orig(self); });
+            // PlayerJumpLambda looks up a compiler-generated lambda that the stand-in can't declare.
+            Assert.Throws<ArgumentNullException>(() => { On.GameNetcodeStuff.PlayerControllerB.PlayerJumpLambda += (orig, self) => orig(self); });
         }
     }
 
@@ -226,8 +226,8 @@ namespace MMHOOK.Tests
         {
             "On.Steamworks.InventoryDef.GetRecipes_Lambda", "IL.Steamworks.InventoryDef.GetRecipes_Lambda",
             "On.Steamworks.InventoryDef.GetRecipesContainingThis_Lambda", "IL.Steamworks.InventoryDef.GetRecipesContainingThis_Lambda",
-            "On.GameNetcodeStuff.PlayerControllerB.fk", "IL.GameNetcodeStuff.PlayerControllerB.fm",
-            "On.GameNetcodeStuff.PlayerControllerB.fl", "IL.GameNetcodeStuff.PlayerControllerB.fn",
+            "On.GameNetcodeStuff.PlayerControllerB.PlayerJumpLambda", "IL.GameNetcodeStuff.PlayerControllerB.PlayerJumpLambda",
+            "On.GameNetcodeStuff.PlayerControllerB.WaitUntilPlayerHasLeftBodyToTeleportLambda", "IL.GameNetcodeStuff.PlayerControllerB.WaitUntilPlayerHasLeftBodyToTeleportLambda",
             "On.RoundManager.LoadNewLevelWaitLambda0", "On.RoundManager.LoadNewLevelWaitLambda1",
             "On.WalkieTalkie.speakingIntoWalkieTalkieModeCondition",
             "On.Steamworks.Data.NetDebugFunc.BeginInvoke", "IL.Steamworks.Data.NetDebugFunc.BeginInvoke",

@@ -538,13 +538,13 @@ namespace On {
         /// <param name="self">The self.</param>
         /// <returns>The return value.</returns>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Bool hook_LoadNewLevelWaitLambda0(u orig, global::RoundManager self);
+        public delegate Bool hook_LoadNewLevelWaitLambda0(orig_LoadNewLevelWaitLambda0 orig, global::RoundManager self);
 
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The self.</param>
         /// <returns>The return value.</returns>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Bool hook_LoadNewLevelWaitLambda1(z orig, global::RoundManager self);
+        public delegate Bool hook_LoadNewLevelWaitLambda1(orig_LoadNewLevelWaitLambda1 orig, global::RoundManager self);
 
     }
 }

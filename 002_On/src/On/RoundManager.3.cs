@@ -272,9 +272,9 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate IEnumerator hook_waitForScrapToSpawnToSync(orig_waitForScrapToSpawnToSync orig, global::RoundManager self, NetworkObjectReference[] spawnedScrap, int[] scrapValues);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool u(global::RoundManager self);
+        public delegate bool orig_LoadNewLevelWaitLambda0(global::RoundManager self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool z(global::RoundManager self);
+        public delegate bool orig_LoadNewLevelWaitLambda1(global::RoundManager self);
         /// <summary>
         /// Each orig_ delegate mirrors the signature of the wrapped method, with self first for
         /// instance methods. It is the type of the first argument of the matching hook.

@@ -68,7 +68,7 @@ namespace IL.GameNetcodeStuff
         /// </summary>
         public static event ILContext.Manipulator WaitUntilPlayerHasLeftBodyToTeleport
         {
-            // The lambda declared inside this method is a separate method with its own event (fn).
+            // The lambda declared inside this method is a separate method with its own event (WaitUntilPlayerHasLeftBodyToTeleportLambda).
             // IL edits applied here do not reach the lambda's body, and edits made there do not
             // appear here.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_WaitUntilPlayerHasLeftBodyToTeleport>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("WaitUntilPlayerHasLeftBodyToTeleport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
@@ -235,24 +235,24 @@ namespace IL.GameNetcodeStuff
         /// <summary>
         /// Lets you manipulate the IL code of the lambda declared in PlayerJump.
         /// </summary>
-        public static event ILContext.Manipulator fm
+        public static event ILContext.Manipulator PlayerJumpLambda
         {
             // The lambda is found by its metadata name, with no parameters, among instance
             // methods. The name has to equal the one in the loaded game assembly exactly, or the
             // lookup finds nothing.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.at>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.at>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         /// <summary>
         /// Lets you manipulate the IL code of the lambda declared in WaitUntilPlayerHasLeftBodyToTeleport.
         /// </summary>
-        public static event ILContext.Manipulator fn
+        public static event ILContext.Manipulator WaitUntilPlayerHasLeftBodyToTeleportLambda
         {
-            // Same approach as fm: an exact lambda name with an empty parameter list. Edits here
+            // Same approach as PlayerJumpLambda: an exact lambda name with an empty parameter list. Edits here
             // apply only to the lambda, not to WaitUntilPlayerHasLeftBodyToTeleport itself.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.av>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.av>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_WaitUntilPlayerHasLeftBodyToTeleportLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_WaitUntilPlayerHasLeftBodyToTeleportLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         }
 
         /// <summary>

@@ -121,26 +121,25 @@ public static partial class PlayerControllerB
     /// identifier cannot, so reflection is the only way to reach it. Any change to that name in the
     /// target type makes the lookup return null.
     /// </summary>
-    public static event at fk // <PlayerJump>b__417_0
+    public static event hook_PlayerJumpLambda PlayerJumpLambda // <PlayerJump>b__417_0
     {
         add {
-            HookEndpointManager.Add<at>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            HookEndpointManager.Add<hook_PlayerJumpLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
         remove {
-            HookEndpointManager.Remove<at>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            HookEndpointManager.Remove<hook_PlayerJumpLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__417_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
     }
     /// <summary>
-    /// This uses the same literal-name lookup as the event above. The event and delegate type keep
-    /// their short names as they stand, so code subscribing to them must use those names.
+    /// This uses the same literal-name lookup as the event above.
     /// </summary>
-    public static event av fl // <WaitUntilPlayerHasLeftBodyToTeleport>b__512_0
+    public static event hook_WaitUntilPlayerHasLeftBodyToTeleportLambda WaitUntilPlayerHasLeftBodyToTeleportLambda // <WaitUntilPlayerHasLeftBodyToTeleport>b__512_0
     {
         add {
-            HookEndpointManager.Add<av>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            HookEndpointManager.Add<hook_WaitUntilPlayerHasLeftBodyToTeleportLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
         remove {
-            HookEndpointManager.Remove<av>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+            HookEndpointManager.Remove<hook_WaitUntilPlayerHasLeftBodyToTeleportLambda>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__512_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
     }
     /// <summary>

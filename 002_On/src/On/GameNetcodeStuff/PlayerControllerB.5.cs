@@ -168,9 +168,9 @@ namespace On.GameNetcodeStuff
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_waitForPhysicsParentToSpawn(orig_waitForPhysicsParentToSpawn orig, global::GameNetcodeStuff.PlayerControllerB self, Vector3 newPos, NetworkObjectReference setPhysicsParent, bool isOverride, bool inElevator, bool isInShip);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_waitToEndOfFrameToDiscard(orig_waitToEndOfFrameToDiscard orig, global::GameNetcodeStuff.PlayerControllerB self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool au(global::GameNetcodeStuff.PlayerControllerB self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool ar(global::GameNetcodeStuff.PlayerControllerB self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool at(ar orig, global::GameNetcodeStuff.PlayerControllerB self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool av(au orig, global::GameNetcodeStuff.PlayerControllerB self);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_WaitUntilPlayerHasLeftBodyToTeleportLambda(global::GameNetcodeStuff.PlayerControllerB self);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_PlayerJumpLambda(global::GameNetcodeStuff.PlayerControllerB self);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_PlayerJumpLambda(orig_PlayerJumpLambda orig, global::GameNetcodeStuff.PlayerControllerB self);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_WaitUntilPlayerHasLeftBodyToTeleportLambda(orig_WaitUntilPlayerHasLeftBodyToTeleportLambda orig, global::GameNetcodeStuff.PlayerControllerB self);
     }
 }
