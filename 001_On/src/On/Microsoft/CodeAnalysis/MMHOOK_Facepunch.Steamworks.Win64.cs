@@ -37,15 +37,15 @@ remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<glo
 }
 }
 namespace On.System.Runtime.CompilerServices {
-using self = global::System.Runtime.CompilerServices.IsReadOnlyAttribute;
+using Target = global::System.Runtime.CompilerServices.IsReadOnlyAttribute;
 /// <summary>
 /// This is the same pattern as the hooks above, applied to the parameterless constructor of
 /// IsReadOnlyAttribute.
 /// </summary>
 public static class IsReadOnlyAttribute {
 public static event hook_ctor ctor {
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void orig_ctor(global::System.Attribute self);
@@ -54,18 +54,18 @@ public delegate void hook_ctor(orig_ctor orig, global::System.Attribute self);
 }
 }
 namespace IL.System.Runtime.CompilerServices {
-using self = global::System.Runtime.CompilerServices.IsReadOnlyAttribute;
+using Target = global::System.Runtime.CompilerServices.IsReadOnlyAttribute;
 public static class IsReadOnlyAttribute {
 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 // As with the other IL events, the On hook_ctor type ties this edit to the same constructor
 // endpoint used by On.IsReadOnlyAttribute.ctor.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.System.Runtime.CompilerServices.IsReadOnlyAttribute.hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.System.Runtime.CompilerServices.IsReadOnlyAttribute.hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.System.Runtime.CompilerServices.IsReadOnlyAttribute.hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.System.Runtime.CompilerServices.IsReadOnlyAttribute.hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 }
 }
 namespace On.Steamworks {
-using self = global::Steamworks.AuthTicket;
+using Target = global::Steamworks.AuthTicket;
 /// <summary>
 /// These are On hooks for AuthTicket's Cancel, Dispose and parameterless constructor. Each event
 /// maps to exactly one reflected member.
@@ -74,19 +74,19 @@ public static class AuthTicket {
 public static event hook_Cancel Cancel {
 // The lookup is by name "Cancel" with no parameters and instance binding. Any overload that takes
 // arguments is not the one hooked.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cancel>((typeof(self).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cancel>((typeof(self).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cancel>((typeof(Target).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cancel>((typeof(Target).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 public static event hook_Dispose Dispose {
 // Dispose is resolved as a parameterless instance method named "Dispose" of any visibility.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>((typeof(self).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>((typeof(self).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>((typeof(Target).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>((typeof(Target).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 public static event hook_ctor ctor {
 // Only a parameterless AuthTicket constructor is targeted. Constructors that take arguments are
 // not reached by this event.
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void orig_Cancel(global::Steamworks.AuthTicket self);
@@ -115,27 +115,27 @@ public delegate void hook_ctor(orig_ctor orig, global::Steamworks.AuthTicket sel
 }
 }
 namespace IL.Steamworks {
-using self = global::Steamworks.AuthTicket;
+using Target = global::Steamworks.AuthTicket;
 /// <summary>
 /// These are IL manipulators for the same three AuthTicket members. Each one is keyed by the
 /// matching On delegate type, so wrap hooks and IL edits on a member share one endpoint.
 /// </summary>
 public static class AuthTicket {
 public static event global::MonoMod.Cil.ILContext.Manipulator Cancel {
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.AuthTicket.hook_Cancel>((typeof(self).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.AuthTicket.hook_Cancel>((typeof(self).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.AuthTicket.hook_Cancel>((typeof(Target).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.AuthTicket.hook_Cancel>((typeof(Target).GetMethod("Cancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 public static event global::MonoMod.Cil.ILContext.Manipulator Dispose {
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.AuthTicket.hook_Dispose>((typeof(self).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.AuthTicket.hook_Dispose>((typeof(self).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.AuthTicket.hook_Dispose>((typeof(Target).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.AuthTicket.hook_Dispose>((typeof(Target).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 /// <summary>
 /// The constructor is selected the same way as in the On ctor event, so both events always address
 /// the same constructor.
 /// </summary>
 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.AuthTicket.hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
-remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.AuthTicket.hook_ctor>((typeof(self).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.AuthTicket.hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.AuthTicket.hook_ctor>((typeof(Target).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null)), value);
 }
 }
 }
