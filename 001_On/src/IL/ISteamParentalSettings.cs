@@ -22,11 +22,11 @@ namespace IL
                     // Instance binding is needed because constructors are instance members. The
                     // generic argument ties this rewrite to the matching On hook delegate type, so
                     // IL and On hooks on this constructor are tracked under one endpoint.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_ctor>(typeof(global::Steamworks.ISteamParentalSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_ctor>(typeof(global::Steamworks.ISteamParentalSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
                 }
             }
 
@@ -38,11 +38,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_SteamAPI_SteamParentalSettings_v001>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("SteamAPI_SteamParentalSettings_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_SteamAPI_SteamParentalSettings_v001>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("SteamAPI_SteamParentalSettings_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_SteamAPI_SteamParentalSettings_v001>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("SteamAPI_SteamParentalSettings_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_SteamAPI_SteamParentalSettings_v001>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("SteamAPI_SteamParentalSettings_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
                 }
             }
 
@@ -54,11 +54,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_GetUserInterfacePointer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_GetUserInterfacePointer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
 
@@ -74,11 +74,11 @@ namespace IL
                     // Besides the name, the nint parameter is what tells this static overload
                     // apart from the parameterless instance BIsParentalLockEnabled. Both the flags
                     // and the types must stay in step with the real declaration.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockEnabled>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockEnabled>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockEnabled>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockEnabled>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
                 }
             }
 
@@ -91,11 +91,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockEnabled>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockEnabled>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockEnabled>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockEnabled>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
 
@@ -107,11 +107,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockLocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockLocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockLocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsParentalLockLocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
                 }
             }
 
@@ -123,11 +123,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockLocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockLocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockLocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsParentalLockLocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsParentalLockLocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
 
@@ -139,11 +139,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsAppBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsAppBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsAppBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsAppBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
                 }
             }
 
@@ -155,11 +155,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsAppBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsAppBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsAppBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsAppBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
                 }
             }
 
@@ -171,11 +171,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsAppInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsAppInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsAppInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsAppInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.AppId) }, null), value);
                 }
             }
 
@@ -186,11 +186,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsAppInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsAppInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsAppInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsAppInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsAppInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
                 }
             }
 
@@ -202,11 +202,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
             }
 
@@ -217,11 +217,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureBlocked>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureBlocked>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureBlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
             }
 
@@ -233,11 +233,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook__BIsFeatureInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("_BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
             }
 
@@ -250,11 +250,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureInBlockList>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamParentalSettings.hook_BIsFeatureInBlockList>(typeof(global::Steamworks.ISteamParentalSettings).GetMethod("BIsFeatureInBlockList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.ParentalFeature) }, null), value);
                 }
             }
         }

@@ -24,13 +24,13 @@ namespace IL {
                 // Type array matches only an overload with no parameters. Public and NonPublic are
                 // both set so the method is found whether it is declared public or private. The
                 // reflection lookup runs again on every add and remove and is not cached.
-                HookEndpointManager.Modify<On.DoorLock.hook_Awake>((MethodBase) typeof(global::DoorLock).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_Awake>(typeof(global::DoorLock).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
                 // Removal repeats the add accessor's lookup and generic hook type. Both must stay
                 // identical, or the unmodify call targets a different method from the one that was
                 // modified.
-                HookEndpointManager.Unmodify<On.DoorLock.hook_Awake>((MethodBase) typeof(global::DoorLock).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_Awake>(typeof(global::DoorLock).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -39,10 +39,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator OnHoldInteract {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_OnHoldInteract>((MethodBase) typeof(global::DoorLock).GetMethod("OnHoldInteract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_OnHoldInteract>(typeof(global::DoorLock).GetMethod("OnHoldInteract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_OnHoldInteract>((MethodBase) typeof(global::DoorLock).GetMethod("OnHoldInteract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_OnHoldInteract>(typeof(global::DoorLock).GetMethod("OnHoldInteract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -50,14 +50,14 @@ namespace IL {
             add {
                 // The Type array pins the overload that takes a single float. An overload with any
                 // other parameter list is not rewritten.
-                HookEndpointManager.Modify<On.DoorLock.hook_LockDoor>((MethodBase) typeof(global::DoorLock).GetMethod("LockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Modify<On.DoorLock.hook_LockDoor>(typeof(global::DoorLock).GetMethod("LockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (float)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
                 // Must list the same float parameter as the add accessor so the same overload is
                 // unmodified.
-                HookEndpointManager.Unmodify<On.DoorLock.hook_LockDoor>((MethodBase) typeof(global::DoorLock).GetMethod("LockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook_LockDoor>(typeof(global::DoorLock).GetMethod("LockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (float)
                 }, (ParameterModifier[]) null), value);
             }
@@ -69,10 +69,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator UnlockDoor {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoor>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoor>(typeof(global::DoorLock).GetMethod("UnlockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoor>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoor>(typeof(global::DoorLock).GetMethod("UnlockDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -80,10 +80,10 @@ namespace IL {
             add {
                 // This is a distinct method from UnlockDoor and from the RPC methods. Rewriting
                 // one does not alter the bodies of the others.
-                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoorSyncWithServer>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoorSyncWithServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoorSyncWithServer>(typeof(global::DoorLock).GetMethod("UnlockDoorSyncWithServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoorSyncWithServer>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoorSyncWithServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoorSyncWithServer>(typeof(global::DoorLock).GetMethod("UnlockDoorSyncWithServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -94,10 +94,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator UnlockDoorServerRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoorServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoorServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoorServerRpc>(typeof(global::DoorLock).GetMethod("UnlockDoorServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoorServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoorServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoorServerRpc>(typeof(global::DoorLock).GetMethod("UnlockDoorServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -107,10 +107,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator UnlockDoorClientRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoorClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoorClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_UnlockDoorClientRpc>(typeof(global::DoorLock).GetMethod("UnlockDoorClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoorClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("UnlockDoorClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_UnlockDoorClientRpc>(typeof(global::DoorLock).GetMethod("UnlockDoorClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -119,10 +119,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator TryDoorHaunt {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_TryDoorHaunt>((MethodBase) typeof(global::DoorLock).GetMethod("TryDoorHaunt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_TryDoorHaunt>(typeof(global::DoorLock).GetMethod("TryDoorHaunt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_TryDoorHaunt>((MethodBase) typeof(global::DoorLock).GetMethod("TryDoorHaunt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_TryDoorHaunt>(typeof(global::DoorLock).GetMethod("TryDoorHaunt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -130,10 +130,10 @@ namespace IL {
             add {
                 // Unity calls Update once per frame on each active, enabled component. A
                 // manipulator that adds work here adds it to every door on every frame.
-                HookEndpointManager.Modify<On.DoorLock.hook_Update>((MethodBase) typeof(global::DoorLock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_Update>(typeof(global::DoorLock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_Update>((MethodBase) typeof(global::DoorLock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_Update>(typeof(global::DoorLock).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -142,13 +142,13 @@ namespace IL {
                 // Matched only with a single Collider parameter. Unity calls this for every
                 // physics step while a collider stays in the trigger, so added work here repeats
                 // at that rate for each door.
-                HookEndpointManager.Modify<On.DoorLock.hook_OnTriggerStay>((MethodBase) typeof(global::DoorLock).GetMethod("OnTriggerStay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Modify<On.DoorLock.hook_OnTriggerStay>(typeof(global::DoorLock).GetMethod("OnTriggerStay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (Collider)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
                 // Keeps the Collider parameter in step with the add accessor.
-                HookEndpointManager.Unmodify<On.DoorLock.hook_OnTriggerStay>((MethodBase) typeof(global::DoorLock).GetMethod("OnTriggerStay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook_OnTriggerStay>(typeof(global::DoorLock).GetMethod("OnTriggerStay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (Collider)
                 }, (ParameterModifier[]) null), value);
             }
@@ -157,14 +157,14 @@ namespace IL {
         public static event ILContext.Manipulator OpenOrCloseDoor {
             add {
                 // Only the overload taking a PlayerControllerB is matched.
-                HookEndpointManager.Modify<On.DoorLock.hook_OpenOrCloseDoor>((MethodBase) typeof(global::DoorLock).GetMethod("OpenOrCloseDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Modify<On.DoorLock.hook_OpenOrCloseDoor>(typeof(global::DoorLock).GetMethod("OpenOrCloseDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (PlayerControllerB)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
                 // The parameter type must stay in step with the add accessor so the same overload
                 // is unmodified.
-                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenOrCloseDoor>((MethodBase) typeof(global::DoorLock).GetMethod("OpenOrCloseDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenOrCloseDoor>(typeof(global::DoorLock).GetMethod("OpenOrCloseDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (PlayerControllerB)
                 }, (ParameterModifier[]) null), value);
             }
@@ -173,12 +173,12 @@ namespace IL {
         public static event ILContext.Manipulator SetDoorAsOpen {
             add {
                 // Only the overload taking a single bool is matched.
-                HookEndpointManager.Modify<On.DoorLock.hook_SetDoorAsOpen>((MethodBase) typeof(global::DoorLock).GetMethod("SetDoorAsOpen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Modify<On.DoorLock.hook_SetDoorAsOpen>(typeof(global::DoorLock).GetMethod("SetDoorAsOpen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (bool)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_SetDoorAsOpen>((MethodBase) typeof(global::DoorLock).GetMethod("SetDoorAsOpen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook_SetDoorAsOpen>(typeof(global::DoorLock).GetMethod("SetDoorAsOpen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (bool)
                 }, (ParameterModifier[]) null), value);
             }
@@ -188,12 +188,12 @@ namespace IL {
             add {
                 // Only the single-bool overload is matched. Rewriting it does not change the enemy
                 // server or client RPC methods below.
-                HookEndpointManager.Modify<On.DoorLock.hook_OpenDoorAsEnemy>((MethodBase) typeof(global::DoorLock).GetMethod("OpenDoorAsEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Modify<On.DoorLock.hook_OpenDoorAsEnemy>(typeof(global::DoorLock).GetMethod("OpenDoorAsEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (bool)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenDoorAsEnemy>((MethodBase) typeof(global::DoorLock).GetMethod("OpenDoorAsEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenDoorAsEnemy>(typeof(global::DoorLock).GetMethod("OpenDoorAsEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[1] {
                     typeof (bool)
                 }, (ParameterModifier[]) null), value);
             }
@@ -205,10 +205,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator OpenDoorAsEnemyServerRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_OpenDoorAsEnemyServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_OpenDoorAsEnemyServerRpc>(typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenDoorAsEnemyServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenDoorAsEnemyServerRpc>(typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -218,10 +218,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator OpenDoorAsEnemyClientRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_OpenDoorAsEnemyClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_OpenDoorAsEnemyClientRpc>(typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenDoorAsEnemyClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_OpenDoorAsEnemyClientRpc>(typeof(global::DoorLock).GetMethod("OpenDoorAsEnemyClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -231,10 +231,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator CloseDoorNonPlayerServerRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_CloseDoorNonPlayerServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_CloseDoorNonPlayerServerRpc>(typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_CloseDoorNonPlayerServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_CloseDoorNonPlayerServerRpc>(typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -243,10 +243,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator CloseDoorNonPlayerClientRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_CloseDoorNonPlayerClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_CloseDoorNonPlayerClientRpc>(typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_CloseDoorNonPlayerClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_CloseDoorNonPlayerClientRpc>(typeof(global::DoorLock).GetMethod("CloseDoorNonPlayerClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -256,10 +256,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator TryPickingLock {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_TryPickingLock>((MethodBase) typeof(global::DoorLock).GetMethod("TryPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_TryPickingLock>(typeof(global::DoorLock).GetMethod("TryPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_TryPickingLock>((MethodBase) typeof(global::DoorLock).GetMethod("TryPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_TryPickingLock>(typeof(global::DoorLock).GetMethod("TryPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -268,10 +268,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator StopPickingLock {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_StopPickingLock>((MethodBase) typeof(global::DoorLock).GetMethod("StopPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_StopPickingLock>(typeof(global::DoorLock).GetMethod("StopPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_StopPickingLock>((MethodBase) typeof(global::DoorLock).GetMethod("StopPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_StopPickingLock>(typeof(global::DoorLock).GetMethod("StopPickingLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -280,10 +280,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator PlayerStopPickingLockServerRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_PlayerStopPickingLockServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerStopPickingLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_PlayerStopPickingLockServerRpc>(typeof(global::DoorLock).GetMethod("PlayerStopPickingLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerStopPickingLockServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerStopPickingLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerStopPickingLockServerRpc>(typeof(global::DoorLock).GetMethod("PlayerStopPickingLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -292,10 +292,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator PlayerStopPickingLockClientRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_PlayerStopPickingLockClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerStopPickingLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_PlayerStopPickingLockClientRpc>(typeof(global::DoorLock).GetMethod("PlayerStopPickingLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerStopPickingLockClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerStopPickingLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerStopPickingLockClientRpc>(typeof(global::DoorLock).GetMethod("PlayerStopPickingLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -304,10 +304,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator PlayerPickLockServerRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_PlayerPickLockServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerPickLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_PlayerPickLockServerRpc>(typeof(global::DoorLock).GetMethod("PlayerPickLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerPickLockServerRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerPickLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerPickLockServerRpc>(typeof(global::DoorLock).GetMethod("PlayerPickLockServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -316,10 +316,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator PlayerPickLockClientRpc {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_PlayerPickLockClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerPickLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_PlayerPickLockClientRpc>(typeof(global::DoorLock).GetMethod("PlayerPickLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerPickLockClientRpc>((MethodBase) typeof(global::DoorLock).GetMethod("PlayerPickLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_PlayerPickLockClientRpc>(typeof(global::DoorLock).GetMethod("PlayerPickLockClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -330,12 +330,12 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_ctor>((MethodBase) typeof(global::DoorLock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_ctor>(typeof(global::DoorLock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
                 // Must use GetConstructor with the same flags and empty type list as the add
                 // accessor so the same constructor is unmodified.
-                HookEndpointManager.Unmodify<On.DoorLock.hook_ctor>((MethodBase) typeof(global::DoorLock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_ctor>(typeof(global::DoorLock).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -345,10 +345,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __initializeVariables {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___initializeVariables>((MethodBase) typeof(global::DoorLock).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook___initializeVariables>(typeof(global::DoorLock).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___initializeVariables>((MethodBase) typeof(global::DoorLock).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook___initializeVariables>(typeof(global::DoorLock).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -358,11 +358,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator InitializeRPCS_DoorLock {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook_InitializeRPCS_DoorLock>((MethodBase) typeof(global::DoorLock).GetMethod("InitializeRPCS_DoorLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook_InitializeRPCS_DoorLock>(typeof(global::DoorLock).GetMethod("InitializeRPCS_DoorLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
                 // Keeps BindingFlags.Static in step with the add accessor.
-                HookEndpointManager.Unmodify<On.DoorLock.hook_InitializeRPCS_DoorLock>((MethodBase) typeof(global::DoorLock).GetMethod("InitializeRPCS_DoorLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook_InitializeRPCS_DoorLock>(typeof(global::DoorLock).GetMethod("InitializeRPCS_DoorLock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
 
@@ -374,7 +374,7 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_184554516 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_184554516>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_184554516", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_184554516>(typeof(global::DoorLock).GetMethod("__rpc_handler_184554516", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -383,7 +383,7 @@ namespace IL {
             // Removal must repeat the Static flag and the three parameter types of the add
             // accessor, or it resolves a different method.
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_184554516>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_184554516", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_184554516>(typeof(global::DoorLock).GetMethod("__rpc_handler_184554516", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -397,14 +397,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_1778576778 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_1778576778>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_1778576778", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_1778576778>(typeof(global::DoorLock).GetMethod("__rpc_handler_1778576778", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_1778576778>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_1778576778", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_1778576778>(typeof(global::DoorLock).GetMethod("__rpc_handler_1778576778", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -418,14 +418,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_2046162111 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_2046162111>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_2046162111", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_2046162111>(typeof(global::DoorLock).GetMethod("__rpc_handler_2046162111", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_2046162111>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_2046162111", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_2046162111>(typeof(global::DoorLock).GetMethod("__rpc_handler_2046162111", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -438,14 +438,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_1188121580 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_1188121580>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_1188121580", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_1188121580>(typeof(global::DoorLock).GetMethod("__rpc_handler_1188121580", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_1188121580>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_1188121580", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_1188121580>(typeof(global::DoorLock).GetMethod("__rpc_handler_1188121580", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -458,14 +458,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_2211684126 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_2211684126>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_2211684126", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_2211684126>(typeof(global::DoorLock).GetMethod("__rpc_handler_2211684126", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_2211684126>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_2211684126", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_2211684126>(typeof(global::DoorLock).GetMethod("__rpc_handler_2211684126", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -478,14 +478,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_844660933 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_844660933>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_844660933", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_844660933>(typeof(global::DoorLock).GetMethod("__rpc_handler_844660933", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_844660933>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_844660933", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_844660933>(typeof(global::DoorLock).GetMethod("__rpc_handler_844660933", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -498,14 +498,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_3458026102 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_3458026102>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_3458026102", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_3458026102>(typeof(global::DoorLock).GetMethod("__rpc_handler_3458026102", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_3458026102>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_3458026102", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_3458026102>(typeof(global::DoorLock).GetMethod("__rpc_handler_3458026102", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -518,14 +518,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_3319502281 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_3319502281>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_3319502281", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_3319502281>(typeof(global::DoorLock).GetMethod("__rpc_handler_3319502281", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_3319502281>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_3319502281", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_3319502281>(typeof(global::DoorLock).GetMethod("__rpc_handler_3319502281", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -538,14 +538,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_2269869251 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_2269869251>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_2269869251", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_2269869251>(typeof(global::DoorLock).GetMethod("__rpc_handler_2269869251", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_2269869251>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_2269869251", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_2269869251>(typeof(global::DoorLock).GetMethod("__rpc_handler_2269869251", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -558,14 +558,14 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_1721192172 {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_1721192172>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_1721192172", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Modify<On.DoorLock.hook___rpc_handler_1721192172>(typeof(global::DoorLock).GetMethod("__rpc_handler_1721192172", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
                 }, (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_1721192172>((MethodBase) typeof(global::DoorLock).GetMethod("__rpc_handler_1721192172", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
+                HookEndpointManager.Unmodify<On.DoorLock.hook___rpc_handler_1721192172>(typeof(global::DoorLock).GetMethod("__rpc_handler_1721192172", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (System.Reflection.Binder) null, new Type[3] {
                     typeof (NetworkBehaviour),
                     typeof (FastBufferReader),
                     typeof (__RpcParams)
@@ -579,10 +579,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator __getTypeName {
             add {
-                HookEndpointManager.Modify<On.DoorLock.hook___getTypeName>((MethodBase) typeof(global::DoorLock).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.DoorLock.hook___getTypeName>(typeof(global::DoorLock).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.DoorLock.hook___getTypeName>((MethodBase) typeof(global::DoorLock).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.DoorLock.hook___getTypeName>(typeof(global::DoorLock).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[0], (ParameterModifier[]) null), value);
             }
         }
     }

@@ -10,7 +10,6 @@ namespace On {
     using IEnumerator = global::System.Collections.IEnumerator;
     using IList = global::System.Collections.IList;
     using Int32 = global::System.Int32;
-    using MethodBase = global::System.Reflection.MethodBase;
     using Type = global::System.Type;
     using UInt64 = global::System.UInt64;
     using Vector2 = global::UnityEngine.Vector2;

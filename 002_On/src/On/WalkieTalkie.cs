@@ -17,11 +17,11 @@ namespace On {
             // Passing an empty Type array to GetConstructor selects only the parameterless
             // instance constructor. Non-public constructors are included in the search. Skipping
             // orig in a hook here leaves the constructor body unrun for that object.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_ctor>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_ctor>(typeof(global::WalkieTalkie).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // Remove resolves the same constructor again and detaches a hook only when given the
             // same delegate instance that Add received. A new lambda with the same body matches
             // nothing.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_ctor>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_ctor>(typeof(global::WalkieTalkie).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace On {
             // only the call that creates the enumerator. The body runs later, step by step, as the
             // enumerator is advanced. Code placed after orig in a hook runs before any of that
             // body has executed. To act on each step, wrap or replace the returned IEnumerator.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_speakingIntoWalkieTalkieMode>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("speakingIntoWalkieTalkieMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_speakingIntoWalkieTalkieMode>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("speakingIntoWalkieTalkieMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_speakingIntoWalkieTalkieMode>(typeof(global::WalkieTalkie).GetMethod("speakingIntoWalkieTalkieMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_speakingIntoWalkieTalkieMode>(typeof(global::WalkieTalkie).GetMethod("speakingIntoWalkieTalkieMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -72,8 +72,8 @@ namespace On {
             // so it can change whenever the game's code is rebuilt. If no method with that name
             // exists, GetMethod returns null. The null is passed on to HookEndpointManager and the
             // hook is never attached.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_speakingIntoWalkieTalkieModeCondition>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("<speakingIntoWalkieTalkieMode>b__45_0", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_speakingIntoWalkieTalkieModeCondition>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("<speakingIntoWalkieTalkieMode>b__45_0", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_speakingIntoWalkieTalkieModeCondition>(typeof(global::WalkieTalkie).GetMethod("<speakingIntoWalkieTalkieMode>b__45_0", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_speakingIntoWalkieTalkieModeCondition>(typeof(global::WalkieTalkie).GetMethod("<speakingIntoWalkieTalkieMode>b__45_0", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -90,8 +90,8 @@ namespace On {
         /// any other parameter list is not hooked.
         /// </summary>
         public static event On.WalkieTalkie.hook_BroadcastSFXFromWalkieTalkie BroadcastSFXFromWalkieTalkie {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_BroadcastSFXFromWalkieTalkie>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("BroadcastSFXFromWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.AudioClip), typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_BroadcastSFXFromWalkieTalkie>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("BroadcastSFXFromWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.AudioClip), typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_BroadcastSFXFromWalkieTalkie>(typeof(global::WalkieTalkie).GetMethod("BroadcastSFXFromWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.AudioClip), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_BroadcastSFXFromWalkieTalkie>(typeof(global::WalkieTalkie).GetMethod("BroadcastSFXFromWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.AudioClip), typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -107,8 +107,8 @@ namespace On {
         /// The overload is selected by a single WalkieTalkie parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_PlayerIsHoldingAnotherWalkieTalkie PlayerIsHoldingAnotherWalkieTalkie {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayerIsHoldingAnotherWalkieTalkie>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayerIsHoldingAnotherWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::WalkieTalkie) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayerIsHoldingAnotherWalkieTalkie>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayerIsHoldingAnotherWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::WalkieTalkie) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayerIsHoldingAnotherWalkieTalkie>(typeof(global::WalkieTalkie).GetMethod("PlayerIsHoldingAnotherWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::WalkieTalkie) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayerIsHoldingAnotherWalkieTalkie>(typeof(global::WalkieTalkie).GetMethod("PlayerIsHoldingAnotherWalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::WalkieTalkie) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -124,8 +124,8 @@ namespace On {
         /// method handles both values of on.
         /// </summary>
         public static event On.WalkieTalkie.hook_SwitchWalkieTalkieOn SwitchWalkieTalkieOn {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SwitchWalkieTalkieOn>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SwitchWalkieTalkieOn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SwitchWalkieTalkieOn>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SwitchWalkieTalkieOn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SwitchWalkieTalkieOn>(typeof(global::WalkieTalkie).GetMethod("SwitchWalkieTalkieOn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SwitchWalkieTalkieOn>(typeof(global::WalkieTalkie).GetMethod("SwitchWalkieTalkieOn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -140,8 +140,8 @@ namespace On {
         /// The parameterless instance overload is looked up by its exact name.
         /// </summary>
         public static event On.WalkieTalkie.hook_IsPlayerSpectatedOrLocal IsPlayerSpectatedOrLocal {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_IsPlayerSpectatedOrLocal>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("IsPlayerSpectatedOrLocal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_IsPlayerSpectatedOrLocal>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("IsPlayerSpectatedOrLocal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_IsPlayerSpectatedOrLocal>(typeof(global::WalkieTalkie).GetMethod("IsPlayerSpectatedOrLocal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_IsPlayerSpectatedOrLocal>(typeof(global::WalkieTalkie).GetMethod("IsPlayerSpectatedOrLocal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -157,8 +157,8 @@ namespace On {
         /// The overload is selected by the parameter types (bool, bool), in that order.
         /// </summary>
         public static event On.WalkieTalkie.hook_ItemActivate ItemActivate {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_ItemActivate>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("ItemActivate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool), typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_ItemActivate>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("ItemActivate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool), typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_ItemActivate>(typeof(global::WalkieTalkie).GetMethod("ItemActivate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool), typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_ItemActivate>(typeof(global::WalkieTalkie).GetMethod("ItemActivate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool), typeof(bool) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -174,8 +174,8 @@ namespace On {
         /// method is public or not.
         /// </summary>
         public static event On.WalkieTalkie.hook_PocketItem PocketItem {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PocketItem>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PocketItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PocketItem>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PocketItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PocketItem>(typeof(global::WalkieTalkie).GetMethod("PocketItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PocketItem>(typeof(global::WalkieTalkie).GetMethod("PocketItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -190,8 +190,8 @@ namespace On {
         /// The overload is selected by a single bool parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_ItemInteractLeftRight ItemInteractLeftRight {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_ItemInteractLeftRight>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("ItemInteractLeftRight", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_ItemInteractLeftRight>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("ItemInteractLeftRight", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_ItemInteractLeftRight>(typeof(global::WalkieTalkie).GetMethod("ItemInteractLeftRight", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_ItemInteractLeftRight>(typeof(global::WalkieTalkie).GetMethod("ItemInteractLeftRight", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -207,8 +207,8 @@ namespace On {
         /// parameters.
         /// </summary>
         public static event On.WalkieTalkie.hook_EquipItem EquipItem {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_EquipItem>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("EquipItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_EquipItem>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("EquipItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_EquipItem>(typeof(global::WalkieTalkie).GetMethod("EquipItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_EquipItem>(typeof(global::WalkieTalkie).GetMethod("EquipItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -223,8 +223,8 @@ namespace On {
         /// Skipping orig here skips the whole body of DiscardItem for this item.
         /// </summary>
         public static event On.WalkieTalkie.hook_DiscardItem DiscardItem {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_DiscardItem>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("DiscardItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_DiscardItem>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("DiscardItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_DiscardItem>(typeof(global::WalkieTalkie).GetMethod("DiscardItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_DiscardItem>(typeof(global::WalkieTalkie).GetMethod("DiscardItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -240,8 +240,8 @@ namespace On {
         /// The lookup searches instance members, public and non-public alike.
         /// </summary>
         public static event On.WalkieTalkie.hook_OnDisable OnDisable {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_OnDisable>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("OnDisable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_OnDisable>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("OnDisable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_OnDisable>(typeof(global::WalkieTalkie).GetMethod("OnDisable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_OnDisable>(typeof(global::WalkieTalkie).GetMethod("OnDisable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -256,8 +256,8 @@ namespace On {
         /// Hooks attached here affect every WalkieTalkie component, not a single object.
         /// </summary>
         public static event On.WalkieTalkie.hook_OnEnable OnEnable {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_OnEnable>(typeof(global::WalkieTalkie).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_OnEnable>(typeof(global::WalkieTalkie).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -272,8 +272,8 @@ namespace On {
         /// Start is looked up with no parameters, so only that overload is hooked.
         /// </summary>
         public static event On.WalkieTalkie.hook_Start Start {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_Start>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_Start>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_Start>(typeof(global::WalkieTalkie).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_Start>(typeof(global::WalkieTalkie).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -289,8 +289,8 @@ namespace On {
         /// Because this hook fires every frame, it should do as little work as possible.
         /// </summary>
         public static event On.WalkieTalkie.hook_Update Update {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_Update>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_Update>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_Update>(typeof(global::WalkieTalkie).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_Update>(typeof(global::WalkieTalkie).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -305,8 +305,8 @@ namespace On {
         /// The method is looked up by its exact name with an empty parameter list.
         /// </summary>
         public static event On.WalkieTalkie.hook_SetWallAudioVolume SetWallAudioVolume {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetWallAudioVolume>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetWallAudioVolume", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetWallAudioVolume>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetWallAudioVolume", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetWallAudioVolume>(typeof(global::WalkieTalkie).GetMethod("SetWallAudioVolume", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetWallAudioVolume>(typeof(global::WalkieTalkie).GetMethod("SetWallAudioVolume", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -322,8 +322,8 @@ namespace On {
         /// orig skips it there.
         /// </summary>
         public static event On.WalkieTalkie.hook_PlayWallAudioServerRpc PlayWallAudioServerRpc {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayWallAudioServerRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayWallAudioServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayWallAudioServerRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayWallAudioServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayWallAudioServerRpc>(typeof(global::WalkieTalkie).GetMethod("PlayWallAudioServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayWallAudioServerRpc>(typeof(global::WalkieTalkie).GetMethod("PlayWallAudioServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -339,8 +339,8 @@ namespace On {
         /// parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_PlayWallAudioClientRpc PlayWallAudioClientRpc {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayWallAudioClientRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayWallAudioClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayWallAudioClientRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayWallAudioClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayWallAudioClientRpc>(typeof(global::WalkieTalkie).GetMethod("PlayWallAudioClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayWallAudioClientRpc>(typeof(global::WalkieTalkie).GetMethod("PlayWallAudioClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -355,8 +355,8 @@ namespace On {
         /// Hooks attached here apply to every WalkieTalkie instance.
         /// </summary>
         public static event On.WalkieTalkie.hook_TimeAllAudioSources TimeAllAudioSources {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_TimeAllAudioSources>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("TimeAllAudioSources", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_TimeAllAudioSources>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("TimeAllAudioSources", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_TimeAllAudioSources>(typeof(global::WalkieTalkie).GetMethod("TimeAllAudioSources", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_TimeAllAudioSources>(typeof(global::WalkieTalkie).GetMethod("TimeAllAudioSources", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -374,8 +374,8 @@ namespace On {
             // argument. The hook receives the AudioSource, the clip and the volume exactly as the
             // caller passed them. A hook that changes them must forward the changed values to orig
             // for them to take effect.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_TransmitOneShotAudio>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("TransmitOneShotAudio", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.AudioSource), typeof(UnityEngine.AudioClip), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_TransmitOneShotAudio>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("TransmitOneShotAudio", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.AudioSource), typeof(UnityEngine.AudioClip), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_TransmitOneShotAudio>(typeof(global::WalkieTalkie).GetMethod("TransmitOneShotAudio", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.AudioSource), typeof(UnityEngine.AudioClip), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_TransmitOneShotAudio>(typeof(global::WalkieTalkie).GetMethod("TransmitOneShotAudio", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.AudioSource), typeof(UnityEngine.AudioClip), typeof(float) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -391,8 +391,8 @@ namespace On {
         /// the case would make the lookup miss.
         /// </summary>
         public static event On.WalkieTalkie.hook_SetupAudiosourceClip SetupAudiosourceClip {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetupAudiosourceClip>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetupAudiosourceClip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetupAudiosourceClip>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetupAudiosourceClip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetupAudiosourceClip>(typeof(global::WalkieTalkie).GetMethod("SetupAudiosourceClip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetupAudiosourceClip>(typeof(global::WalkieTalkie).GetMethod("SetupAudiosourceClip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -408,8 +408,8 @@ namespace On {
         /// The parameterless instance overload is looked up by name.
         /// </summary>
         public static event On.WalkieTalkie.hook_GetAllAudioSourcesToReplay GetAllAudioSourcesToReplay {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_GetAllAudioSourcesToReplay>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("GetAllAudioSourcesToReplay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_GetAllAudioSourcesToReplay>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("GetAllAudioSourcesToReplay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_GetAllAudioSourcesToReplay>(typeof(global::WalkieTalkie).GetMethod("GetAllAudioSourcesToReplay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_GetAllAudioSourcesToReplay>(typeof(global::WalkieTalkie).GetMethod("GetAllAudioSourcesToReplay", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -425,8 +425,8 @@ namespace On {
         /// lookup to succeed.
         /// </summary>
         public static event On.WalkieTalkie.hook___initializeVariables __initializeVariables {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___initializeVariables>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__initializeVariables", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___initializeVariables>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__initializeVariables", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___initializeVariables>(typeof(global::WalkieTalkie).GetMethod("__initializeVariables", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___initializeVariables>(typeof(global::WalkieTalkie).GetMethod("__initializeVariables", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -441,8 +441,8 @@ namespace On {
             // InitializeRPCS_WalkieTalkie is static and parameterless, so this event's delegates
             // have no self argument. A hook added after this method has already run does not see
             // that earlier run.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_InitializeRPCS_WalkieTalkie>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("InitializeRPCS_WalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_InitializeRPCS_WalkieTalkie>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("InitializeRPCS_WalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_InitializeRPCS_WalkieTalkie>(typeof(global::WalkieTalkie).GetMethod("InitializeRPCS_WalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_InitializeRPCS_WalkieTalkie>(typeof(global::WalkieTalkie).GetMethod("InitializeRPCS_WalkieTalkie", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -459,8 +459,8 @@ namespace On {
             // as the base NetworkBehaviour target, so a hook has to cast it to reach WalkieTalkie
             // members. The reader is shared with orig. If a hook reads from it before calling
             // orig, orig starts at a later position in the buffer.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_2961867446>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2961867446", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_2961867446>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2961867446", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_2961867446>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2961867446", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_2961867446>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2961867446", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -475,8 +475,8 @@ namespace On {
             // This is the same static handler shape as the handler above. The numeric suffix is
             // the only thing that tells the handlers apart, and nothing shown here maps a number
             // to a particular Rpc method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_64994802>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_64994802", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_64994802>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_64994802", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_64994802>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_64994802", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_64994802>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_64994802", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -490,8 +490,8 @@ namespace On {
         public static event On.WalkieTalkie.hook___rpc_handler_518059100 __rpc_handler_518059100 {
             // This is a static handler with the same three-argument signature. The name string
             // must match exactly, because a mismatch makes GetMethod return null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_518059100>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_518059100", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_518059100>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_518059100", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_518059100>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_518059100", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_518059100>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_518059100", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -506,8 +506,8 @@ namespace On {
             // This is a static handler with the same three-argument signature. If a hook skips
             // orig, the message is not handled on this peer, since orig is what this handler would
             // otherwise run.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_2502573704>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2502573704", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_2502573704>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2502573704", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_2502573704>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2502573704", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_2502573704>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2502573704", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -521,8 +521,8 @@ namespace On {
         public static event On.WalkieTalkie.hook___rpc_handler_2677586182 __rpc_handler_2677586182 {
             // This is a static handler with the same three-argument signature. The target argument
             // may be cast to WalkieTalkie to reach instance state.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_2677586182>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2677586182", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_2677586182>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2677586182", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_2677586182>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2677586182", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_2677586182>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_2677586182", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -536,8 +536,8 @@ namespace On {
         public static event On.WalkieTalkie.hook___rpc_handler_3968582452 __rpc_handler_3968582452 {
             // This is a static handler with the same three-argument signature. Add and remove both
             // rebuild the lookup, so both must use the same name and the same parameter types.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_3968582452>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_3968582452", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_3968582452>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__rpc_handler_3968582452", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___rpc_handler_3968582452>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_3968582452", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___rpc_handler_3968582452>(typeof(global::WalkieTalkie).GetMethod("__rpc_handler_3968582452", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Unity.Netcode.NetworkBehaviour), typeof(Unity.Netcode.FastBufferReader), typeof(Unity.Netcode.__RpcParams) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -552,8 +552,8 @@ namespace On {
         /// The leading double underscore is part of the name that the lookup matches.
         /// </summary>
         public static event On.WalkieTalkie.hook___getTypeName __getTypeName {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___getTypeName>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__getTypeName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___getTypeName>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("__getTypeName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook___getTypeName>(typeof(global::WalkieTalkie).GetMethod("__getTypeName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook___getTypeName>(typeof(global::WalkieTalkie).GetMethod("__getTypeName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -569,8 +569,8 @@ namespace On {
         /// The parameterless instance overload is looked up by name.
         /// </summary>
         public static event On.WalkieTalkie.hook_UseUpBatteries UseUpBatteries {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_UseUpBatteries>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("UseUpBatteries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_UseUpBatteries>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("UseUpBatteries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_UseUpBatteries>(typeof(global::WalkieTalkie).GetMethod("UseUpBatteries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_UseUpBatteries>(typeof(global::WalkieTalkie).GetMethod("UseUpBatteries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -585,8 +585,8 @@ namespace On {
         /// The overload is selected by a single int parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_SendWalkieTalkieStartTransmissionSFX SendWalkieTalkieStartTransmissionSFX {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SendWalkieTalkieStartTransmissionSFX>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieStartTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SendWalkieTalkieStartTransmissionSFX>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieStartTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SendWalkieTalkieStartTransmissionSFX>(typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieStartTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SendWalkieTalkieStartTransmissionSFX>(typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieStartTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -603,8 +603,8 @@ namespace On {
         /// unchanged.
         /// </summary>
         public static event On.WalkieTalkie.hook_SendWalkieTalkieEndTransmissionSFX SendWalkieTalkieEndTransmissionSFX {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SendWalkieTalkieEndTransmissionSFX>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieEndTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SendWalkieTalkieEndTransmissionSFX>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieEndTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SendWalkieTalkieEndTransmissionSFX>(typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieEndTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SendWalkieTalkieEndTransmissionSFX>(typeof(global::WalkieTalkie).GetMethod("SendWalkieTalkieEndTransmissionSFX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -620,8 +620,8 @@ namespace On {
         /// This hooks the ClientRpc method body. A hook runs wherever that body runs.
         /// </summary>
         public static event On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieClientRpc UnsetPlayerSpeakingOnWalkieTalkieClientRpc {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieClientRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieClientRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieClientRpc>(typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieClientRpc>(typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -637,8 +637,8 @@ namespace On {
         /// The overload is selected by a single int parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieServerRpc UnsetPlayerSpeakingOnWalkieTalkieServerRpc {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieServerRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieServerRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieServerRpc>(typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_UnsetPlayerSpeakingOnWalkieTalkieServerRpc>(typeof(global::WalkieTalkie).GetMethod("UnsetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -653,8 +653,8 @@ namespace On {
         /// This hooks the ClientRpc method body, selected by a single int parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieClientRpc SetPlayerSpeakingOnWalkieTalkieClientRpc {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieClientRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieClientRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieClientRpc>(typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieClientRpc>(typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieClientRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -670,8 +670,8 @@ namespace On {
         /// separate method with its own lookup.
         /// </summary>
         public static event On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieServerRpc SetPlayerSpeakingOnWalkieTalkieServerRpc {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieServerRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieServerRpc>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieServerRpc>(typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetPlayerSpeakingOnWalkieTalkieServerRpc>(typeof(global::WalkieTalkie).GetMethod("SetPlayerSpeakingOnWalkieTalkieServerRpc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -686,8 +686,8 @@ namespace On {
         /// The overload is selected by a single bool parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_SetLocalClientSpeaking SetLocalClientSpeaking {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetLocalClientSpeaking>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetLocalClientSpeaking", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetLocalClientSpeaking>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("SetLocalClientSpeaking", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_SetLocalClientSpeaking>(typeof(global::WalkieTalkie).GetMethod("SetLocalClientSpeaking", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_SetLocalClientSpeaking>(typeof(global::WalkieTalkie).GetMethod("SetLocalClientSpeaking", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -703,8 +703,8 @@ namespace On {
         /// The overload is selected by a single bool parameter.
         /// </summary>
         public static event On.WalkieTalkie.hook_PlayerHoldingWalkieTalkieButton PlayerHoldingWalkieTalkieButton {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayerHoldingWalkieTalkieButton>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayerHoldingWalkieTalkieButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayerHoldingWalkieTalkieButton>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("PlayerHoldingWalkieTalkieButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_PlayerHoldingWalkieTalkieButton>(typeof(global::WalkieTalkie).GetMethod("PlayerHoldingWalkieTalkieButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_PlayerHoldingWalkieTalkieButton>(typeof(global::WalkieTalkie).GetMethod("PlayerHoldingWalkieTalkieButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
 
 #pragma warning restore CS0618
@@ -721,8 +721,8 @@ namespace On {
         /// non-public instance members.
         /// </summary>
         public static event On.WalkieTalkie.hook_EnableWalkieTalkieListening EnableWalkieTalkieListening {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_EnableWalkieTalkieListening>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("EnableWalkieTalkieListening", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_EnableWalkieTalkieListening>((System.Reflection.MethodBase)typeof(global::WalkieTalkie).GetMethod("EnableWalkieTalkieListening", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.WalkieTalkie.hook_EnableWalkieTalkieListening>(typeof(global::WalkieTalkie).GetMethod("EnableWalkieTalkieListening", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.WalkieTalkie.hook_EnableWalkieTalkieListening>(typeof(global::WalkieTalkie).GetMethod("EnableWalkieTalkieListening", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
 
 #pragma warning restore CS0618

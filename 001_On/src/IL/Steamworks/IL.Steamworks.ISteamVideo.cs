@@ -18,10 +18,10 @@ namespace IL.Steamworks {
             add {
                 // Modify applies the manipulator to the method's instructions, and Unmodify needs
                 // the same Manipulator instance to revert it.
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_ctor>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_ctor>(typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_ctor>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_ctor>(typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
             }
         }
         /// <summary>
@@ -30,18 +30,18 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator SteamAPI_SteamVideo_v002 {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_SteamAPI_SteamVideo_v002>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_SteamAPI_SteamVideo_v002>(typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_SteamAPI_SteamVideo_v002>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_SteamAPI_SteamVideo_v002>(typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
         }
         public static event ILContext.Manipulator GetUserInterfacePointer {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetUserInterfacePointer>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetUserInterfacePointer>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -50,18 +50,18 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator _GetVideoURL {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         public static event ILContext.Manipulator GetVideoURL {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -70,10 +70,10 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator _IsBroadcasting {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -82,26 +82,26 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator IsBroadcasting {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         public static event ILContext.Manipulator _GetOPFSettings {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         public static event ILContext.Manipulator GetOPFSettings {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -110,10 +110,10 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator _GetOPFStringForApp {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook__GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook__GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -122,10 +122,10 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator GetOPFStringForApp {
             add {
-                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify<On.Steamworks.ISteamVideo.hook_GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.ISteamVideo.hook_GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
     }

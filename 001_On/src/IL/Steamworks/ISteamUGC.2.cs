@@ -24,11 +24,11 @@ namespace IL.Steamworks {
             // IntPtr, UGCQueryHandle_t, bool. If any of these stops matching the target, GetMethod
             // returns null and no method is bound. The generic argument must be the On hook
             // delegate type for this same method, so it changes together with the name string.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnOnlyIDs>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnOnlyIDs>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
             // Unmodify must get the same method and delegate that add registered, so this lookup
             // has to stay identical to the one in add. If one is edited without the other, removal
             // aims at a different method than the one that was rewritten.
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnOnlyIDs>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnOnlyIDs>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace IL.Steamworks {
         {
             // The instance setter is looked up with Instance binding and without the IntPtr
             // parameter. Adding that parameter or switching to Static would match nothing.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnOnlyIDs>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnOnlyIDs>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnOnlyIDs>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnOnlyIDs>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnOnlyIDs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace IL.Steamworks {
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetReturnKeyValueTags
         {
             // The lookup runs again on every add and remove, and nothing is cached between them.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnKeyValueTags>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnKeyValueTags>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnKeyValueTags>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnKeyValueTags>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetReturnKeyValueTags
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnKeyValueTags>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnKeyValueTags>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnKeyValueTags>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnKeyValueTags>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetReturnLongDescription
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnLongDescription>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnLongDescription>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnLongDescription>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnLongDescription>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetReturnLongDescription
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnLongDescription>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnLongDescription>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnLongDescription>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnLongDescription>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnLongDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetReturnMetadata
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnMetadata>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnMetadata>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnMetadata>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnMetadata>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetReturnMetadata
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnMetadata>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnMetadata>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnMetadata>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnMetadata>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -106,8 +106,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetReturnChildren
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnChildren>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnChildren>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnChildren>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnChildren>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetReturnChildren
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnChildren>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnChildren>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnChildren>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnChildren>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnChildren", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -124,8 +124,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetReturnAdditionalPreviews
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnAdditionalPreviews>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnAdditionalPreviews>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnAdditionalPreviews>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnAdditionalPreviews>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -133,8 +133,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetReturnAdditionalPreviews
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnAdditionalPreviews>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnAdditionalPreviews>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnAdditionalPreviews>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnAdditionalPreviews>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnAdditionalPreviews", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -142,8 +142,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetReturnTotalOnly
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnTotalOnly>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnTotalOnly>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnTotalOnly>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnTotalOnly>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetReturnTotalOnly
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnTotalOnly>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnTotalOnly>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnTotalOnly>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnTotalOnly>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnTotalOnly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace IL.Steamworks {
         {
             // Unlike the flag setters above, this one takes a uint, so the parameter list ends in
             // typeof(uint). With typeof(bool) there, GetMethod would find no method.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnPlaytimeStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnPlaytimeStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetReturnPlaytimeStats>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetReturnPlaytimeStats>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
 
         /// <summary>
@@ -173,8 +173,8 @@ namespace IL.Steamworks {
         {
             // The instance form also ends in typeof(uint). The add and remove lists must both say
             // uint so they resolve to the same method.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnPlaytimeStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnPlaytimeStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetReturnPlaytimeStats>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetReturnPlaytimeStats>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetReturnPlaytimeStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
 
         /// <summary>
@@ -184,8 +184,8 @@ namespace IL.Steamworks {
         {
             // The third parameter is a string here, so the Type[] ends in typeof(string). Overload
             // resolution in GetMethod uses this list, not the hook delegate type.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetLanguage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetLanguage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetLanguage>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetLanguage>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -195,8 +195,8 @@ namespace IL.Steamworks {
         {
             // The instance form keeps the string parameter and drops the IntPtr, in the same order
             // as the static form minus its first entry.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetLanguage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetLanguage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetLanguage>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetLanguage>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -206,8 +206,8 @@ namespace IL.Steamworks {
         {
             // This setter takes a uint rather than a bool, so its parameter list differs from the
             // flag setters even though the pattern is the same.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetAllowCachedResponse>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetAllowCachedResponse>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetAllowCachedResponse>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetAllowCachedResponse>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
 
         /// <summary>
@@ -217,8 +217,8 @@ namespace IL.Steamworks {
         {
             // The uint parameter applies to the instance form as well. Copying a bool signature
             // from a neighbouring event would bind nothing.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetAllowCachedResponse>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetAllowCachedResponse>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetAllowCachedResponse>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetAllowCachedResponse>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetAllowCachedResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(uint) }, null), value);
         }
 
         /// <summary>
@@ -228,8 +228,8 @@ namespace IL.Steamworks {
         {
             // This filter setter takes a string, like the language setter, so its list ends in
             // typeof(string).
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetCloudFileNameFilter>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetCloudFileNameFilter>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetCloudFileNameFilter>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetCloudFileNameFilter>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -239,8 +239,8 @@ namespace IL.Steamworks {
         {
             // The instance lookup ends in typeof(string) as well, and add and remove must stay in
             // step.
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetCloudFileNameFilter>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetCloudFileNameFilter>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetCloudFileNameFilter>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetCloudFileNameFilter>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -248,8 +248,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator _SetMatchAnyTag
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetMatchAnyTag>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetMatchAnyTag>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook__SetMatchAnyTag>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook__SetMatchAnyTag>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -258,8 +258,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator SetMatchAnyTag
         {
-            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetMatchAnyTag>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetMatchAnyTag>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), (global::System.Delegate)value);
+            add => HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_SetMatchAnyTag>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_SetMatchAnyTag>(typeof(global::Steamworks.ISteamUGC).GetMethod("SetMatchAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.Data.UGCQueryHandle_t), typeof(bool) }, null), value);
         }
 
     }

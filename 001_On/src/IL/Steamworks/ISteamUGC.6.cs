@@ -19,8 +19,8 @@ namespace IL.Steamworks
         {
             // GetMethod uses Public, NonPublic and Instance with an exact single PublishedFileId
             // parameter list, so a renamed or re-signatured DeleteItem yields null here.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_DeleteItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_DeleteItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.ISteamUGC.hook_DeleteItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.ISteamUGC.hook_DeleteItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
         }
     }
 }

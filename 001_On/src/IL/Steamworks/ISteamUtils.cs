@@ -16,11 +16,11 @@ namespace IL.Steamworks {
             // ISteamUtils inside IL.Steamworks. Without global::, typeof(ISteamUtils) or
             // typeof(Steamworks.ISteamUtils) would bind to this class, and the constructor lookup
             // would find nothing.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), value);
             // Removal repeats the add lookup exactly: Instance flags and a single Boolean
             // parameter. Unmodify gets whatever member this expression resolves, so a changed flag
             // or type list here would detach from a different member or from none.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), (Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), value);
         }
 
         /// <summary>
@@ -30,10 +30,10 @@ namespace IL.Steamworks {
             // The name string must match the static member exactly, suffix included. GetMethod
             // returns null when nothing matches, and that null goes to Modify unchanged, because
             // the cast to MethodBase does not check it.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
             // Removal uses Static with an empty type list, the same as add. Both accessors must
             // agree on name, flags and parameters so they reach the same method.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), (Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -43,10 +43,10 @@ namespace IL.Steamworks {
             // Array.Empty<Type>() selects the overload that takes no parameters. Passing null as
             // the types array would make GetMethod throw ArgumentNullException instead of finding
             // the method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetUserInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetUserInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             // Every add and remove runs a fresh reflection lookup. Nothing is cached, so each +=
             // or -= pays the cost of GetMethod again.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetUserInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetUserInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace IL.Steamworks {
             // This is the game-server counterpart of SteamAPI_SteamUtils_v009 and is also static
             // with no parameters. A rewrite attached to one of the two never reaches the other,
             // because they are separate methods.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamGameServerUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamGameServerUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamGameServerUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamGameServerUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator GetServerInterfacePointer {
             // This is looked up as an instance method with no parameters, the same shape as
             // GetUserInterfacePointer. The two are separate methods and are hooked independently.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerInterfacePointer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace IL.Steamworks {
             // Members with a leading underscore are looked up with Static and an IntPtr first
             // parameter. Their unprefixed partners use Instance and leave that IntPtr out, so
             // swapping the flags between the two makes both lookups miss.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
@@ -88,24 +88,24 @@ namespace IL.Steamworks {
             // The instance method and _GetSecondsSinceAppActive are distinct MethodBase values. A
             // manipulator attached here rewrites only this body, and covering both takes a
             // subscription on each event.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceAppActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils._GetSecondsSinceComputerActive(IntPtr)
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _GetSecondsSinceComputerActive {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetSecondsSinceComputerActive()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetSecondsSinceComputerActive {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetSecondsSinceComputerActive", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -114,18 +114,18 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetConnectedUniverse {
             // Each += on this event calls Modify once. Subscribing the same manipulator twice
             // issues a second Modify call for the same method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
             // A later -= passes its delegate to Unmodify for the member resolved here. The
             // delegate given to -= should be the one given to +=.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetConnectedUniverse()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetConnectedUniverse {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetConnectedUniverse", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -134,16 +134,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetServerRealTime {
             // Static with one IntPtr. GetServerRealTime below is the instance form with no
             // parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetServerRealTime()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetServerRealTime {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetServerRealTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -152,16 +152,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetIPCountry {
             // Static with one IntPtr. The unprefixed GetIPCountry is the instance form with no
             // parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetIPCountry()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetIPCountry {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCountry", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -171,19 +171,19 @@ namespace IL.Steamworks {
             // Each UInt32& parameter needs MakeByRefType. GetMethod compares parameter types
             // exactly, so plain typeof(UInt32) cannot match a ref or out parameter and the lookup
             // returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), value);
             // This type list must stay identical to the one in add, by-ref markers included.
             // Otherwise removal resolves a different method from the one the manipulator was
             // attached to.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), (Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetImageSize(Int32, UInt32&, UInt32&)
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetImageSize {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(UInt32).MakeByRefType(), typeof(UInt32).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -192,8 +192,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetImageRGBA {
             // Byte[] is an ordinary array parameter passed by value, so it stays typeof(Byte[])
             // without MakeByRefType. Only the size outputs in _GetImageSize are by-ref.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), value);
         }
 
         /// <summary>
@@ -202,8 +202,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator GetImageRGBA {
             // The instance form drops only the leading IntPtr. The Int32, Byte[] and Int32 that
             // remain keep the same order as in _GetImageRGBA.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetImageRGBA", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Byte[]), typeof(Int32) }, null), value);
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetCSERIPPort {
             // GetMethod matches parameters position by position. UInt32& has to come before
             // UInt16&, and swapping them gives a list that matches nothing.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -222,8 +222,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator GetCSERIPPort {
             // The instance form keeps both by-ref outputs in the same order. Only the leading
             // IntPtr of the static form is gone.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetCSERIPPort", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UInt32).MakeByRefType(), typeof(UInt16).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -232,16 +232,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetCurrentBatteryPower {
             // Static with one IntPtr. Hooking it does not affect GetCurrentBatteryPower, which is
             // a separate instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetCurrentBatteryPower()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetCurrentBatteryPower {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetCurrentBatteryPower", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -249,16 +249,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _GetAppID {
             // Static with one IntPtr, following the same pattern as the other underscore members.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetAppID()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetAppID {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetAppID", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -267,8 +267,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _SetOverlayNotificationPosition {
             // NotificationPosition is matched as its declared enum type after the IntPtr. It is
             // resolved through the using directives, the same as the other unqualified types.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(NotificationPosition) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(NotificationPosition) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(NotificationPosition) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(NotificationPosition) }, null), value);
         }
 
         /// <summary>
@@ -276,8 +276,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetOverlayNotificationPosition {
             // The instance form takes the NotificationPosition alone.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(NotificationPosition) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(NotificationPosition) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(NotificationPosition) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(NotificationPosition) }, null), value);
         }
 
         /// <summary>
@@ -286,8 +286,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _IsAPICallCompleted {
             // The completion flag is a by-ref Boolean, so it needs MakeByRefType. SteamAPICall_t
             // is passed by value and is found through the using directives at the top of the file.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -296,24 +296,24 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator IsAPICallCompleted {
             // The by-ref Boolean must stay last and by-ref. A plain typeof(Boolean) would not
             // match the declared parameter.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsAPICallCompleted", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(Boolean).MakeByRefType() }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils._GetAPICallFailureReason(IntPtr, SteamAPICall_t)
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _GetAPICallFailureReason {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetAPICallFailureReason(SteamAPICall_t)
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetAPICallFailureReason {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallFailureReason", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t) }, null), value);
         }
 
         /// <summary>
@@ -323,8 +323,8 @@ namespace IL.Steamworks {
             // Six parameter types are matched in order. The two Int32 entries are next to each
             // other, so swapping them still gives the same list. Moving the by-ref Boolean or
             // either IntPtr would make the lookup fail.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -333,8 +333,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator GetAPICallResult {
             // The instance form has five parameters: the six of _GetAPICallResult minus the
             // leading IntPtr, with the rest in the same order.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetAPICallResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamAPICall_t), typeof(IntPtr), typeof(Int32), typeof(Int32), typeof(Boolean).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -342,16 +342,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _GetIPCCallCount {
             // Static with one IntPtr. Its instance partner GetIPCCallCount takes no parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetIPCCallCount()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetIPCCallCount {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPCCallCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -360,8 +360,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _SetWarningMessageHook {
             // Both parameters are IntPtr, so the key here is only the count and the types. Two
             // IntPtr entries after the Static flag pick out this member.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
@@ -370,8 +370,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator SetWarningMessageHook {
             // The instance form takes a single IntPtr, one fewer than _SetWarningMessageHook. The
             // two lists differ only in length.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetWarningMessageHook", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
@@ -380,16 +380,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _IsOverlayEnabled {
             // Static with one IntPtr. The unprefixed IsOverlayEnabled is looked up as an instance
             // method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.IsOverlayEnabled()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IsOverlayEnabled {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsOverlayEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -398,16 +398,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _BOverlayNeedsPresent {
             // Static with one IntPtr. The name keeps its leading B exactly as declared, because
             // GetMethod matches the name string as given.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.BOverlayNeedsPresent()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator BOverlayNeedsPresent {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("BOverlayNeedsPresent", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -416,16 +416,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _CheckFileSignature {
             // Here the String is a by-value parameter and is matched with typeof(String).
             // GetEnteredGamepadTextInput and FilterText below use String& instead.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(String) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(String) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(String) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(String) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.CheckFileSignature(String)
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CheckFileSignature {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("CheckFileSignature", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
         }
 
         /// <summary>
@@ -434,8 +434,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _ShowGamepadTextInput {
             // The two enum parameters must be given as their own enum types. Giving their
             // underlying integer type would not match, because GetMethod compares declared types.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), value);
         }
 
         /// <summary>
@@ -444,8 +444,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator ShowGamepadTextInput {
             // The instance form keeps the enum, String, UInt32 and String parameters in the same
             // order as _ShowGamepadTextInput, with the leading IntPtr dropped.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("ShowGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(GamepadTextInputMode), typeof(GamepadTextInputLineMode), typeof(String), typeof(UInt32), typeof(String) }, null), value);
         }
 
         /// <summary>
@@ -454,16 +454,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetEnteredGamepadTextLength {
             // Static with a single IntPtr, like the other underscore members. The unprefixed
             // partner is matched with Instance and no parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetEnteredGamepadTextLength()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetEnteredGamepadTextLength {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextLength", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -473,8 +473,8 @@ namespace IL.Steamworks {
             // The native form takes IntPtr and UInt32 where the instance form takes one String&.
             // The pair does not differ only by a leading IntPtr, so each event spells out its own
             // list.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32) }, null), value);
         }
 
         /// <summary>
@@ -483,8 +483,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator GetEnteredGamepadTextInput {
             // String& is built with MakeByRefType on String. Without it the lookup would look for
             // a by-value String parameter and return null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType() }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType() }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetEnteredGamepadTextInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -492,16 +492,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _GetSteamUILanguage {
             // Static with one IntPtr. The instance partner below takes no parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.GetSteamUILanguage()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetSteamUILanguage {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetSteamUILanguage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -509,16 +509,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _IsSteamRunningInVR {
             // Static with one IntPtr, paired with the parameterless instance method below.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.IsSteamRunningInVR()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IsSteamRunningInVR {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamRunningInVR", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -527,8 +527,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _SetOverlayNotificationInset {
             // The two Int32 parameters come after the IntPtr. Because their types are the same,
             // their order does not affect which method is found.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Int32) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Int32) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Int32), typeof(Int32) }, null), value);
         }
 
         /// <summary>
@@ -536,8 +536,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetOverlayNotificationInset {
             // The instance form keeps both Int32 parameters and drops the IntPtr.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetOverlayNotificationInset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32) }, null), value);
         }
 
         /// <summary>
@@ -545,16 +545,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _IsSteamInBigPictureMode {
             // Static with one IntPtr. The instance partner below takes no parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.IsSteamInBigPictureMode()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IsSteamInBigPictureMode {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamInBigPictureMode", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -562,16 +562,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _StartVRDashboard {
             // Static with one IntPtr. StartVRDashboard below is the parameterless instance form.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.StartVRDashboard()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator StartVRDashboard {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("StartVRDashboard", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -580,16 +580,16 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _IsVRHeadsetStreamingEnabled {
             // Static with one IntPtr. Its setter, _SetVRHeadsetStreamingEnabled, adds a by-value
             // Boolean.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.IsVRHeadsetStreamingEnabled()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IsVRHeadsetStreamingEnabled {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -598,8 +598,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _SetVRHeadsetStreamingEnabled {
             // The Boolean here is by value, unlike the by-ref Boolean in IsAPICallCompleted.
             // Adding MakeByRefType would make this lookup miss.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Boolean) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Boolean) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(Boolean) }, null), value);
         }
 
         /// <summary>
@@ -607,8 +607,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetVRHeadsetStreamingEnabled {
             // The instance form takes the single by-value Boolean.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("SetVRHeadsetStreamingEnabled", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), value);
         }
 
         /// <summary>
@@ -616,16 +616,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _IsSteamChinaLauncher {
             // Static with one IntPtr, paired with the parameterless instance method below.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.IsSteamChinaLauncher()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IsSteamChinaLauncher {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("IsSteamChinaLauncher", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -633,16 +633,16 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator _InitFilterText {
             // Static with one IntPtr. The instance InitFilterText takes no parameters.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// IL for ISteamUtils.InitFilterText()
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitFilterText {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("InitFilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
         }
 
         /// <summary>
@@ -652,8 +652,8 @@ namespace IL.Steamworks {
             // _FilterText takes two IntPtr values, a UInt32, a String and a Boolean, in that
             // order. Its instance partner has a different shape, so the two lists cannot be
             // derived from each other.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32), typeof(String), typeof(Boolean) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32), typeof(String), typeof(Boolean) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32), typeof(String), typeof(Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(IntPtr), typeof(UInt32), typeof(String), typeof(Boolean) }, null), value);
         }
 
         /// <summary>
@@ -662,8 +662,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator FilterText {
             // The first parameter is String& and needs MakeByRefType. The second String and the
             // Boolean are by value.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType(), typeof(String), typeof(Boolean) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType(), typeof(String), typeof(Boolean) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType(), typeof(String), typeof(Boolean) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("FilterText", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(String).MakeByRefType(), typeof(String), typeof(Boolean) }, null), value);
         }
 
         /// <summary>
@@ -672,8 +672,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator _GetIPv6ConnectivityState {
             // The second parameter is matched by its enum type, SteamIPv6ConnectivityProtocol. Any
             // other type in that position would leave the lookup without a match.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamIPv6ConnectivityProtocol) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamIPv6ConnectivityProtocol) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamIPv6ConnectivityProtocol) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("_GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(SteamIPv6ConnectivityProtocol) }, null), value);
         }
 
         /// <summary>
@@ -682,8 +682,8 @@ namespace IL.Steamworks {
         public static event MonoMod.Cil.ILContext.Manipulator GetIPv6ConnectivityState {
             // The instance form keeps only the enum parameter, the second entry of
             // _GetIPv6ConnectivityState.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamIPv6ConnectivityProtocol) }, null), (Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamIPv6ConnectivityProtocol) }, null), (Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamIPv6ConnectivityProtocol) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.ISteamUtils).GetMethod("GetIPv6ConnectivityState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(SteamIPv6ConnectivityProtocol) }, null), value);
         }
     }
 }

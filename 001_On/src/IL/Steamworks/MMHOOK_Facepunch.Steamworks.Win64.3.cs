@@ -25,7 +25,7 @@ namespace IL.Steamworks
                 // parameter is a Boolean. GetConstructor returns a ConstructorInfo, and the cast
                 // to MethodBase is an upcast to the same base the method lookups below are cast
                 // to, so one Modify call shape serves constructors and methods alike.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ctor>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ctor>(typeof(global::Steamworks.ISteamUserStats).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
             }
             // The remove accessor repeats the whole lookup instead of reusing the one from add.
             // Its flags, parameter list and On hook type argument must therefore stay identical to
@@ -33,7 +33,7 @@ namespace IL.Steamworks
             // type than Modify was given.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_ctor>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_ctor>(typeof(global::Steamworks.ISteamUserStats).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
             }
         }
         #endregion
@@ -49,13 +49,13 @@ namespace IL.Steamworks
                 // Static and parameterless. Type.EmptyTypes limits the match to an overload with
                 // no parameters, so a static method of the same name that takes arguments would
                 // not be picked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SteamAPI_SteamUserStats_v011>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SteamAPI_SteamUserStats_v011", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SteamAPI_SteamUserStats_v011>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SteamAPI_SteamUserStats_v011", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, System.Type.EmptyTypes, null), value);
             }
             // Removal mirrors add exactly: the same name string, Static, EmptyTypes and the same
             // On hook type.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SteamAPI_SteamUserStats_v011>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SteamAPI_SteamUserStats_v011", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SteamAPI_SteamUserStats_v011>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SteamAPI_SteamUserStats_v011", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -69,11 +69,11 @@ namespace IL.Steamworks
                 // Instance and parameterless. NonPublic together with Public means a change to the
                 // method's accessibility alone does not break the lookup. Renaming the method,
                 // making it static or giving it parameters does.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserInterfacePointer>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserInterfacePointer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserInterfacePointer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserInterfacePointer>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserInterfacePointer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserInterfacePointer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -92,13 +92,13 @@ namespace IL.Steamworks
                 // one parameter against none. The two are separate methods, so a manipulator added
                 // here rewrites only _RequestCurrentStats and leaves RequestCurrentStats
                 // untouched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestCurrentStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestCurrentStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
             // The remove accessor repeats Static and the single IntPtr parameter. Changing either
             // one on only one side breaks the pairing with add.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestCurrentStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestCurrentStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
         }
         #endregion
@@ -111,11 +111,11 @@ namespace IL.Steamworks
             {
                 // Instance counterpart of _RequestCurrentStats. It has no parameters at all, so
                 // EmptyTypes is passed instead of the IntPtr list used for the static form.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestCurrentStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestCurrentStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestCurrentStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestCurrentStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestCurrentStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -135,11 +135,11 @@ namespace IL.Steamworks
                 // only a name and flags would throw AmbiguousMatchException. The last entry must
                 // be made by-ref, because typeof(System.Int32) on its own does not match an Int32&
                 // parameter and this overload would be missed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -154,11 +154,11 @@ namespace IL.Steamworks
                 // Int32 is what selects this one. The list is one entry shorter than for _GetStat
                 // because the leading IntPtr belongs only to the static form: two types here
                 // against three there.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -171,11 +171,11 @@ namespace IL.Steamworks
             {
                 // Same name as the target two events above, but with Single& last. Only that entry
                 // differs, and the event name carries refSingle to keep the two events apart.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetStat_IntPtr_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -188,11 +188,11 @@ namespace IL.Steamworks
             {
                 // Instance GetStat taking String and Single&. This is the previous lookup without
                 // the leading IntPtr: two types against three.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetStat_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -207,11 +207,11 @@ namespace IL.Steamworks
                 // is used without MakeByRefType. Adding MakeByRefType would stop it from matching
                 // this parameter. The twin below differs only in having Single instead of Int32 in
                 // the third position.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_int>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_int>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_int>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_int>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -224,11 +224,11 @@ namespace IL.Steamworks
             {
                 // Instance SetStat taking (String, Int32). The overload that takes Single is
                 // excluded only by this second entry.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SetStat_string_int>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SetStat_string_int>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SetStat_string_int>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SetStat_string_int>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -243,11 +243,11 @@ namespace IL.Steamworks
                 // System.Int32 and System.Single, which are the same types. Here the three types
                 // are IntPtr, String and Single, and only the Single separates this target from
                 // the Int32 overload above it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_float>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_float>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_float>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__SetStat_IntPtr_string_float>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single)], null), value);
             }
         }
         #endregion
@@ -260,11 +260,11 @@ namespace IL.Steamworks
             {
                 // Instance SetStat taking (String, Single). It pairs with the static lookup above
                 // it, which uses the same list plus a leading IntPtr.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SetStat_string_float>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SetStat_string_float>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SetStat_string_float>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SetStat_string_float>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SetStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single)], null), value);
             }
         }
         #endregion
@@ -277,11 +277,11 @@ namespace IL.Steamworks
             {
                 // Four parameters in the order IntPtr, String, Single, Double. The order is part
                 // of the match, so listing Double before Single would not match this method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__UpdateAvgRateStat>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__UpdateAvgRateStat>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__UpdateAvgRateStat>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__UpdateAvgRateStat>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
             }
         }
         #endregion
@@ -294,11 +294,11 @@ namespace IL.Steamworks
             {
                 // Instance form taking three types, String, Single, Double, in that order.
                 // Swapping the two numeric types would miss it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_UpdateAvgRateStat>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_UpdateAvgRateStat>(typeof(global::Steamworks.ISteamUserStats).GetMethod("UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_UpdateAvgRateStat>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_UpdateAvgRateStat>(typeof(global::Steamworks.ISteamUserStats).GetMethod("UpdateAvgRateStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single), typeof(System.Double)], null), value);
             }
         }
         #endregion
@@ -311,11 +311,11 @@ namespace IL.Steamworks
             {
                 // The Boolean is by-ref. A plain typeof(System.Boolean) would not match the
                 // Boolean& parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -328,11 +328,11 @@ namespace IL.Steamworks
             {
                 // Instance GetAchievement taking (String, Boolean&). The by-ref rule from the
                 // static form applies here as well.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -345,11 +345,11 @@ namespace IL.Steamworks
             {
                 // _SetAchievement and _ClearAchievement take the identical list (IntPtr, String),
                 // so the name string alone tells these two targets apart.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__SetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__SetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__SetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__SetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -362,11 +362,11 @@ namespace IL.Steamworks
             {
                 // Instance form with a single String. An overload of SetAchievement with any other
                 // parameter list is not selected.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_SetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SetAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_SetAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("SetAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -378,11 +378,11 @@ namespace IL.Steamworks
             add
             {
                 // Same parameter list as _SetAchievement; only the name string differs.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__ClearAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__ClearAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__ClearAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__ClearAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -395,11 +395,11 @@ namespace IL.Steamworks
             {
                 // A single String parameter, as for SetAchievement. The two lookups differ only in
                 // the name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ClearAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ClearAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_ClearAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_ClearAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("ClearAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -412,11 +412,11 @@ namespace IL.Steamworks
             {
                 // Two by-ref entries, Boolean& and then UInt32&. Both need MakeByRefType, and
                 // swapping their order would not match this method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -429,11 +429,11 @@ namespace IL.Steamworks
             {
                 // Instance form taking String, Boolean&, UInt32&: three types against the static
                 // form's four.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -446,11 +446,11 @@ namespace IL.Steamworks
             {
                 // Static, with the leading IntPtr as its only parameter. The list has one entry,
                 // so EmptyTypes would not match it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__StoreStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__StoreStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__StoreStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__StoreStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
         }
         #endregion
@@ -463,11 +463,11 @@ namespace IL.Steamworks
             {
                 // The instance StoreStats takes nothing, so EmptyTypes is used. Passing the
                 // one-entry IntPtr list here would not match it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_StoreStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_StoreStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_StoreStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_StoreStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("StoreStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -481,11 +481,11 @@ namespace IL.Steamworks
                 // Static, taking (IntPtr, String). The same list is also used by _SetAchievement,
                 // _ClearAchievement and _FindLeaderboard, so the name carries the whole
                 // distinction.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementIcon>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementIcon>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementIcon>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementIcon>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -498,11 +498,11 @@ namespace IL.Steamworks
             {
                 // Instance form with one String. It has the same shape as SetAchievement,
                 // ClearAchievement and FindLeaderboard.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementIcon>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementIcon>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementIcon>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementIcon>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementIcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -514,11 +514,11 @@ namespace IL.Steamworks
             add
             {
                 // Two String parameters after the IntPtr. Both are plain types, not by-ref.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementDisplayAttribute>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementDisplayAttribute>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementDisplayAttribute>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementDisplayAttribute>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -530,11 +530,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with two Strings, in the same order as in the static form.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementDisplayAttribute>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementDisplayAttribute>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementDisplayAttribute>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementDisplayAttribute>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementDisplayAttribute", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -547,11 +547,11 @@ namespace IL.Steamworks
             {
                 // The last two parameters are both UInt32 passed by value, and the list needs a
                 // separate entry for each. A list with one UInt32 would not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__IndicateAchievementProgress>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__IndicateAchievementProgress>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__IndicateAchievementProgress>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__IndicateAchievementProgress>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -564,11 +564,11 @@ namespace IL.Steamworks
             {
                 // Instance form taking (String, UInt32, UInt32): three entries against the static
                 // form's four.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_IndicateAchievementProgress>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_IndicateAchievementProgress>(typeof(global::Steamworks.ISteamUserStats).GetMethod("IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_IndicateAchievementProgress>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_IndicateAchievementProgress>(typeof(global::Steamworks.ISteamUserStats).GetMethod("IndicateAchievementProgress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.UInt32), typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -580,11 +580,11 @@ namespace IL.Steamworks
             add
             {
                 // Static, with only the IntPtr parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetNumAchievements>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetNumAchievements>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetNumAchievements>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetNumAchievements>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
         }
         #endregion
@@ -596,11 +596,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance and parameterless, so EmptyTypes is used.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetNumAchievements>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetNumAchievements>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetNumAchievements>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetNumAchievements>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumAchievements", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -613,11 +613,11 @@ namespace IL.Steamworks
             {
                 // The second parameter is UInt32, not Int32. With Int32 in the list, the lookup
                 // would not match this method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -629,11 +629,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with a single UInt32.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -647,11 +647,11 @@ namespace IL.Steamworks
                 // SteamId is a library type, so it is written with global::, like the declaring
                 // type. Inside namespace IL.Steamworks, a bare Steamworks.SteamId would be
                 // searched for under this namespace instead.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestUserStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestUserStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestUserStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestUserStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId)], null), value);
             }
         }
         #endregion
@@ -663,11 +663,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with one SteamId.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestUserStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestUserStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestUserStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestUserStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestUserStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId)], null), value);
             }
         }
         #endregion
@@ -680,11 +680,11 @@ namespace IL.Steamworks
             {
                 // Four parameters: IntPtr, SteamId, String, Int32&. The overload hooked two events
                 // below differs only in the last entry.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -696,11 +696,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (SteamId, String, Int32&).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refInt32>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refInt32>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Int32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -713,11 +713,11 @@ namespace IL.Steamworks
             {
                 // Static form whose last entry is Single&. Only that entry separates it from the
                 // Int32& form above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserStat_IntPtr_SteamId_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -729,11 +729,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form whose last entry is Single&.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refSingle>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserStat_SteamId_string_refSingle>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -745,11 +745,11 @@ namespace IL.Steamworks
             add
             {
                 // Takes (IntPtr, SteamId, String, Boolean&). Only the last entry is by-ref.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -761,11 +761,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (SteamId, String, Boolean&).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserAchievement>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserAchievement>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -778,11 +778,11 @@ namespace IL.Steamworks
             {
                 // Five parameters, the last two being the by-ref Boolean& and UInt32&. This is the
                 // longest static list in the achievement group.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetUserAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetUserAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -794,11 +794,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with four entries, both trailing ones by-ref.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetUserAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserAchievementAndUnlockTime>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetUserAchievementAndUnlockTime>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetUserAchievementAndUnlockTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.SteamId), typeof(System.String), typeof(System.Boolean).MakeByRefType(), typeof(System.UInt32).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -810,11 +810,11 @@ namespace IL.Steamworks
             add
             {
                 // Takes (IntPtr, Boolean), both by value.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__ResetAllStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Boolean)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__ResetAllStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Boolean)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__ResetAllStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Boolean)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__ResetAllStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Boolean)], null), value);
             }
         }
         #endregion
@@ -827,11 +827,11 @@ namespace IL.Steamworks
             {
                 // A single Boolean, the same shape as the constructor lookup at the top. GetMethod
                 // never returns constructors, though, so that constructor cannot be picked here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ResetAllStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ResetAllStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_ResetAllStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_ResetAllStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("ResetAllStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
             }
         }
         #endregion
@@ -844,11 +844,11 @@ namespace IL.Steamworks
             {
                 // LeaderboardSort and LeaderboardDisplay come from Steamworks.Data and are written
                 // with global::. The order is IntPtr, String, LeaderboardSort, LeaderboardDisplay.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__FindOrCreateLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__FindOrCreateLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__FindOrCreateLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__FindOrCreateLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
             }
         }
         #endregion
@@ -860,11 +860,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with three entries, in the same order minus the IntPtr.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_FindOrCreateLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_FindOrCreateLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_FindOrCreateLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_FindOrCreateLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("FindOrCreateLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(global::Steamworks.Data.LeaderboardSort), typeof(global::Steamworks.Data.LeaderboardDisplay)], null), value);
             }
         }
         #endregion
@@ -877,11 +877,11 @@ namespace IL.Steamworks
             {
                 // Takes (IntPtr, String), the same list as several other static methods here, so
                 // only the name tells them apart.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__FindLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__FindLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__FindLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__FindLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -893,11 +893,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with one String.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_FindLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_FindLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_FindLeaderboard>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_FindLeaderboard>(typeof(global::Steamworks.ISteamUserStats).GetMethod("FindLeaderboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String)], null), value);
             }
         }
         #endregion
@@ -911,11 +911,11 @@ namespace IL.Steamworks
                 // SteamLeaderboard_t comes from Steamworks.Data. Four static leaderboard getters
                 // take exactly (IntPtr, SteamLeaderboard_t), so each is separated from the others
                 // only by its name string.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -928,11 +928,11 @@ namespace IL.Steamworks
             {
                 // Instance form with one SteamLeaderboard_t. It has the same shape as the three
                 // getters that follow it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardName>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardName>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -944,11 +944,11 @@ namespace IL.Steamworks
             add
             {
                 // Same list as _GetLeaderboardName; only the name differs.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardEntryCount>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardEntryCount>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardEntryCount>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardEntryCount>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -960,11 +960,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with one SteamLeaderboard_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardEntryCount>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardEntryCount>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardEntryCount>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardEntryCount>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardEntryCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -976,11 +976,11 @@ namespace IL.Steamworks
             add
             {
                 // Same list as the other static leaderboard getters; only the name differs.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardSortMethod>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardSortMethod>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardSortMethod>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardSortMethod>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -992,11 +992,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with one SteamLeaderboard_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardSortMethod>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardSortMethod>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardSortMethod>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardSortMethod>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardSortMethod", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -1008,11 +1008,11 @@ namespace IL.Steamworks
             add
             {
                 // The last of the four static getters that share (IntPtr, SteamLeaderboard_t).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardDisplayType>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardDisplayType>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardDisplayType>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetLeaderboardDisplayType>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -1024,11 +1024,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with one SteamLeaderboard_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardDisplayType>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardDisplayType>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardDisplayType>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetLeaderboardDisplayType>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetLeaderboardDisplayType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t)], null), value);
             }
         }
         #endregion
@@ -1041,11 +1041,11 @@ namespace IL.Steamworks
             {
                 // Five parameters: IntPtr, SteamLeaderboard_t, LeaderboardDataRequest, Int32,
                 // Int32. LeaderboardDataRequest sits in namespace Steamworks, not Steamworks.Data.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntries>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntries>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntries>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntries>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1057,11 +1057,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with four entries, the two Int32 values listed separately.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntries>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntries>(typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntries>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntries>(typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardDataRequest), typeof(System.Int32), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1075,11 +1075,11 @@ namespace IL.Steamworks
                 // SteamId[] is written as an array type, not made by-ref. The list is IntPtr,
                 // SteamLeaderboard_t, SteamId[], Int32, and a change to any one entry stops it
                 // from matching this method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntriesForUsers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntriesForUsers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntriesForUsers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__DownloadLeaderboardEntriesForUsers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1092,11 +1092,11 @@ namespace IL.Steamworks
             {
                 // Instance form taking (SteamLeaderboard_t, SteamId[], Int32). The array is passed
                 // by value.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntriesForUsers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntriesForUsers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntriesForUsers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_DownloadLeaderboardEntriesForUsers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("DownloadLeaderboardEntriesForUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.SteamId[]), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1110,11 +1110,11 @@ namespace IL.Steamworks
                 // Six entries that mix two different kinds of types. LeaderboardEntry_t is by-ref
                 // through MakeByRefType, while Int32[] is an array type passed by value. An array
                 // type and a by-ref type are distinct, so neither form can stand in for the other.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetDownloadedLeaderboardEntry>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetDownloadedLeaderboardEntry>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetDownloadedLeaderboardEntry>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetDownloadedLeaderboardEntry>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1127,11 +1127,11 @@ namespace IL.Steamworks
             {
                 // Instance form with five entries. The third is by-ref, and the fourth is an array
                 // passed by value.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetDownloadedLeaderboardEntry>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetDownloadedLeaderboardEntry>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetDownloadedLeaderboardEntry>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetDownloadedLeaderboardEntry>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetDownloadedLeaderboardEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboardEntries_t), typeof(System.Int32), typeof(global::Steamworks.Data.LeaderboardEntry_t).MakeByRefType(), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1144,11 +1144,11 @@ namespace IL.Steamworks
             {
                 // Six entries, including an Int32[] passed by value. LeaderboardUploadScoreMethod
                 // comes from namespace Steamworks.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__UploadLeaderboardScore>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__UploadLeaderboardScore>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__UploadLeaderboardScore>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__UploadLeaderboardScore>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1161,11 +1161,11 @@ namespace IL.Steamworks
             {
                 // Instance form with five entries, in the same order as the static form after its
                 // leading IntPtr.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_UploadLeaderboardScore>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_UploadLeaderboardScore>(typeof(global::Steamworks.ISteamUserStats).GetMethod("UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_UploadLeaderboardScore>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_UploadLeaderboardScore>(typeof(global::Steamworks.ISteamUserStats).GetMethod("UploadLeaderboardScore", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.LeaderboardUploadScoreMethod), typeof(System.Int32), typeof(System.Int32[]), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1178,11 +1178,11 @@ namespace IL.Steamworks
             {
                 // UGCHandle_t comes from Steamworks.Data. The list is IntPtr, SteamLeaderboard_t,
                 // UGCHandle_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__AttachLeaderboardUGC>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__AttachLeaderboardUGC>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__AttachLeaderboardUGC>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__AttachLeaderboardUGC>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
             }
         }
         #endregion
@@ -1194,11 +1194,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (SteamLeaderboard_t, UGCHandle_t).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_AttachLeaderboardUGC>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_AttachLeaderboardUGC>(typeof(global::Steamworks.ISteamUserStats).GetMethod("AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_AttachLeaderboardUGC>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_AttachLeaderboardUGC>(typeof(global::Steamworks.ISteamUserStats).GetMethod("AttachLeaderboardUGC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(global::Steamworks.Data.SteamLeaderboard_t), typeof(global::Steamworks.Data.UGCHandle_t)], null), value);
             }
         }
         #endregion
@@ -1210,11 +1210,11 @@ namespace IL.Steamworks
             add
             {
                 // Static, with only the IntPtr parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetNumberOfCurrentPlayers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetNumberOfCurrentPlayers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetNumberOfCurrentPlayers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetNumberOfCurrentPlayers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
         }
         #endregion
@@ -1226,11 +1226,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance and parameterless.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetNumberOfCurrentPlayers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetNumberOfCurrentPlayers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetNumberOfCurrentPlayers>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetNumberOfCurrentPlayers>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNumberOfCurrentPlayers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -1242,11 +1242,11 @@ namespace IL.Steamworks
             add
             {
                 // Static, with only the IntPtr parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestGlobalAchievementPercentages>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestGlobalAchievementPercentages>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestGlobalAchievementPercentages>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestGlobalAchievementPercentages>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr)], null), value);
             }
         }
         #endregion
@@ -1258,11 +1258,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance and parameterless, so EmptyTypes is used.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestGlobalAchievementPercentages>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestGlobalAchievementPercentages>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestGlobalAchievementPercentages>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestGlobalAchievementPercentages>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalAchievementPercentages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         #endregion
@@ -1278,11 +1278,11 @@ namespace IL.Steamworks
                 // instance form takes String&, Single&, Boolean&. The second IntPtr and the UInt32
                 // sit where the instance form has a by-ref String, so each list has to be kept in
                 // step with its own method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1295,11 +1295,11 @@ namespace IL.Steamworks
             {
                 // String is made by-ref here, just as the value types are elsewhere. A plain
                 // typeof(System.String) would not match a String& parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1313,11 +1313,11 @@ namespace IL.Steamworks
                 // Six parameters: IntPtr, Int32, IntPtr, UInt32, Single&, Boolean&. As with
                 // _GetMostAchievedAchievementInfo, this does not equal the instance list plus one
                 // leading IntPtr.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetNextMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetNextMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetNextMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetNextMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32), typeof(System.IntPtr), typeof(System.UInt32), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1330,11 +1330,11 @@ namespace IL.Steamworks
             {
                 // Instance form taking Int32, String&, Single&, Boolean&. Three of its four
                 // entries are by-ref.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetNextMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetNextMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetNextMostAchievedAchievementInfo>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetNextMostAchievedAchievementInfo>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetNextMostAchievedAchievementInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.String).MakeByRefType(), typeof(System.Single).MakeByRefType(), typeof(System.Boolean).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1346,11 +1346,11 @@ namespace IL.Steamworks
             add
             {
                 // Takes (IntPtr, String, Single&). Only the last entry is by-ref.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementAchievedPercent>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetAchievementAchievedPercent>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementAchievedPercent>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetAchievementAchievedPercent>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1362,11 +1362,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (String, Single&).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementAchievedPercent>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetAchievementAchievedPercent>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementAchievedPercent>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetAchievementAchievedPercent>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetAchievementAchievedPercent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Single).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1378,11 +1378,11 @@ namespace IL.Steamworks
             add
             {
                 // Takes (IntPtr, Int32), both by value.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestGlobalStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__RequestGlobalStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestGlobalStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__RequestGlobalStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1394,11 +1394,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form with one Int32.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestGlobalStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_RequestGlobalStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestGlobalStats>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_RequestGlobalStats>(typeof(global::Steamworks.ISteamUserStats).GetMethod("RequestGlobalStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
             }
         }
         #endregion
@@ -1411,11 +1411,11 @@ namespace IL.Steamworks
             {
                 // Int64& is used here, and the overload with Double& is hooked two events below.
                 // Only the type of this last by-ref entry separates them.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refInt64>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refInt64>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refInt64>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refInt64>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1427,11 +1427,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (String, Int64&).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refInt64>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refInt64>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refInt64>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refInt64>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1443,11 +1443,11 @@ namespace IL.Steamworks
             add
             {
                 // Double& as the last entry. Otherwise it is identical to the Int64& lookup above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refDouble>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refDouble>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refDouble>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStat_IntPtr_string_refDouble>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1459,11 +1459,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (String, Double&).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refDouble>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refDouble>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refDouble>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStat_string_refDouble>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double).MakeByRefType()], null), value);
             }
         }
         #endregion
@@ -1476,11 +1476,11 @@ namespace IL.Steamworks
             {
                 // Int64[] is an array passed by value and is followed by a UInt32. The Double[]
                 // overload below differs only in the array's element type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_Int64Array_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_Int64Array_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_Int64Array_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_Int64Array_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -1492,11 +1492,11 @@ namespace IL.Steamworks
             add
             {
                 // Instance form taking (String, Int64[], UInt32).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_Int64Array_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_Int64Array_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_Int64Array_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_Int64Array_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Int64[]), typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -1509,11 +1509,11 @@ namespace IL.Steamworks
             {
                 // Double[] as the third entry. Otherwise it is identical to the Int64[] lookup
                 // above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_DoubleArray_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_DoubleArray_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_DoubleArray_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook__GetGlobalStatHistory_IntPtr_string_DoubleArray_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("_GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, [typeof(System.IntPtr), typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
             }
         }
         #endregion
@@ -1526,11 +1526,11 @@ namespace IL.Steamworks
             {
                 // Instance form taking (String, Double[], UInt32). This is the last target in the
                 // class.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_DoubleArray_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_DoubleArray_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_DoubleArray_uint>((System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamUserStats.hook_GetGlobalStatHistory_string_DoubleArray_uint>(typeof(global::Steamworks.ISteamUserStats).GetMethod("GetGlobalStatHistory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.String), typeof(System.Double[]), typeof(System.UInt32)], null), value);
             }
         }
         #endregion

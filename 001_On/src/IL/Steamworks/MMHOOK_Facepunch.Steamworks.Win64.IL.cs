@@ -17,12 +17,12 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator InitializeInterface {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_InitializeInterface>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_InitializeInterface>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
             // Unmodify only drops a manipulator that is the same delegate instance passed to
             // Modify. The target is then regenerated from the remaining edits.
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_InitializeInterface>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_InitializeInterface>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
         }
         /// <summary>
@@ -32,10 +32,10 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator GetSocketManager {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_GetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_GetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_GetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_GetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
         }
         /// <summary>
@@ -44,18 +44,18 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator SetSocketManager {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_SetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_SetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_SetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_SetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), value);
             }
         }
         public static event ILContext.Manipulator GetConnectionManager {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_GetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_GetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_GetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_GetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
         }
         /// <summary>
@@ -63,18 +63,18 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator SetConnectionManager {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_SetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_SetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_SetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_SetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), value);
             }
         }
         public static event ILContext.Manipulator InstallEvents {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_InstallEvents>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_InstallEvents>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_InstallEvents>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_InstallEvents>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
         }
         /// <summary>
@@ -83,10 +83,10 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator ConnectionStatusChanged {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_ConnectionStatusChanged>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_ConnectionStatusChanged>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_ConnectionStatusChanged>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_ConnectionStatusChanged>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), value);
             }
         }
         /// <summary>
@@ -95,18 +95,18 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator CreateNormalSocket {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_CreateNormalSocket>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_CreateNormalSocket>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_CreateNormalSocket>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_CreateNormalSocket>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), value);
             }
         }
         public static event ILContext.Manipulator ConnectNormal {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_ConnectNormal>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_ConnectNormal>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_ConnectNormal>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_ConnectNormal>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), value);
             }
         }
         /// <summary>
@@ -115,10 +115,10 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_ctor>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.Steamworks.SteamNetworkingSockets.hook_ctor>(typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_ctor>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamNetworkingSockets.hook_ctor>(typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }

@@ -13,18 +13,18 @@ namespace IL.Steamworks
 				// Modify is keyed by the On.Steamworks.Dispatch hook delegate type, not by
 				// Manipulator. The generic argument must name the hook type for this same target
 				// method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_Init>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
 				// Unmodify must resolve the same MethodBase and receive the same delegate instance
 				// that was added. A new lambda with identical code is a different instance and
 				// removes nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_Init>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -34,17 +34,17 @@ namespace IL.Steamworks
 			{
 				// The parameter list must match the target exactly and in order. Here that is a
 				// single HSteamPipe; changing it makes GetMethod miss and return null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_RunFrame>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_RunFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_RunFrame>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_RunFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_RunFrame>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_RunFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_RunFrame>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_RunFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -55,21 +55,21 @@ namespace IL.Steamworks
 				// MakeByRefType is needed because the target takes CallbackMsg_t by reference.
 				// Passing the plain struct type would match no overload, so GetMethod would return
 				// null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_GetNextCallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_GetNextCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_GetNextCallback>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_GetNextCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
 					typeof(global::Steamworks.Dispatch.CallbackMsg_t).MakeByRefType(),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
 				// This must mirror the by-ref signature used in add, or removal targets a
 				// different or null method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_GetNextCallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_GetNextCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_GetNextCallback>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_GetNextCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
 					typeof(global::Steamworks.Dispatch.CallbackMsg_t).MakeByRefType(),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -77,17 +77,17 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_FreeLastCallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_FreeLastCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_FreeLastCallback>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_FreeLastCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_FreeLastCallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_FreeLastCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_SteamAPI_ManualDispatch_FreeLastCallback>(typeof(global::Steamworks.Dispatch).GetMethod("SteamAPI_ManualDispatch_FreeLastCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -95,15 +95,15 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_Init>(typeof(global::Steamworks.Dispatch).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_Init>(typeof(global::Steamworks.Dispatch).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -111,17 +111,17 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_Frame>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("Frame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_Frame>(typeof(global::Steamworks.Dispatch).GetMethod("Frame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_Frame>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("Frame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_Frame>(typeof(global::Steamworks.Dispatch).GetMethod("Frame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.HSteamPipe),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -131,19 +131,19 @@ namespace IL.Steamworks
 			{
 				// Parameter order matters: CallbackMsg_t first, then bool. Swapping them finds no
 				// method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ProcessCallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ProcessCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ProcessCallback>(typeof(global::Steamworks.Dispatch).GetMethod("ProcessCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Dispatch.CallbackMsg_t),
 					typeof(bool),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ProcessCallback>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ProcessCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ProcessCallback>(typeof(global::Steamworks.Dispatch).GetMethod("ProcessCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Dispatch.CallbackMsg_t),
 					typeof(bool),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -153,21 +153,21 @@ namespace IL.Steamworks
 			{
 				// The middle parameter is nint, a native-sized integer. A plain long or int here
 				// does not match on any platform, so lookup fails.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_CallbackToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("CallbackToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_CallbackToString>(typeof(global::Steamworks.Dispatch).GetMethod("CallbackToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.CallbackType),
 					typeof(nint),
 					typeof(int),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_CallbackToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("CallbackToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_CallbackToString>(typeof(global::Steamworks.Dispatch).GetMethod("CallbackToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.CallbackType),
 					typeof(nint),
 					typeof(int),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -176,17 +176,17 @@ namespace IL.Steamworks
 			add
 			{
 				// This targets the overload taking only a CallbackMsg_t.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ProcessResult>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ProcessResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ProcessResult>(typeof(global::Steamworks.Dispatch).GetMethod("ProcessResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Dispatch.CallbackMsg_t),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ProcessResult>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ProcessResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ProcessResult>(typeof(global::Steamworks.Dispatch).GetMethod("ProcessResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Dispatch.CallbackMsg_t),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -196,15 +196,15 @@ namespace IL.Steamworks
 			{
 				// Only the parameterless LoopClientAsync is matched. Any overload with parameters
 				// is not affected by this event.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_LoopClientAsync>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("LoopClientAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_LoopClientAsync>(typeof(global::Steamworks.Dispatch).GetMethod("LoopClientAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_LoopClientAsync>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("LoopClientAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_LoopClientAsync>(typeof(global::Steamworks.Dispatch).GetMethod("LoopClientAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -213,15 +213,15 @@ namespace IL.Steamworks
 			add
 			{
 				// Same lookup as LoopClientAsync, applied to the server loop.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_LoopServerAsync>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("LoopServerAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_LoopServerAsync>(typeof(global::Steamworks.Dispatch).GetMethod("LoopServerAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_LoopServerAsync>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("LoopServerAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_LoopServerAsync>(typeof(global::Steamworks.Dispatch).GetMethod("LoopServerAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -231,15 +231,15 @@ namespace IL.Steamworks
 			{
 				// BindingFlags.Static with Public and NonPublic lets private static targets be
 				// found. Instance methods are never matched.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ShutdownServer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ShutdownServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ShutdownServer>(typeof(global::Steamworks.Dispatch).GetMethod("ShutdownServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ShutdownServer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ShutdownServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ShutdownServer>(typeof(global::Steamworks.Dispatch).GetMethod("ShutdownServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -248,15 +248,15 @@ namespace IL.Steamworks
 			add
 			{
 				// Same lookup and rules as ShutdownServer, applied to ShutdownClient.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ShutdownClient>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ShutdownClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Dispatch.hook_ShutdownClient>(typeof(global::Steamworks.Dispatch).GetMethod("ShutdownClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ShutdownClient>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Dispatch).GetMethod("ShutdownClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Dispatch.hook_ShutdownClient>(typeof(global::Steamworks.Dispatch).GetMethod("ShutdownClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 	}
@@ -276,17 +276,17 @@ namespace On.Steamworks
 			{
 				// Add is keyed by the hook delegate type and the resolved MethodBase. Several
 				// hooks on one method chain, each receiving the next as orig.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_Init>(typeof(global::Steamworks.SteamAPI).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
 				// Remove only takes effect for the exact delegate instance that was added, matched
 				// against the same MethodBase.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_Init>(typeof(global::Steamworks.SteamAPI).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -296,15 +296,15 @@ namespace On.Steamworks
 			{
 				// Shutdown returns void, so a hook that skips orig suppresses the original
 				// shutdown work with no return value to fake.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_Shutdown>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_Shutdown>(typeof(global::Steamworks.SteamAPI).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_Shutdown>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_Shutdown>(typeof(global::Steamworks.SteamAPI).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -315,15 +315,15 @@ namespace On.Steamworks
 				// The hook delegate for this method returns System.ValueType. A hook must
 				// therefore return a boxed value that the wrapper can unbox to the target's real
 				// return type.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_GetHSteamPipe>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_GetHSteamPipe>(typeof(global::Steamworks.SteamAPI).GetMethod("GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_GetHSteamPipe>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_GetHSteamPipe>(typeof(global::Steamworks.SteamAPI).GetMethod("GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -333,17 +333,17 @@ namespace On.Steamworks
 			{
 				// The uint parameter must match exactly. Any other integral type makes GetMethod
 				// return null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_RestartAppIfNecessary>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.hook_RestartAppIfNecessary>(typeof(global::Steamworks.SteamAPI).GetMethod("RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(uint),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_RestartAppIfNecessary>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI).GetMethod("RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.hook_RestartAppIfNecessary>(typeof(global::Steamworks.SteamAPI).GetMethod("RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 				{
 					typeof(uint),
-				}, null), (global::System.Delegate)(object)value);
+				}, null), value);
 			}
 		}
 
@@ -398,17 +398,17 @@ namespace On.Steamworks
 				{
 					// The lookup uses typeof(Steamworks.SteamAPI.Native) rather than SteamAPI, so
 					// the nested type's method is the one patched.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Init>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 				remove
 				{
 					// Removal must name the same nested type and the same delegate instance used
 					// when adding.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Init>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Init>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 			}
 
@@ -418,15 +418,15 @@ namespace On.Steamworks
 				{
 					// Hooks Native.SteamAPI_Shutdown. A hook that skips orig stops this method's
 					// original work from running.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Shutdown>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Shutdown>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Shutdown>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_Shutdown>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 			}
 
@@ -435,15 +435,15 @@ namespace On.Steamworks
 				add
 				{
 					// Whatever a hook returns here must unbox to the target's real return type.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_GetHSteamPipe>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_GetHSteamPipe>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_GetHSteamPipe>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_GetHSteamPipe>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_GetHSteamPipe", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 			}
 
@@ -453,18 +453,18 @@ namespace On.Steamworks
 				{
 					// The uint in the parameter array must match the native method's signature
 					// exactly, or the lookup yields null.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_RestartAppIfNecessary>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_RestartAppIfNecessary>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(uint),
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 				remove
 				{
 					// Mirrors the add lookup. A mismatch here would leave the hook installed.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_RestartAppIfNecessary>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.SteamAPI.Native.hook_SteamAPI_RestartAppIfNecessary>(typeof(global::Steamworks.SteamAPI.Native).GetMethod("SteamAPI_RestartAppIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(uint),
-					}, null), (global::System.Delegate)(object)value);
+					}, null), value);
 				}
 			}
 		}

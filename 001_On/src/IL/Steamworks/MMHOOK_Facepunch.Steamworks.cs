@@ -22,7 +22,7 @@ namespace IL.Steamworks
 			{
 				// Instance is the flag a constructor needs. The cast to MethodBase lets the same
 				// Modify call accept a ConstructorInfo as well as a MethodInfo.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
@@ -30,7 +30,7 @@ namespace IL.Steamworks
 				// must name the same signature. Pass the same delegate instance that was added. A
 				// second lambda with the same body is a different delegate and does not compare
 				// equal to it.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -45,12 +45,12 @@ namespace IL.Steamworks
 			{
 				// With Instance in place of Static, GetMethod returns null here, since this member
 				// is looked up as static. That null is what Modify would receive.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__CreateSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 			remove
 			{
 				// Same flags and types as the add accessor.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__CreateSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 		}
 
@@ -64,12 +64,12 @@ namespace IL.Steamworks
 			{
 				// CreateSteamPipe is an instance member with no parameters, so the IntPtr of
 				// _CreateSteamPipe has no place in this list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_CreateSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
 				// Same empty list as the add accessor.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_CreateSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -81,12 +81,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Two types in declared order: IntPtr, then HSteamPipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__BReleaseSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 			remove
 			{
 				// Must stay identical to the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__BReleaseSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 		}
 
@@ -98,12 +98,12 @@ namespace IL.Steamworks
 			add
 			{
 				// One HSteamPipe, matched as an instance member.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_BReleaseSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_BReleaseSteamPipe>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 		}
 
@@ -115,12 +115,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Static flag, two parameters.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__ConnectToGlobalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 			remove
 			{
 				// Must equal the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__ConnectToGlobalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 		}
 
@@ -132,12 +132,12 @@ namespace IL.Steamworks
 			add
 			{
 				// The single-type list picks this member out by its parameter as well as its name.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ConnectToGlobalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 			remove
 			{
 				// Same single type as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_ConnectToGlobalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
 			}
 		}
 
@@ -148,14 +148,14 @@ namespace IL.Steamworks
 				// The HSteamPipe argument is by reference, so it is matched through MakeByRefType.
 				// Reflection treats a ref parameter and a by-value parameter as different types,
 				// and listing the plain struct makes GetMethod return null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__CreateLocalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
 			}
 			remove
 			{
 				// This must repeat the add lookup exactly, ref marker included. Otherwise Unmodify
 				// is aimed at a different member from the one Modify received, and -= leaves the
 				// manipulator in place.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__CreateLocalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
 			}
 		}
 
@@ -165,13 +165,13 @@ namespace IL.Steamworks
 			{
 				// The instance form keeps the by-reference HSteamPipe and then AccountType, in
 				// that order. Only the leading IntPtr of the static entry point is dropped.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_CreateLocalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
 			}
 			remove
 			{
 				// Keep this list in step with the add accessor above. A change made to only one of
 				// the two lists splits add from remove.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_CreateLocalUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
 			}
 		}
 
@@ -185,12 +185,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamPipe, HSteamUser: three entries in declared order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__ReleaseUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
 			}
 			remove
 			{
 				// Identical to the add lookup, so the same member is released.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__ReleaseUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
 			}
 		}
 
@@ -203,12 +203,12 @@ namespace IL.Steamworks
 			{
 				// Swapping the two handle types here finds no member, because they are matched by
 				// position.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ReleaseUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
 			}
 			remove
 			{
 				// Must match the add lookup word for word.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_ReleaseUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
 			}
 		}
 
@@ -222,12 +222,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types in declared order, user before pipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// The same four types as the add accessor.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -240,12 +240,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag, three types.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -258,12 +258,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common getter list: IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors the add accessor.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -275,12 +275,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string, in that order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -291,13 +291,13 @@ namespace IL.Steamworks
 				// SteamIPAddress is passed by reference, hence MakeByRefType. The port follows as
 				// ushort, and listing it as int would match nothing, because reflection compares
 				// parameter types exactly.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__SetLocalIPBinding>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
 			}
 			remove
 			{
 				// This mirrors the add lookup, including the by-reference address and the ushort
 				// port.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__SetLocalIPBinding>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
 			}
 		}
 
@@ -307,12 +307,12 @@ namespace IL.Steamworks
 			{
 				// The instance form drops the IntPtr but keeps the by-reference SteamIPAddress and
 				// the ushort, in the same order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_SetLocalIPBinding>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
 			}
 			remove
 			{
 				// Same type list as the add accessor, so both have to change together.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_SetLocalIPBinding>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
 			}
 		}
 
@@ -325,12 +325,12 @@ namespace IL.Steamworks
 			{
 				// The order of the two handle types matters here as everywhere: user first, then
 				// pipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamFriends>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamFriends>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -342,12 +342,12 @@ namespace IL.Steamworks
 			add
 			{
 				// No IntPtr for the instance form.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamFriends>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamFriends>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -360,12 +360,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types, not four. Copying the common getter list here would match nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUtils>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same three types as the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUtils>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -378,12 +378,12 @@ namespace IL.Steamworks
 			{
 				// Adding HSteamUser to this list, as in the neighbouring getters, makes the lookup
 				// return null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUtils>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUtils>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -396,12 +396,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type getter list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMatchmaking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMatchmaking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -413,12 +413,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types: user, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMatchmaking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMatchmaking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -431,12 +431,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types, user before pipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMatchmakingServers>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMatchmakingServers>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -448,12 +448,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag, no IntPtr.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMatchmakingServers>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to the add lookup.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMatchmakingServers>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -465,12 +465,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGenericInterface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGenericInterface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -482,12 +482,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types, matched as an instance member.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGenericInterface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGenericInterface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -500,12 +500,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUserStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUserStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -517,12 +517,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUserStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUserStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -534,12 +534,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types in declared order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGameServerStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGameServerStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -551,12 +551,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGameServerStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGameServerStats>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -569,12 +569,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type getter list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamApps>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamApps>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -586,12 +586,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types with no IntPtr.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamApps>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamApps>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -603,12 +603,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamNetworking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamNetworking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -620,12 +620,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamNetworking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamNetworking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -637,12 +637,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types, user before pipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamRemoteStorage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamRemoteStorage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -654,12 +654,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag, three types.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamRemoteStorage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamRemoteStorage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -671,12 +671,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamScreenshots>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamScreenshots>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -688,12 +688,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three parameters.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamScreenshots>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamScreenshots>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -705,12 +705,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGameSearch>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGameSearch>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -722,12 +722,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGameSearch>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGameSearch>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -739,12 +739,12 @@ namespace IL.Steamworks
 			add
 			{
 				// A single IntPtr entry.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetIPCCallCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetIPCCallCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 		}
 
@@ -756,12 +756,12 @@ namespace IL.Steamworks
 			add
 			{
 				// An empty list selects the parameterless overload.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetIPCCallCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
 				// Same empty list as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetIPCCallCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -774,12 +774,12 @@ namespace IL.Steamworks
 			{
 				// Both parameters of the static entry point are IntPtr, so the list holds two
 				// IntPtr entries. The instance SetWarningMessageHook takes one.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__SetWarningMessageHook>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(IntPtr) }, null), value);
 			}
 			remove
 			{
 				// Both IntPtr entries are needed here too, or Unmodify is aimed elsewhere.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__SetWarningMessageHook>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(IntPtr) }, null), value);
 			}
 		}
 
@@ -792,12 +792,12 @@ namespace IL.Steamworks
 			{
 				// A single IntPtr, matched as an instance member. The name alone separates it from
 				// _SetWarningMessageHook.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_SetWarningMessageHook>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 			remove
 			{
 				// Same single type as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_SetWarningMessageHook>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 		}
 
@@ -809,12 +809,12 @@ namespace IL.Steamworks
 			add
 			{
 				// One IntPtr, Static flag.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__BShutdownIfAllPipesClosed>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__BShutdownIfAllPipesClosed>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr) }, null), value);
 			}
 		}
 
@@ -826,12 +826,12 @@ namespace IL.Steamworks
 			add
 			{
 				// An empty Type array selects the parameterless overload.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_BShutdownIfAllPipesClosed>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_BShutdownIfAllPipesClosed>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -843,12 +843,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamHTTP>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamHTTP>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -860,12 +860,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types, instance flag.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamHTTP>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamHTTP>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -878,12 +878,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamController>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamController>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -895,12 +895,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamController>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamController>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -912,12 +912,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types in declared order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUGC>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUGC>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -929,12 +929,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three parameters, no IntPtr.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUGC>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUGC>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -946,12 +946,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamAppList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamAppList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -963,12 +963,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag, three types.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamAppList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamAppList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -980,12 +980,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMusic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMusic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -997,12 +997,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMusic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMusic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1014,12 +1014,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types, user before pipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1031,12 +1031,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1048,12 +1048,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamHTMLSurface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamHTMLSurface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1065,12 +1065,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types with no IntPtr.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamHTMLSurface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamHTMLSurface>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1082,12 +1082,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamInventory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamInventory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1099,12 +1099,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamInventory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamInventory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1116,12 +1116,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types in declared order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamVideo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamVideo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1133,12 +1133,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag, three types.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamVideo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamVideo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1150,12 +1150,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamParentalSettings>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamParentalSettings>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1167,12 +1167,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three parameters.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamParentalSettings>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamParentalSettings>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1184,12 +1184,12 @@ namespace IL.Steamworks
 			add
 			{
 				// IntPtr, HSteamUser, HSteamPipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamInput>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamInput>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1201,12 +1201,12 @@ namespace IL.Steamworks
 			add
 			{
 				// User, pipe, string.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamInput>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Kept equal to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamInput>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1218,12 +1218,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Four types, user before pipe.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamParties>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Mirrors add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamParties>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1235,12 +1235,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Instance flag, no IntPtr.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamParties>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same as add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamParties>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1252,12 +1252,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Common four-type list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamRemotePlay>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook__GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Identical to add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamRemotePlay>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook__GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 
@@ -1269,12 +1269,12 @@ namespace IL.Steamworks
 			add
 			{
 				// Three types, matched as an instance member.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamRemotePlay>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 			remove
 			{
 				// Same lookup as in add.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamRemotePlay>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamClient.hook_GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
 			}
 		}
 	}

@@ -14,14 +14,14 @@ namespace IL.Steamworks
             // BindingFlags.Instance rather than Static. If the target ever becomes static, or
             // loses its single bool parameter, GetMethod returns null and the call to Modify
             // receives a null method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_InitializeInterface>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("InitializeInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_InitializeInterface>((typeof(global::Steamworks.SteamUserStats).GetMethod("InitializeInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
             {
                 typeof(bool)
             }, null)), value);
             // Unmodify has to receive the same MethodBase and the same delegate instance that
             // Modify received. A new lambda written at the removal site is a different delegate,
             // so removing with it leaves the rewrite in place.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_InitializeInterface>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("InitializeInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_InitializeInterface>((typeof(global::Steamworks.SteamUserStats).GetMethod("InitializeInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
             {
                 typeof(bool)
             }, null)), value);
@@ -32,10 +32,10 @@ namespace IL.Steamworks
             // InstallEvents takes no parameters. An empty Type array makes GetMethod match only
             // the parameterless overload. Passing null in its place would throw
             // ArgumentNullException instead.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_InstallEvents>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("InstallEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_InstallEvents>((typeof(global::Steamworks.SteamUserStats).GetMethod("InstallEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_InstallEvents>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("InstallEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_InstallEvents>((typeof(global::Steamworks.SteamUserStats).GetMethod("InstallEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
         }
@@ -47,13 +47,13 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IndicateAchievementProgress
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_IndicateAchievementProgress>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("IndicateAchievementProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_IndicateAchievementProgress>((typeof(global::Steamworks.SteamUserStats).GetMethod("IndicateAchievementProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(int),
                 typeof(int)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_IndicateAchievementProgress>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("IndicateAchievementProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_IndicateAchievementProgress>((typeof(global::Steamworks.SteamUserStats).GetMethod("IndicateAchievementProgress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(int),
@@ -68,10 +68,10 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator PlayerCountAsync
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_PlayerCountAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("PlayerCountAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_PlayerCountAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("PlayerCountAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_PlayerCountAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("PlayerCountAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_PlayerCountAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("PlayerCountAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
         }
@@ -82,20 +82,20 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator StoreStats
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_StoreStats>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("StoreStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_StoreStats>((typeof(global::Steamworks.SteamUserStats).GetMethod("StoreStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_StoreStats>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("StoreStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_StoreStats>((typeof(global::Steamworks.SteamUserStats).GetMethod("StoreStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator RequestCurrentStats
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_RequestCurrentStats>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("RequestCurrentStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_RequestCurrentStats>((typeof(global::Steamworks.SteamUserStats).GetMethod("RequestCurrentStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_RequestCurrentStats>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("RequestCurrentStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_RequestCurrentStats>((typeof(global::Steamworks.SteamUserStats).GetMethod("RequestCurrentStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0]
             {
             }, null)), value);
         }
@@ -106,11 +106,11 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator RequestGlobalStatsAsync
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_RequestGlobalStatsAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("RequestGlobalStatsAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_RequestGlobalStatsAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("RequestGlobalStatsAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(int)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_RequestGlobalStatsAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("RequestGlobalStatsAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_RequestGlobalStatsAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("RequestGlobalStatsAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(int)
             }, null)), value);
@@ -123,13 +123,13 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FindOrCreateLeaderboardAsync
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_FindOrCreateLeaderboardAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("FindOrCreateLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_FindOrCreateLeaderboardAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("FindOrCreateLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(global::Steamworks.Data.LeaderboardSort),
                 typeof(global::Steamworks.Data.LeaderboardDisplay)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_FindOrCreateLeaderboardAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("FindOrCreateLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_FindOrCreateLeaderboardAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("FindOrCreateLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(global::Steamworks.Data.LeaderboardSort),
@@ -143,11 +143,11 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FindLeaderboardAsync
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_FindLeaderboardAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("FindLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_FindLeaderboardAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("FindLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_FindLeaderboardAsync>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("FindLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_FindLeaderboardAsync>((typeof(global::Steamworks.SteamUserStats).GetMethod("FindLeaderboardAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string)
             }, null)), value);
@@ -161,12 +161,12 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddStat_string_int
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_AddStat_string_int>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_AddStat_string_int>((typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(int)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_AddStat_string_int>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_AddStat_string_int>((typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(int)
@@ -180,12 +180,12 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddStat_string_float
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_AddStat_string_float>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_AddStat_string_float>((typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(float)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_AddStat_string_float>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_AddStat_string_float>((typeof(global::Steamworks.SteamUserStats).GetMethod("AddStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(float)
@@ -199,12 +199,12 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetStat_string_int
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_SetStat_string_int>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_SetStat_string_int>((typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(int)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_SetStat_string_int>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_SetStat_string_int>((typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(int)
@@ -217,12 +217,12 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetStat_string_float
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_SetStat_string_float>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_SetStat_string_float>((typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(float)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_SetStat_string_float>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_SetStat_string_float>((typeof(global::Steamworks.SteamUserStats).GetMethod("SetStat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(float)
@@ -235,11 +235,11 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetStatInt
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_GetStatInt>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_GetStatInt>((typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_GetStatInt>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_GetStatInt>((typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string)
             }, null)), value);
@@ -247,11 +247,11 @@ namespace IL.Steamworks
 
         public static event MonoMod.Cil.ILContext.Manipulator GetStatFloat
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_GetStatFloat>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_GetStatFloat>((typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_GetStatFloat>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_GetStatFloat>((typeof(global::Steamworks.SteamUserStats).GetMethod("GetStatFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(string)
             }, null)), value);
@@ -263,11 +263,11 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ResetAll
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_ResetAll>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("ResetAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_ResetAll>((typeof(global::Steamworks.SteamUserStats).GetMethod("ResetAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(bool)
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_ResetAll>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetMethod("ResetAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_ResetAll>((typeof(global::Steamworks.SteamUserStats).GetMethod("ResetAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
             {
                 typeof(bool)
             }, null)), value);
@@ -280,10 +280,10 @@ namespace IL.Steamworks
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUserStats.hook_ctor>((typeof(global::Steamworks.SteamUserStats).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]
             {
             }, null)), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamUserStats).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamUserStats.hook_ctor>((typeof(global::Steamworks.SteamUserStats).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]
             {
             }, null)), value);
         }

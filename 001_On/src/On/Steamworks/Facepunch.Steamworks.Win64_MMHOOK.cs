@@ -23,10 +23,10 @@ namespace On.Steamworks {
             // Each add resolves the constructor again by reflection; nothing is cached between
             // calls. The flags include NonPublic so a non-public constructor still matches. The
             // array must list exactly one bool, or GetConstructor returns null.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(Instance | Public | NonPublic, null, new[]{ typeof(bool) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(Instance | Public | NonPublic, null, new[]{ typeof(bool) }, null), value);
             // Remove repeats the same lookup as add, so both resolve the same constructor. The
             // handler to drop is the delegate passed in, so pass the one that was added.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(Instance | Public | NonPublic, null, new[]{ typeof(bool) }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(Instance | Public | NonPublic, null, new[]{ typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace On.Steamworks {
             // The underscore variants are found with Static flags, not Instance flags. The IntPtr
             // in the type array is the first real parameter of the static method, and it arrives
             // in the hook delegate as self.
-            add => HookEndpointManager.Add<hook__CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook__CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
@@ -47,40 +47,40 @@ namespace On.Steamworks {
         public static event hook_CreateSteamPipe CreateSteamPipe {
             // new Type[0] selects the overload with no parameters. Passing null instead of an
             // empty array would make GetMethod throw ArgumentNullException.
-            add => HookEndpointManager.Add<hook_CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", Instance | Public | NonPublic, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", Instance | Public | NonPublic, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", Instance | Public | NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_CreateSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateSteamPipe", Instance | Public | NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
         /// Hooks the static _BReleaseSteamPipe, looked up by (IntPtr, HSteamPipe).
         /// </summary>
         public static event hook__BReleaseSteamPipe _BReleaseSteamPipe {
-            add => HookEndpointManager.Add<hook__BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+            remove => HookEndpointManager.Remove<hook__BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("_BReleaseSteamPipe", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance BReleaseSteamPipe, looked up by a single HSteamPipe.
         /// </summary>
         public static event hook_BReleaseSteamPipe BReleaseSteamPipe {
-            add => HookEndpointManager.Add<hook_BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+            remove => HookEndpointManager.Remove<hook_BReleaseSteamPipe>(typeof(global::Steamworks.ISteamClient).GetMethod("BReleaseSteamPipe", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _ConnectToGlobalUser, looked up by (IntPtr, HSteamPipe).
         /// </summary>
         public static event hook__ConnectToGlobalUser _ConnectToGlobalUser {
-            add => HookEndpointManager.Add<hook__ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+            remove => HookEndpointManager.Remove<hook__ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ConnectToGlobalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance ConnectToGlobalUser, looked up by a single HSteamPipe.
         /// </summary>
         public static event hook_ConnectToGlobalUser ConnectToGlobalUser {
-            add => HookEndpointManager.Add<hook_ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConnectToGlobalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ConnectToGlobalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe) }, null), value);
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace On.Steamworks {
             // MakeByRefType(). A plain typeof(HSteamPipe) would match no overload, and GetMethod
             // would return null. The third type is the AccountType enum, even though the hook
             // delegate receives it as an int.
-            add => HookEndpointManager.Add<hook__CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
+            remove => HookEndpointManager.Remove<hook__CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_CreateLocalUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
         }
 
         /// <summary>
@@ -102,8 +102,8 @@ namespace On.Steamworks {
         public static event hook_CreateLocalUser CreateLocalUser {
             // As in the static lookup, the pipe type must be by-ref and the account type must be
             // AccountType, not int.
-            add => HookEndpointManager.Add<hook_CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
+            remove => HookEndpointManager.Remove<hook_CreateLocalUser>(typeof(global::Steamworks.ISteamClient).GetMethod("CreateLocalUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe).MakeByRefType(), typeof(global::Steamworks.AccountType) }, null), value);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace On.Steamworks {
         /// order.
         /// </summary>
         public static event hook__ReleaseUser _ReleaseUser {
-            add => HookEndpointManager.Add<hook__ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
+            remove => HookEndpointManager.Remove<hook__ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_ReleaseUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace On.Steamworks {
         /// them would find no method.
         /// </summary>
         public static event hook_ReleaseUser ReleaseUser {
-            add => HookEndpointManager.Add<hook_ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ReleaseUser>(typeof(global::Steamworks.ISteamClient).GetMethod("ReleaseUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(global::Steamworks.Data.HSteamUser) }, null), value);
         }
 
         /// <summary>
@@ -130,8 +130,8 @@ namespace On.Steamworks {
         /// HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamUser _GetISteamUser {
-            add => HookEndpointManager.Add<hook__GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUser", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -139,8 +139,8 @@ namespace On.Steamworks {
         /// string.
         /// </summary>
         public static event hook_GetISteamUser GetISteamUser {
-            add => HookEndpointManager.Add<hook_GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamUser>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUser", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -148,16 +148,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamGameServer _GetISteamGameServer {
-            add => HookEndpointManager.Add<hook__GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServer", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamGameServer, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamGameServer GetISteamGameServer {
-            add => HookEndpointManager.Add<hook_GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamGameServer>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServer", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -167,8 +167,8 @@ namespace On.Steamworks {
         public static event hook__SetLocalIPBinding _SetLocalIPBinding {
             // SteamIPAddress is passed by reference on the target, hence MakeByRefType(). The port
             // is a ushort, so it must be typeof(ushort) exactly; typeof(int) would not match.
-            add => HookEndpointManager.Add<hook__SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
+            remove => HookEndpointManager.Remove<hook__SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetLocalIPBinding", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
         }
 
         /// <summary>
@@ -176,8 +176,8 @@ namespace On.Steamworks {
         /// without the leading IntPtr.
         /// </summary>
         public static event hook_SetLocalIPBinding SetLocalIPBinding {
-            add => HookEndpointManager.Add<hook_SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLocalIPBinding>(typeof(global::Steamworks.ISteamClient).GetMethod("SetLocalIPBinding", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType(), typeof(ushort) }, null), value);
         }
 
         /// <summary>
@@ -185,24 +185,24 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamFriends _GetISteamFriends {
-            add => HookEndpointManager.Add<hook__GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamFriends", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamFriends, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamFriends GetISteamFriends {
-            add => HookEndpointManager.Add<hook_GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamFriends>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamFriends", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// The static variant also omits the user. Its array is (IntPtr, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamUtils _GetISteamUtils {
-            add => HookEndpointManager.Add<hook__GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUtils", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace On.Steamworks {
         public static event hook_GetISteamUtils GetISteamUtils {
             // The two-entry array (HSteamPipe, string) must stay in this order. Copying the
             // three-entry array from the neighbouring getters would match nothing.
-            add => HookEndpointManager.Add<hook_GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamUtils>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUtils", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -221,16 +221,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamMatchmaking _GetISteamMatchmaking {
-            add => HookEndpointManager.Add<hook__GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmaking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamMatchmaking, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamMatchmaking GetISteamMatchmaking {
-            add => HookEndpointManager.Add<hook_GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamMatchmaking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmaking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace On.Steamworks {
         /// HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamMatchmakingServers _GetISteamMatchmakingServers {
-            add => HookEndpointManager.Add<hook__GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMatchmakingServers", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -247,8 +247,8 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook_GetISteamMatchmakingServers GetISteamMatchmakingServers {
-            add => HookEndpointManager.Add<hook_GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamMatchmakingServers>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMatchmakingServers", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -256,8 +256,8 @@ namespace On.Steamworks {
         /// HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamGenericInterface _GetISteamGenericInterface {
-            add => HookEndpointManager.Add<hook__GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGenericInterface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -265,8 +265,8 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook_GetISteamGenericInterface GetISteamGenericInterface {
-            add => HookEndpointManager.Add<hook_GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamGenericInterface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGenericInterface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -274,16 +274,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamUserStats _GetISteamUserStats {
-            add => HookEndpointManager.Add<hook__GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUserStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamUserStats, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamUserStats GetISteamUserStats {
-            add => HookEndpointManager.Add<hook_GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamUserStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUserStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -291,8 +291,8 @@ namespace On.Steamworks {
         /// HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamGameServerStats _GetISteamGameServerStats {
-            add => HookEndpointManager.Add<hook__GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameServerStats", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -300,24 +300,24 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook_GetISteamGameServerStats GetISteamGameServerStats {
-            add => HookEndpointManager.Add<hook_GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamGameServerStats>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameServerStats", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetISteamApps, looked up by (IntPtr, HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamApps _GetISteamApps {
-            add => HookEndpointManager.Add<hook__GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamApps", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamApps, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamApps GetISteamApps {
-            add => HookEndpointManager.Add<hook_GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamApps>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamApps", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -325,16 +325,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamNetworking _GetISteamNetworking {
-            add => HookEndpointManager.Add<hook__GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamNetworking", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamNetworking, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamNetworking GetISteamNetworking {
-            add => HookEndpointManager.Add<hook_GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamNetworking>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamNetworking", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -342,8 +342,8 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamRemoteStorage _GetISteamRemoteStorage {
-            add => HookEndpointManager.Add<hook__GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemoteStorage", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -351,8 +351,8 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook_GetISteamRemoteStorage GetISteamRemoteStorage {
-            add => HookEndpointManager.Add<hook_GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamRemoteStorage>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemoteStorage", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -360,16 +360,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamScreenshots _GetISteamScreenshots {
-            add => HookEndpointManager.Add<hook__GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamScreenshots", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamScreenshots, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamScreenshots GetISteamScreenshots {
-            add => HookEndpointManager.Add<hook_GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamScreenshots>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamScreenshots", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -377,24 +377,24 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamGameSearch _GetISteamGameSearch {
-            add => HookEndpointManager.Add<hook__GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamGameSearch", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamGameSearch, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamGameSearch GetISteamGameSearch {
-            add => HookEndpointManager.Add<hook_GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamGameSearch>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamGameSearch", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetIPCCallCount, whose only parameter is the IntPtr seen as self.
         /// </summary>
         public static event hook__GetIPCCallCount _GetIPCCallCount {
-            add => HookEndpointManager.Add<hook__GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetIPCCallCount", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
@@ -402,8 +402,8 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetIPCCallCount GetIPCCallCount {
             // As with CreateSteamPipe, the empty Type array selects the parameterless overload.
-            add => HookEndpointManager.Add<hook_GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", Instance | Public | NonPublic, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", Instance | Public | NonPublic, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", Instance | Public | NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_GetIPCCallCount>(typeof(global::Steamworks.ISteamClient).GetMethod("GetIPCCallCount", Instance | Public | NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -411,24 +411,24 @@ namespace On.Steamworks {
         /// self, the second the function pointer.
         /// </summary>
         public static event hook__SetWarningMessageHook _SetWarningMessageHook {
-            add => HookEndpointManager.Add<hook__SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(IntPtr) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(IntPtr) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook__SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("_SetWarningMessageHook", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance SetWarningMessageHook, looked up by a single IntPtr.
         /// </summary>
         public static event hook_SetWarningMessageHook SetWarningMessageHook {
-            add => HookEndpointManager.Add<hook_SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", Instance | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", Instance | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", Instance | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetWarningMessageHook>(typeof(global::Steamworks.ISteamClient).GetMethod("SetWarningMessageHook", Instance | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _BShutdownIfAllPipesClosed, looked up by a single IntPtr.
         /// </summary>
         public static event hook__BShutdownIfAllPipesClosed _BShutdownIfAllPipesClosed {
-            add => HookEndpointManager.Add<hook__BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
+            remove => HookEndpointManager.Remove<hook__BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("_BShutdownIfAllPipesClosed", Static | Public | NonPublic, null, new[]{ typeof(IntPtr) }, null), value);
         }
 
         /// <summary>
@@ -437,24 +437,24 @@ namespace On.Steamworks {
         public static event hook_BShutdownIfAllPipesClosed BShutdownIfAllPipesClosed {
             // The empty Type array is required here as well, for the same reason as
             // CreateSteamPipe.
-            add => HookEndpointManager.Add<hook_BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", Instance | Public | NonPublic, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", Instance | Public | NonPublic, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", Instance | Public | NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_BShutdownIfAllPipesClosed>(typeof(global::Steamworks.ISteamClient).GetMethod("BShutdownIfAllPipesClosed", Instance | Public | NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetISteamHTTP, looked up by (IntPtr, HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamHTTP _GetISteamHTTP {
-            add => HookEndpointManager.Add<hook__GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTTP", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamHTTP, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamHTTP GetISteamHTTP {
-            add => HookEndpointManager.Add<hook_GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamHTTP>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTTP", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -462,32 +462,32 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamController _GetISteamController {
-            add => HookEndpointManager.Add<hook__GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamController", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamController, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamController GetISteamController {
-            add => HookEndpointManager.Add<hook_GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamController>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamController", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetISteamUGC, looked up by (IntPtr, HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamUGC _GetISteamUGC {
-            add => HookEndpointManager.Add<hook__GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamUGC", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamUGC, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamUGC GetISteamUGC {
-            add => HookEndpointManager.Add<hook_GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamUGC>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamUGC", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -495,32 +495,32 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamAppList _GetISteamAppList {
-            add => HookEndpointManager.Add<hook__GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamAppList", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamAppList, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamAppList GetISteamAppList {
-            add => HookEndpointManager.Add<hook_GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamAppList>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamAppList", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetISteamMusic, looked up by (IntPtr, HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamMusic _GetISteamMusic {
-            add => HookEndpointManager.Add<hook__GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusic", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamMusic, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamMusic GetISteamMusic {
-            add => HookEndpointManager.Add<hook_GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamMusic>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusic", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -528,16 +528,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamMusicRemote _GetISteamMusicRemote {
-            add => HookEndpointManager.Add<hook__GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamMusicRemote", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamMusicRemote, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamMusicRemote GetISteamMusicRemote {
-            add => HookEndpointManager.Add<hook_GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamMusicRemote>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamMusicRemote", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -545,16 +545,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamHTMLSurface _GetISteamHTMLSurface {
-            add => HookEndpointManager.Add<hook__GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamHTMLSurface", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamHTMLSurface, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamHTMLSurface GetISteamHTMLSurface {
-            add => HookEndpointManager.Add<hook_GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamHTMLSurface>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamHTMLSurface", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -562,32 +562,32 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamInventory _GetISteamInventory {
-            add => HookEndpointManager.Add<hook__GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInventory", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamInventory, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamInventory GetISteamInventory {
-            add => HookEndpointManager.Add<hook_GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamInventory>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInventory", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetISteamVideo, looked up by (IntPtr, HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamVideo _GetISteamVideo {
-            add => HookEndpointManager.Add<hook__GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamVideo", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamVideo, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamVideo GetISteamVideo {
-            add => HookEndpointManager.Add<hook_GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamVideo>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamVideo", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -595,8 +595,8 @@ namespace On.Steamworks {
         /// HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamParentalSettings _GetISteamParentalSettings {
-            add => HookEndpointManager.Add<hook__GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParentalSettings", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -604,24 +604,24 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook_GetISteamParentalSettings GetISteamParentalSettings {
-            add => HookEndpointManager.Add<hook_GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamParentalSettings>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParentalSettings", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the static _GetISteamInput, looked up by (IntPtr, HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook__GetISteamInput _GetISteamInput {
-            add => HookEndpointManager.Add<hook__GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamInput", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamInput, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamInput GetISteamInput {
-            add => HookEndpointManager.Add<hook_GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamInput>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamInput", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -629,16 +629,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamParties _GetISteamParties {
-            add => HookEndpointManager.Add<hook__GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamParties", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamParties, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamParties GetISteamParties {
-            add => HookEndpointManager.Add<hook_GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamParties>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamParties", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -646,16 +646,16 @@ namespace On.Steamworks {
         /// string).
         /// </summary>
         public static event hook__GetISteamRemotePlay _GetISteamRemotePlay {
-            add => HookEndpointManager.Add<hook__GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook__GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook__GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("_GetISteamRemotePlay", Static | Public | NonPublic, null, new[]{ typeof(IntPtr), typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>
         /// Hooks the instance GetISteamRemotePlay, looked up by (HSteamUser, HSteamPipe, string).
         /// </summary>
         public static event hook_GetISteamRemotePlay GetISteamRemotePlay {
-            add => HookEndpointManager.Add<hook_GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetISteamRemotePlay>(typeof(global::Steamworks.ISteamClient).GetMethod("GetISteamRemotePlay", Instance | Public | NonPublic, null, new[]{ typeof(global::Steamworks.Data.HSteamUser), typeof(global::Steamworks.Data.HSteamPipe), typeof(string) }, null), value);
         }
 
         /// <summary>

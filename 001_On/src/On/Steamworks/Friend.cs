@@ -26,13 +26,13 @@ namespace On.Steamworks
                 // SteamId). Add and Remove must name the same MethodBase, so the two lookups have
                 // to be kept identical. If the constructor's signature changes, GetConstructor
                 // returns null and the hook cannot attach.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Steamworks.Friend).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.Friend).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
             }
             remove
             {
                 // Removal only detaches a delegate that was added with the same instance. A fresh
                 // lambda with the same body is a different delegate and is not removed.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Steamworks.Friend).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.Friend).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
             }
         }
         /// <summary>
@@ -53,11 +53,11 @@ namespace On.Steamworks
             {
                 // The empty Type[] selects the parameterless ToString declared on Friend. No
                 // overload with arguments can match.
-                HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Friend).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Friend).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -74,11 +74,11 @@ namespace On.Steamworks
             {
                 // The returned Task is what callers await. A hook that replaces orig must still
                 // return a Task, not null, or awaiting callers fail.
-                HookEndpointManager.Add<hook_RequestInfoAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("RequestInfoAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_RequestInfoAsync>(typeof(global::Steamworks.Friend).GetMethod("RequestInfoAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RequestInfoAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("RequestInfoAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_RequestInfoAsync>(typeof(global::Steamworks.Friend).GetMethod("RequestInfoAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -89,11 +89,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_IsIn>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("IsIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
+                HookEndpointManager.Add<hook_IsIn>(typeof(global::Steamworks.Friend).GetMethod("IsIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsIn>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("IsIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
+                HookEndpointManager.Remove<hook_IsIn>(typeof(global::Steamworks.Friend).GetMethod("IsIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.SteamId)}, null), value);
             }
         }
         /// <summary>
@@ -108,11 +108,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_GetSmallAvatarAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetSmallAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_GetSmallAvatarAsync>(typeof(global::Steamworks.Friend).GetMethod("GetSmallAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetSmallAvatarAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetSmallAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_GetSmallAvatarAsync>(typeof(global::Steamworks.Friend).GetMethod("GetSmallAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -127,11 +127,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_GetMediumAvatarAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetMediumAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_GetMediumAvatarAsync>(typeof(global::Steamworks.Friend).GetMethod("GetMediumAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetMediumAvatarAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetMediumAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_GetMediumAvatarAsync>(typeof(global::Steamworks.Friend).GetMethod("GetMediumAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -142,11 +142,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_GetLargeAvatarAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetLargeAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_GetLargeAvatarAsync>(typeof(global::Steamworks.Friend).GetMethod("GetLargeAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetLargeAvatarAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetLargeAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_GetLargeAvatarAsync>(typeof(global::Steamworks.Friend).GetMethod("GetLargeAvatarAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -159,11 +159,11 @@ namespace On.Steamworks
             {
                 // Lookup is by name plus a single string parameter. Overloads with other parameter
                 // lists are not hooked by this event.
-                HookEndpointManager.Add<hook_GetRichPresence>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Add<hook_GetRichPresence>(typeof(global::Steamworks.Friend).GetMethod("GetRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetRichPresence>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Remove<hook_GetRichPresence>(typeof(global::Steamworks.Friend).GetMethod("GetRichPresence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -178,11 +178,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_InviteToGame>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("InviteToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Add<hook_InviteToGame>(typeof(global::Steamworks.Friend).GetMethod("InviteToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InviteToGame>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("InviteToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Remove<hook_InviteToGame>(typeof(global::Steamworks.Friend).GetMethod("InviteToGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
         }
         /// <summary>
@@ -197,11 +197,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_SendMessage>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("SendMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Add<hook_SendMessage>(typeof(global::Steamworks.Friend).GetMethod("SendMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SendMessage>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("SendMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Remove<hook_SendMessage>(typeof(global::Steamworks.Friend).GetMethod("SendMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
         }
         /// <summary>
@@ -220,11 +220,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_RequestUserStatsAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("RequestUserStatsAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_RequestUserStatsAsync>(typeof(global::Steamworks.Friend).GetMethod("RequestUserStatsAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RequestUserStatsAsync>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("RequestUserStatsAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_RequestUserStatsAsync>(typeof(global::Steamworks.Friend).GetMethod("RequestUserStatsAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -241,11 +241,11 @@ namespace On.Steamworks
             {
                 // The parameter list (string, float) distinguishes this from GetStatInt's (string,
                 // int). Both type arrays must track the real signatures separately.
-                HookEndpointManager.Add<hook_GetStatFloat>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetStatFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(float)}, null), value);
+                HookEndpointManager.Add<hook_GetStatFloat>(typeof(global::Steamworks.Friend).GetMethod("GetStatFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(float)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetStatFloat>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetStatFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(float)}, null), value);
+                HookEndpointManager.Remove<hook_GetStatFloat>(typeof(global::Steamworks.Friend).GetMethod("GetStatFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(float)}, null), value);
             }
         }
         /// <summary>
@@ -260,11 +260,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add<hook_GetStatInt>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetStatInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetStatInt>(typeof(global::Steamworks.Friend).GetMethod("GetStatInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetStatInt>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetStatInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetStatInt>(typeof(global::Steamworks.Friend).GetMethod("GetStatInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(int)}, null), value);
             }
         }
         /// <summary>
@@ -280,11 +280,11 @@ namespace On.Steamworks
             {
                 // Achievement lookup uses (string, bool). The bool is the fallback passed as
                 // defult.
-                HookEndpointManager.Add<hook_GetAchievement>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(bool)}, null), value);
+                HookEndpointManager.Add<hook_GetAchievement>(typeof(global::Steamworks.Friend).GetMethod("GetAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(bool)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetAchievement>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(bool)}, null), value);
+                HookEndpointManager.Remove<hook_GetAchievement>(typeof(global::Steamworks.Friend).GetMethod("GetAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(bool)}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -297,11 +297,11 @@ namespace On.Steamworks
             {
                 // The DateTime returned is whatever orig produces. A hook replacing it should
                 // follow the same convention for a locked achievement.
-                HookEndpointManager.Add<hook_GetAchievementUnlockTime>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetAchievementUnlockTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Add<hook_GetAchievementUnlockTime>(typeof(global::Steamworks.Friend).GetMethod("GetAchievementUnlockTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetAchievementUnlockTime>((MethodBase)typeof(global::Steamworks.Friend).GetMethod("GetAchievementUnlockTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
+                HookEndpointManager.Remove<hook_GetAchievementUnlockTime>(typeof(global::Steamworks.Friend).GetMethod("GetAchievementUnlockTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -325,11 +325,11 @@ namespace On.Steamworks
                     // From is static, so the lookup uses BindingFlags.Static, and the hook
                     // delegates carry no self parameter. The single parameter type
                     // FriendGameInfo_t must match exactly, or GetMethod returns null.
-                    HookEndpointManager.Add<hook_From>((MethodBase)typeof(global::Steamworks.Friend.FriendGameInfo).GetMethod("From", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Steamworks.Data.FriendGameInfo_t)}, null), value);
+                    HookEndpointManager.Add<hook_From>(typeof(global::Steamworks.Friend.FriendGameInfo).GetMethod("From", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Steamworks.Data.FriendGameInfo_t)}, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_From>((MethodBase)typeof(global::Steamworks.Friend.FriendGameInfo).GetMethod("From", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Steamworks.Data.FriendGameInfo_t)}, null), value);
+                    HookEndpointManager.Remove<hook_From>(typeof(global::Steamworks.Friend.FriendGameInfo).GetMethod("From", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::Steamworks.Data.FriendGameInfo_t)}, null), value);
                 }
             }
             /// <summary>

@@ -19,12 +19,12 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_InitializeInterface InitializeInterface {
             add {
-                HookEndpointManager.Add<hook_InitializeInterface>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_InitializeInterface>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
             // Removal is matched by delegate, so pass the same delegate instance that was added. A
             // new lambda with the same body will not detach the earlier one.
             remove {
-                HookEndpointManager.Remove<hook_InitializeInterface>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_InitializeInterface>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InitializeInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
         }
         /// <summary>
@@ -33,10 +33,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetSocketManager GetSocketManager {
             add {
-                HookEndpointManager.Add<hook_GetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
         }
         /// <summary>
@@ -46,10 +46,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetSocketManager SetSocketManager {
             add {
-                HookEndpointManager.Add<hook_SetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetSocketManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetSocketManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetSocketManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.SocketManager)}, null), value);
             }
         }
         /// <summary>
@@ -59,10 +59,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetConnectionManager GetConnectionManager {
             add {
-                HookEndpointManager.Add<hook_GetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("GetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32)}, null), value);
             }
         }
         /// <summary>
@@ -71,10 +71,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_SetConnectionManager SetConnectionManager {
             add {
-                HookEndpointManager.Add<hook_SetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetConnectionManager>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetConnectionManager>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("SetConnectionManager", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(System.UInt32), typeof(global::Steamworks.ConnectionManager)}, null), value);
             }
         }
         /// <summary>
@@ -83,10 +83,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_InstallEvents InstallEvents {
             add {
-                HookEndpointManager.Add<hook_InstallEvents>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_InstallEvents>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InstallEvents>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_InstallEvents>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("InstallEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(System.Boolean)}, null), value);
             }
         }
         /// <summary>
@@ -96,10 +96,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_ConnectionStatusChanged ConnectionStatusChanged {
             add {
-                HookEndpointManager.Add<hook_ConnectionStatusChanged>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ConnectionStatusChanged>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ConnectionStatusChanged>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ConnectionStatusChanged>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.SteamNetConnectionStatusChangedCallback_t)}, null), value);
             }
         }
         /// <summary>
@@ -108,10 +108,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_CreateNormalSocket CreateNormalSocket {
             add {
-                HookEndpointManager.Add<hook_CreateNormalSocket>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_CreateNormalSocket>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CreateNormalSocket>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_CreateNormalSocket>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("CreateNormalSocket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.ISocketManager)}, null), value);
             }
         }
         /// <summary>
@@ -120,10 +120,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_ConnectNormal ConnectNormal {
             add {
-                HookEndpointManager.Add<hook_ConnectNormal>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ConnectNormal>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ConnectNormal>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ConnectNormal>(typeof(global::Steamworks.SteamNetworkingSockets).GetMethod("ConnectNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Steamworks.Data.NetAddress), typeof(global::Steamworks.IConnectionManager)}, null), value);
             }
         }
         /// <summary>
@@ -132,10 +132,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.SteamNetworkingSockets).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
 

@@ -16,7 +16,7 @@ namespace On.Steamworks {
                 // The lookup must list every parameter type in order and exactly. GetMethod picks
                 // the overload by this array, so if a parameter is added or retyped in
                 // Steamworks.ISteamFriends, this array has to change with it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__CloseClanChatWindowInSteam>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__CloseClanChatWindowInSteam>(typeof(global::Steamworks.ISteamFriends).GetMethod("_CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -27,7 +27,7 @@ namespace On.Steamworks {
                 // Remove has to resolve the same MethodBase and receive the same delegate instance
                 // that was passed to Add. Otherwise HookEndpointManager cannot match the
                 // registration and the hook stays in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__CloseClanChatWindowInSteam>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__CloseClanChatWindowInSteam>(typeof(global::Steamworks.ISteamFriends).GetMethod("_CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -42,7 +42,7 @@ namespace On.Steamworks {
                 // The public wrappers are instance methods, so this lookup uses
                 // BindingFlags.Instance in place of Static. The IntPtr parameter is also left out,
                 // because the wrapper supplies the native pointer itself.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CloseClanChatWindowInSteam>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CloseClanChatWindowInSteam>(typeof(global::Steamworks.ISteamFriends).GetMethod("CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
@@ -51,7 +51,7 @@ namespace On.Steamworks {
             // identical method.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CloseClanChatWindowInSteam>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CloseClanChatWindowInSteam>(typeof(global::Steamworks.ISteamFriends).GetMethod("CloseClanChatWindowInSteam", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
@@ -63,7 +63,7 @@ namespace On.Steamworks {
             add
             {
                 // The static form takes the interface pointer followed by the bool flag.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__SetListenForFriendsMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__SetListenForFriendsMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("_SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(bool)
@@ -71,7 +71,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__SetListenForFriendsMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__SetListenForFriendsMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("_SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(bool)
@@ -84,14 +84,14 @@ namespace On.Steamworks {
             add
             {
                 // The instance form takes the bool flag alone.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetListenForFriendsMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetListenForFriendsMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetListenForFriendsMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetListenForFriendsMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("SetListenForFriendsMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -104,7 +104,7 @@ namespace On.Steamworks {
             {
                 // The static form adds the IntPtr interface pointer ahead of the SteamId and the
                 // string. The order must match the hooked method exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__ReplyToFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_ReplyToFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__ReplyToFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("_ReplyToFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId),
@@ -113,7 +113,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__ReplyToFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_ReplyToFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__ReplyToFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("_ReplyToFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId),
@@ -129,7 +129,7 @@ namespace On.Steamworks {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReplyToFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("ReplyToFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReplyToFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("ReplyToFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId),
                     typeof(string)
@@ -137,7 +137,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReplyToFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("ReplyToFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReplyToFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("ReplyToFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId),
                     typeof(string)
@@ -152,7 +152,7 @@ namespace On.Steamworks {
                 // The trailing ChatEntryType is a ref or out parameter. MakeByRefType is required
                 // because GetMethod treats ChatEntryType and ChatEntryType& as different types, so
                 // the plain type would not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId),
@@ -166,7 +166,7 @@ namespace On.Steamworks {
             // lists would make removal look up a different method than the one that was hooked.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFriendMessage", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId),
@@ -185,7 +185,7 @@ namespace On.Steamworks {
                 // The IntPtr here is a caller-provided text buffer and the int after it is its
                 // size. The handler receives both unchanged, so any writes to the buffer stay the
                 // responsibility of whoever provides it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId),
                     typeof(int),
@@ -196,7 +196,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFriendMessage>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFriendMessage>(typeof(global::Steamworks.ISteamFriends).GetMethod("GetFriendMessage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId),
                     typeof(int),
@@ -214,7 +214,7 @@ namespace On.Steamworks {
                 // Follower count, following and clan checks all share the IntPtr plus SteamId
                 // shape for the static variant. The lookup still relies on the method name to tell
                 // them apart.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetFollowerCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFollowerCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetFollowerCount>(typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFollowerCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -222,7 +222,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetFollowerCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFollowerCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetFollowerCount>(typeof(global::Steamworks.ISteamFriends).GetMethod("_GetFollowerCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -235,14 +235,14 @@ namespace On.Steamworks {
             add
             {
                 // The instance form takes only the SteamId whose followers are counted.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFollowerCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("GetFollowerCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFollowerCount>(typeof(global::Steamworks.ISteamFriends).GetMethod("GetFollowerCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFollowerCount>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("GetFollowerCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFollowerCount>(typeof(global::Steamworks.ISteamFriends).GetMethod("GetFollowerCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
@@ -253,7 +253,7 @@ namespace On.Steamworks {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__IsFollowing>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_IsFollowing", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__IsFollowing>(typeof(global::Steamworks.ISteamFriends).GetMethod("_IsFollowing", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -261,7 +261,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__IsFollowing>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_IsFollowing", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__IsFollowing>(typeof(global::Steamworks.ISteamFriends).GetMethod("_IsFollowing", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -274,14 +274,14 @@ namespace On.Steamworks {
             add
             {
                 // The instance form takes only the SteamId being checked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsFollowing>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("IsFollowing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsFollowing>(typeof(global::Steamworks.ISteamFriends).GetMethod("IsFollowing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsFollowing>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("IsFollowing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsFollowing>(typeof(global::Steamworks.ISteamFriends).GetMethod("IsFollowing", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
@@ -294,7 +294,7 @@ namespace On.Steamworks {
             {
                 // The uint is a start index into the following list. It is passed through to the
                 // hook unchanged.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__EnumerateFollowingList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_EnumerateFollowingList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__EnumerateFollowingList>(typeof(global::Steamworks.ISteamFriends).GetMethod("_EnumerateFollowingList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(uint)
@@ -302,7 +302,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__EnumerateFollowingList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_EnumerateFollowingList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__EnumerateFollowingList>(typeof(global::Steamworks.ISteamFriends).GetMethod("_EnumerateFollowingList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(uint)
@@ -315,14 +315,14 @@ namespace On.Steamworks {
             add
             {
                 // The instance form takes only the start index.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnumerateFollowingList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("EnumerateFollowingList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnumerateFollowingList>(typeof(global::Steamworks.ISteamFriends).GetMethod("EnumerateFollowingList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(uint)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnumerateFollowingList>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("EnumerateFollowingList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnumerateFollowingList>(typeof(global::Steamworks.ISteamFriends).GetMethod("EnumerateFollowingList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(uint)
                 }, null), value);
@@ -334,7 +334,7 @@ namespace On.Steamworks {
             add
             {
                 // The static form takes the interface pointer followed by the clan SteamId.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__IsClanPublic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanPublic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__IsClanPublic>(typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanPublic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -342,7 +342,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__IsClanPublic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanPublic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__IsClanPublic>(typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanPublic", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -355,14 +355,14 @@ namespace On.Steamworks {
             add
             {
                 // The instance form takes only the clan SteamId.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsClanPublic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanPublic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsClanPublic>(typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanPublic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsClanPublic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanPublic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsClanPublic>(typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanPublic", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
@@ -375,7 +375,7 @@ namespace On.Steamworks {
             {
                 // The static form uses the same IntPtr plus SteamId signature as the clan public
                 // check. Only the method name separates the two lookups.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__IsClanOfficialGameGroup>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__IsClanOfficialGameGroup>(typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -383,7 +383,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__IsClanOfficialGameGroup>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__IsClanOfficialGameGroup>(typeof(global::Steamworks.ISteamFriends).GetMethod("_IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -396,14 +396,14 @@ namespace On.Steamworks {
             add
             {
                 // The instance form takes only the clan SteamId.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsClanOfficialGameGroup>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsClanOfficialGameGroup>(typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsClanOfficialGameGroup>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsClanOfficialGameGroup>(typeof(global::Steamworks.ISteamFriends).GetMethod("IsClanOfficialGameGroup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
@@ -416,14 +416,14 @@ namespace On.Steamworks {
             {
                 // The static form takes only the interface pointer, so the parameter list has a
                 // single entry.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetNumChatsWithUnreadPriorityMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetNumChatsWithUnreadPriorityMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("_GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetNumChatsWithUnreadPriorityMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetNumChatsWithUnreadPriorityMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("_GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr)
                 }, null), value);
@@ -436,13 +436,13 @@ namespace On.Steamworks {
             {
                 // An empty Type array selects the parameterless overload specifically. Passing
                 // null in its place would not act as a filter for "no parameters".
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNumChatsWithUnreadPriorityMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNumChatsWithUnreadPriorityMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // This mirrors the empty parameter list of the add accessor, so removal resolves
                 // the same parameterless method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNumChatsWithUnreadPriorityMessages>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNumChatsWithUnreadPriorityMessages>(typeof(global::Steamworks.ISteamFriends).GetMethod("GetNumChatsWithUnreadPriorityMessages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -452,7 +452,7 @@ namespace On.Steamworks {
             {
                 // The SteamId names the lobby the invite dialog refers to, as the delegate's
                 // steamIDLobby parameter shows.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__ActivateGameOverlayRemotePlayTogetherInviteDialog>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__ActivateGameOverlayRemotePlayTogetherInviteDialog>(typeof(global::Steamworks.ISteamFriends).GetMethod("_ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -460,7 +460,7 @@ namespace On.Steamworks {
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__ActivateGameOverlayRemotePlayTogetherInviteDialog>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("_ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__ActivateGameOverlayRemotePlayTogetherInviteDialog>(typeof(global::Steamworks.ISteamFriends).GetMethod("_ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.SteamId)
@@ -474,14 +474,14 @@ namespace On.Steamworks {
             {
                 // The instance variant takes only the lobby SteamId, without the interface
                 // pointer.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ActivateGameOverlayRemotePlayTogetherInviteDialog>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ActivateGameOverlayRemotePlayTogetherInviteDialog>(typeof(global::Steamworks.ISteamFriends).GetMethod("ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ActivateGameOverlayRemotePlayTogetherInviteDialog>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamFriends).GetMethod("ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ActivateGameOverlayRemotePlayTogetherInviteDialog>(typeof(global::Steamworks.ISteamFriends).GetMethod("ActivateGameOverlayRemotePlayTogetherInviteDialog", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Steamworks.SteamId)
                 }, null), value);

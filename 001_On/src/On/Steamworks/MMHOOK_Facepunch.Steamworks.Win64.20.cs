@@ -10,29 +10,29 @@ namespace On.Steamworks {
                 // private static routines are found too. The exact parameter type array must match
                 // the target's signature; if the library changes that signature, GetMethod finds
                 // no method for this hook.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Epoch.hook_ToDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Epoch.hook_ToDateTime>(typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(decimal)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
                 // Removal repeats the lookup rather than caching it. Both accessors must use the
                 // same name, flags and types, and the caller must pass the same delegate instance
                 // it added, or nothing is detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Epoch.hook_ToDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Epoch.hook_ToDateTime>(typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(decimal)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event Epoch.hook_FromDateTime FromDateTime {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Epoch.hook_FromDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Epoch.hook_FromDateTime>(typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.DateTime)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Epoch.hook_FromDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Epoch.hook_FromDateTime>(typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.DateTime)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -72,28 +72,28 @@ namespace IL.Steamworks {
                 // IL edits go through Modify, keyed by the On hook delegate type for the same
                 // method. The manipulator rewrites the method body itself, unlike the On event,
                 // which wraps the call with a callback.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Epoch.hook_ToDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Epoch.hook_ToDateTime>(typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(decimal)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance given to Modify, resolved
                 // against the same MethodBase, for the edit to be withdrawn.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Epoch.hook_ToDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Epoch.hook_ToDateTime>(typeof(global::Steamworks.Epoch).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(decimal)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator FromDateTime {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Epoch.hook_FromDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Epoch.hook_FromDateTime>(typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.DateTime)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Epoch.hook_FromDateTime>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Epoch.hook_FromDateTime>(typeof(global::Steamworks.Epoch).GetMethod("FromDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.DateTime)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -107,38 +107,38 @@ namespace On.Steamworks {
             add {
                 // TakeMemory takes no arguments, so an empty type array is what matches it; adding
                 // a parameter to the target would stop this lookup from finding it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Helpers.hook_TakeMemory>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Helpers.hook_TakeMemory>(typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Helpers.hook_TakeMemory>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Helpers.hook_TakeMemory>(typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event Helpers.hook_TakeBuffer TakeBuffer {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Helpers.hook_TakeBuffer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Helpers.hook_TakeBuffer>(typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Helpers.hook_TakeBuffer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Helpers.hook_TakeBuffer>(typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event Helpers.hook_MemoryToString MemoryToString {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Helpers.hook_MemoryToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Helpers.hook_MemoryToString>(typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Helpers.hook_MemoryToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Helpers.hook_MemoryToString>(typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -178,38 +178,38 @@ namespace IL.Steamworks {
     public static class Helpers {
         public static event global::MonoMod.Cil.ILContext.Manipulator TakeMemory {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Helpers.hook_TakeMemory>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Helpers.hook_TakeMemory>(typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Helpers.hook_TakeMemory>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Helpers.hook_TakeMemory>(typeof(global::Steamworks.Helpers).GetMethod("TakeMemory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator TakeBuffer {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Helpers.hook_TakeBuffer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Helpers.hook_TakeBuffer>(typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Helpers.hook_TakeBuffer>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Helpers.hook_TakeBuffer>(typeof(global::Steamworks.Helpers).GetMethod("TakeBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator MemoryToString {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Helpers.hook_MemoryToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Helpers.hook_MemoryToString>(typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Helpers.hook_MemoryToString>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Helpers.hook_MemoryToString>(typeof(global::Steamworks.Helpers).GetMethod("MemoryToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -225,14 +225,14 @@ namespace On.Steamworks {
                 // Constructors are looked up with Instance instead of Static, through
                 // GetConstructor, and the empty type array selects only the parameterless
                 // constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MonoPInvokeCallbackAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MonoPInvokeCallbackAttribute.hook_ctor>(typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MonoPInvokeCallbackAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MonoPInvokeCallbackAttribute.hook_ctor>(typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -250,14 +250,14 @@ namespace IL.Steamworks {
     public static class MonoPInvokeCallbackAttribute {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.MonoPInvokeCallbackAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.MonoPInvokeCallbackAttribute.hook_ctor>(typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.MonoPInvokeCallbackAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.MonoPInvokeCallbackAttribute.hook_ctor>(typeof(global::Steamworks.MonoPInvokeCallbackAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -270,14 +270,14 @@ namespace On.Steamworks {
         public static event PreserveAttribute.hook_ctor ctor {
             add {
                 // Empty type array: only the parameterless instance constructor is targeted.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PreserveAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PreserveAttribute.hook_ctor>(typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PreserveAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PreserveAttribute.hook_ctor>(typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -294,14 +294,14 @@ namespace IL.Steamworks {
     public static class PreserveAttribute {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.PreserveAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.PreserveAttribute.hook_ctor>(typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.PreserveAttribute.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.PreserveAttribute.hook_ctor>(typeof(global::Steamworks.PreserveAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -317,31 +317,31 @@ namespace On.Steamworks {
                 // GetRules is overloaded, so the parameter type array is what picks the ServerInfo
                 // overload; the suffix in the event and delegate names only keeps the two hooks
                 // apart in C#.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetRules_ServerInfo>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetRules_ServerInfo>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.ServerInfo)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
                 // Removal looks the overload up again with the same name, flags and parameter
                 // types as the add accessor. It has to resolve to the same MethodBase, or the
                 // handler stays attached to the method it was added to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetRules_ServerInfo>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetRules_ServerInfo>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.ServerInfo)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event SourceServerQuery.hook_GetRulesImpl GetRulesImpl {
             add {
                 // GetRulesImpl is found with NonPublic included, which is why a routine outside
                 // the library's public surface can still be hooked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetRulesImpl>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRulesImpl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetRulesImpl>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRulesImpl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.IPEndPoint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetRulesImpl>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRulesImpl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetRulesImpl>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRulesImpl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.IPEndPoint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event SourceServerQuery.hook_GetRules_UdpClient GetRules_UdpClient {
@@ -349,40 +349,40 @@ namespace On.Steamworks {
                 // Same method name as the ServerInfo hook above. Only the UdpClient parameter type
                 // sends this registration to the other overload, so the two lists must never be
                 // swapped.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetRules_UdpClient>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetRules_UdpClient>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
                 // Keep this lookup identical to the add accessor above. If either side names a
                 // different overload, removal targets a method the handler was never added to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetRules_UdpClient>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetRules_UdpClient>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event SourceServerQuery.hook_Receive Receive {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_Receive>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("Receive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_Receive>(typeof(global::Steamworks.SourceServerQuery).GetMethod("Receive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_Receive>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("Receive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_Receive>(typeof(global::Steamworks.SourceServerQuery).GetMethod("Receive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event SourceServerQuery.hook_GetChallengeData GetChallengeData {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetChallengeData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetChallengeData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_GetChallengeData>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetChallengeData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetChallengeData>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("GetChallengeData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_GetChallengeData>(typeof(global::Steamworks.SourceServerQuery).GetMethod("GetChallengeData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -391,16 +391,16 @@ namespace On.Steamworks {
         /// </summary>
         public static event SourceServerQuery.hook_Send Send {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_Send>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("Send", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_Send>(typeof(global::Steamworks.SourceServerQuery).GetMethod("Send", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient),
                     typeof(byte[])
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_Send>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("Send", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_Send>(typeof(global::Steamworks.SourceServerQuery).GetMethod("Send", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.Net.Sockets.UdpClient),
                     typeof(byte[])
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -409,14 +409,14 @@ namespace On.Steamworks {
         /// </summary>
         public static event SourceServerQuery.hook_Combine Combine {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_Combine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("Combine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SourceServerQuery.hook_Combine>(typeof(global::Steamworks.SourceServerQuery).GetMethod("Combine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(byte[][])
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_Combine>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.SourceServerQuery).GetMethod("Combine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SourceServerQuery.hook_Combine>(typeof(global::Steamworks.SourceServerQuery).GetMethod("Combine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(byte[][])
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>

@@ -87,7 +87,7 @@ namespace On.Steamworks {
                 // The type array must name the target's real parameter types, HServerListRequest
                 // and int, not the looser object and ValueType of hook_ServerResponded. If no
                 // method matches exactly, GetMethod returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_ServerResponded>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_ServerResponded>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
                         }, null), value);
@@ -97,7 +97,7 @@ namespace On.Steamworks {
             remove {
                 // This lookup must stay identical to the one in add, or remove aims at a different
                 // method than the one hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_ServerResponded>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_ServerResponded>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
                         }, null), value);
@@ -112,7 +112,7 @@ namespace On.Steamworks {
             add {
                 // Static must stay in the flags because this target is a static method; with
                 // Instance alone the lookup finds nothing. IntPtr must lead the type array.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook__ServerResponded>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook__ServerResponded>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
@@ -122,7 +122,7 @@ namespace On.Steamworks {
             // one in add.
             remove {
                 // Same static flags and IntPtr-first type array as in add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook__ServerResponded>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook__ServerResponded>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerResponded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
@@ -138,7 +138,7 @@ namespace On.Steamworks {
             add {
                 // HServerListRequest, not ValueType, must appear in the type array, or GetMethod
                 // finds no match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_ServerFailedToRespond>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_ServerFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
                         }, null), value);
@@ -146,7 +146,7 @@ namespace On.Steamworks {
             // Pass the delegate that was added to ServerFailedToRespond.
             remove {
                 // Must match the lookup in add exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_ServerFailedToRespond>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_ServerFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
                         }, null), value);
@@ -159,7 +159,7 @@ namespace On.Steamworks {
             // Static counterpart of ServerFailedToRespond. Self reaches the handler as an IntPtr.
             add {
                 // Static flag and a leading IntPtr are required to match this target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook__ServerFailedToRespond>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook__ServerFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
@@ -168,7 +168,7 @@ namespace On.Steamworks {
             // Pass the delegate that was added to _ServerFailedToRespond.
             remove {
                 // Must match the lookup in add exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook__ServerFailedToRespond>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook__ServerFailedToRespond>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_ServerFailedToRespond", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(int)
@@ -183,7 +183,7 @@ namespace On.Steamworks {
             add {
                 // The lookup names MatchMakingServerResponse, but hook_RefreshComplete and
                 // orig_RefreshComplete carry that argument as a plain int.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_RefreshComplete>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_RefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(global::Steamworks.MatchMakingServerResponse)
                         }, null), value);
@@ -191,7 +191,7 @@ namespace On.Steamworks {
             // Pass the delegate that was added to RefreshComplete.
             remove {
                 // Keep MatchMakingServerResponse here as in add, not int.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_RefreshComplete>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_RefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(global::Steamworks.MatchMakingServerResponse)
                         }, null), value);
@@ -206,7 +206,7 @@ namespace On.Steamworks {
             add {
                 // Static flag, a leading IntPtr and MatchMakingServerResponse are all needed for
                 // the lookup to match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook__RefreshComplete>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook__RefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(global::Steamworks.MatchMakingServerResponse)
@@ -215,7 +215,7 @@ namespace On.Steamworks {
             // Pass the delegate that was added to _RefreshComplete.
             remove {
                 // Must match the lookup in add exactly.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook__RefreshComplete>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook__RefreshComplete>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetMethod("_RefreshComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::Steamworks.Data.HServerListRequest),
                             typeof(global::Steamworks.MatchMakingServerResponse)
@@ -231,14 +231,14 @@ namespace On.Steamworks {
             add {
                 // GetConstructor with these flags and a lone bool in the array matches only that
                 // overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamMatchmakingServerListResponse.hook_ctor>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(bool)
                         }, null), value);
             }
             // Pass the delegate that was added to ctor.
             remove {
                 // Must resolve the same (bool) constructor as add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamMatchmakingServerListResponse.hook_ctor>(typeof(global::Steamworks.ISteamMatchmakingServerListResponse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(bool)
                         }, null), value);
             }

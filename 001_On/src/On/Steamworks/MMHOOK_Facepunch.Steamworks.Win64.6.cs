@@ -44,8 +44,8 @@ namespace On.Steamworks {
         public static event hook_ctor ctor {
             // Hooks on the constructor only see instances built after the handler is added.
             // Objects that already exist are not affected.
-            add => HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.ISteamMusic).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.ISteamMusic).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace On.Steamworks {
         /// static member with this exact name matches.
         /// </summary>
         public static event hook_SteamAPI_SteamMusic_v001 SteamAPI_SteamMusic_v001 {
-            add => HookEndpointManager.Add<hook_SteamAPI_SteamMusic_v001>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("SteamAPI_SteamMusic_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_SteamAPI_SteamMusic_v001>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("SteamAPI_SteamMusic_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_SteamAPI_SteamMusic_v001>(typeof(global::Steamworks.ISteamMusic).GetMethod("SteamAPI_SteamMusic_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_SteamAPI_SteamMusic_v001>(typeof(global::Steamworks.ISteamMusic).GetMethod("SteamAPI_SteamMusic_v001", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace On.Steamworks {
         /// the parameter list.
         /// </summary>
         public static event hook_GetUserInterfacePointer GetUserInterfacePointer {
-            add => HookEndpointManager.Add<hook_GetUserInterfacePointer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetUserInterfacePointer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamMusic).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamMusic).GetMethod("GetUserInterfacePointer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -100,8 +100,8 @@ namespace On.Steamworks {
         /// both layers passes through both sets of hooks.
         /// </summary>
         public static event hook__BIsEnabled _BIsEnabled {
-            add => HookEndpointManager.Add<hook__BIsEnabled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__BIsEnabled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__BIsEnabled>(typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__BIsEnabled>(typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace On.Steamworks {
         /// _BIsEnabled lookup, which expects one nint.
         /// </summary>
         public static event hook_BIsEnabled BIsEnabled {
-            add => HookEndpointManager.Add<hook_BIsEnabled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_BIsEnabled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_BIsEnabled>(typeof(global::Steamworks.ISteamMusic).GetMethod("BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_BIsEnabled>(typeof(global::Steamworks.ISteamMusic).GetMethod("BIsEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace On.Steamworks {
         /// Same lookup pattern as _BIsEnabled: static, one nint parameter.
         /// </summary>
         public static event hook__BIsPlaying _BIsPlaying {
-            add => HookEndpointManager.Add<hook__BIsPlaying>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__BIsPlaying>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__BIsPlaying>(typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__BIsPlaying>(typeof(global::Steamworks.ISteamMusic).GetMethod("_BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -147,8 +147,8 @@ namespace On.Steamworks {
         public delegate bool hook_BIsPlaying(orig_BIsPlaying orig, object self);
 
         public static event hook_BIsPlaying BIsPlaying {
-            add => HookEndpointManager.Add<hook_BIsPlaying>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_BIsPlaying>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_BIsPlaying>(typeof(global::Steamworks.ISteamMusic).GetMethod("BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_BIsPlaying>(typeof(global::Steamworks.ISteamMusic).GetMethod("BIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -165,8 +165,8 @@ namespace On.Steamworks {
         /// and the parameters do.
         /// </summary>
         public static event hook__GetPlaybackStatus _GetPlaybackStatus {
-            add => HookEndpointManager.Add<hook__GetPlaybackStatus>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__GetPlaybackStatus>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__GetPlaybackStatus>(typeof(global::Steamworks.ISteamMusic).GetMethod("_GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetPlaybackStatus>(typeof(global::Steamworks.ISteamMusic).GetMethod("_GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -178,8 +178,8 @@ namespace On.Steamworks {
         public delegate global::Steamworks.MusicStatus hook_GetPlaybackStatus(orig_GetPlaybackStatus orig, object self);
 
         public static event hook_GetPlaybackStatus GetPlaybackStatus {
-            add => HookEndpointManager.Add<hook_GetPlaybackStatus>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetPlaybackStatus>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_GetPlaybackStatus>(typeof(global::Steamworks.ISteamMusic).GetMethod("GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetPlaybackStatus>(typeof(global::Steamworks.ISteamMusic).GetMethod("GetPlaybackStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -195,8 +195,8 @@ namespace On.Steamworks {
         /// Static, one nint parameter.
         /// </summary>
         public static event hook__Play _Play {
-            add => HookEndpointManager.Add<hook__Play>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__Play>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__Play>(typeof(global::Steamworks.ISteamMusic).GetMethod("_Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__Play>(typeof(global::Steamworks.ISteamMusic).GetMethod("_Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -208,8 +208,8 @@ namespace On.Steamworks {
         public delegate void hook_Play(orig_Play orig, object self);
 
         public static event hook_Play Play {
-            add => HookEndpointManager.Add<hook_Play>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_Play>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_Play>(typeof(global::Steamworks.ISteamMusic).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_Play>(typeof(global::Steamworks.ISteamMusic).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -221,8 +221,8 @@ namespace On.Steamworks {
         public delegate void hook__Pause(orig__Pause orig, nint self);
 
         public static event hook__Pause _Pause {
-            add => HookEndpointManager.Add<hook__Pause>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__Pause>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__Pause>(typeof(global::Steamworks.ISteamMusic).GetMethod("_Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__Pause>(typeof(global::Steamworks.ISteamMusic).GetMethod("_Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -234,8 +234,8 @@ namespace On.Steamworks {
         public delegate void hook_Pause(orig_Pause orig, object self);
 
         public static event hook_Pause Pause {
-            add => HookEndpointManager.Add<hook_Pause>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_Pause>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_Pause>(typeof(global::Steamworks.ISteamMusic).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_Pause>(typeof(global::Steamworks.ISteamMusic).GetMethod("Pause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -247,8 +247,8 @@ namespace On.Steamworks {
         public delegate void hook__PlayPrevious(orig__PlayPrevious orig, nint self);
 
         public static event hook__PlayPrevious _PlayPrevious {
-            add => HookEndpointManager.Add<hook__PlayPrevious>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__PlayPrevious>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__PlayPrevious>(typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__PlayPrevious>(typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -260,8 +260,8 @@ namespace On.Steamworks {
         public delegate void hook_PlayPrevious(orig_PlayPrevious orig, object self);
 
         public static event hook_PlayPrevious PlayPrevious {
-            add => HookEndpointManager.Add<hook_PlayPrevious>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_PlayPrevious>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_PlayPrevious>(typeof(global::Steamworks.ISteamMusic).GetMethod("PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_PlayPrevious>(typeof(global::Steamworks.ISteamMusic).GetMethod("PlayPrevious", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -273,8 +273,8 @@ namespace On.Steamworks {
         public delegate void hook__PlayNext(orig__PlayNext orig, nint self);
 
         public static event hook__PlayNext _PlayNext {
-            add => HookEndpointManager.Add<hook__PlayNext>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__PlayNext>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__PlayNext>(typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__PlayNext>(typeof(global::Steamworks.ISteamMusic).GetMethod("_PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -286,8 +286,8 @@ namespace On.Steamworks {
         public delegate void hook_PlayNext(orig_PlayNext orig, object self);
 
         public static event hook_PlayNext PlayNext {
-            add => HookEndpointManager.Add<hook_PlayNext>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_PlayNext>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_PlayNext>(typeof(global::Steamworks.ISteamMusic).GetMethod("PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_PlayNext>(typeof(global::Steamworks.ISteamMusic).GetMethod("PlayNext", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -304,8 +304,8 @@ namespace On.Steamworks {
         /// types makes the lookup miss the target.
         /// </summary>
         public static event hook__SetVolume _SetVolume {
-            add => HookEndpointManager.Add<hook__SetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook__SetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook__SetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("_SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook__SetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("_SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint), typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -321,8 +321,8 @@ namespace On.Steamworks {
         /// Instance binding with a single float parameter.
         /// </summary>
         public static event hook_SetVolume SetVolume {
-            add => HookEndpointManager.Add<hook_SetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_SetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("SetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -334,8 +334,8 @@ namespace On.Steamworks {
         public delegate float hook__GetVolume(orig__GetVolume orig, nint self);
 
         public static event hook__GetVolume _GetVolume {
-            add => HookEndpointManager.Add<hook__GetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
-            remove => HookEndpointManager.Remove<hook__GetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("_GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            add => HookEndpointManager.Add<hook__GetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("_GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
+            remove => HookEndpointManager.Remove<hook__GetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("_GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(nint) }, null), value);
         }
 
         /// <summary>
@@ -347,8 +347,8 @@ namespace On.Steamworks {
         public delegate float hook_GetVolume(orig_GetVolume orig, object self);
 
         public static event hook_GetVolume GetVolume {
-            add => HookEndpointManager.Add<hook_GetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamMusic).GetMethod("GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Add<hook_GetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetVolume>(typeof(global::Steamworks.ISteamMusic).GetMethod("GetVolume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
 }

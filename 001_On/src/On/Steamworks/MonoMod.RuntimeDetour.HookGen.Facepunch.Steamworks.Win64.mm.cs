@@ -2,7 +2,6 @@ namespace On.Steamworks {
     using System = global::System;
     using FieldInfo = global::System.Reflection.FieldInfo;
     using NotSupportedException = global::System.NotSupportedException;
-    using MethodBase = global::System.Reflection.MethodBase;
     using MethodImplOptions = global::System.Runtime.CompilerServices.MethodImplOptions;
     using ConstructorInfo = global::System.Reflection.ConstructorInfo;
     using Instruction = global::Mono.Cecil.Cil.Instruction;

@@ -19,12 +19,12 @@ namespace On.Steamworks {
             add {
                 // GetConstructor returns null when no constructor with exactly one bool parameter
                 // exists, and that null is passed straight on to the endpoint manager.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
             }
             remove {
                 // Removal must be given the same delegate instance that was added, because the
                 // lookup key is the method plus that delegate.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.ISteamVideo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
             }
         }
         /// <summary>
@@ -34,10 +34,10 @@ namespace On.Steamworks {
         public static event hook_SteamAPI_SteamVideo_v002 SteamAPI_SteamVideo_v002 {
             add {
                 // An empty Type array means only the parameterless overload can match.
-                HookEndpointManager.Add<hook_SteamAPI_SteamVideo_v002>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_SteamAPI_SteamVideo_v002>(typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SteamAPI_SteamVideo_v002>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_SteamAPI_SteamVideo_v002>(typeof(global::Steamworks.ISteamVideo).GetMethod("SteamAPI_SteamVideo_v002", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -45,10 +45,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetUserInterfacePointer GetUserInterfacePointer {
             add {
-                HookEndpointManager.Add<hook_GetUserInterfacePointer>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Add<hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetUserInterfacePointer>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_GetUserInterfacePointer>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetUserInterfacePointer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -57,10 +57,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetVideoURL _GetVideoURL {
             add {
-                HookEndpointManager.Add<hook__GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Add<hook__GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Remove<hook__GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -69,10 +69,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetVideoURL GetVideoURL {
             add {
-                HookEndpointManager.Add<hook_GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Add<hook_GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetVideoURL>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Remove<hook_GetVideoURL>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetVideoURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -81,10 +81,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__IsBroadcasting _IsBroadcasting {
             add {
-                HookEndpointManager.Add<hook__IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook__IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook__IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("_IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -93,10 +93,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_IsBroadcasting IsBroadcasting {
             add {
-                HookEndpointManager.Add<hook_IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook_IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_IsBroadcasting>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook_IsBroadcasting>(typeof(global::Steamworks.ISteamVideo).GetMethod("IsBroadcasting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -104,10 +104,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetOPFSettings _GetOPFSettings {
             add {
-                HookEndpointManager.Add<hook__GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Add<hook__GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Remove<hook__GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -115,10 +115,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetOPFSettings GetOPFSettings {
             add {
-                HookEndpointManager.Add<hook_GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Add<hook_GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetOPFSettings>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
+                HookEndpointManager.Remove<hook_GetOPFSettings>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId)}, null), value);
             }
         }
         /// <summary>
@@ -127,10 +127,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook__GetOPFStringForApp _GetOPFStringForApp {
             add {
-                HookEndpointManager.Add<hook__GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook__GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook__GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook__GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(System.IntPtr), typeof(global::Steamworks.AppId), typeof(System.IntPtr), typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -139,10 +139,10 @@ namespace On.Steamworks {
         /// </summary>
         public static event hook_GetOPFStringForApp GetOPFStringForApp {
             add {
-                HookEndpointManager.Add<hook_GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook_GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetOPFStringForApp>((MethodBase)typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook_GetOPFStringForApp>(typeof(global::Steamworks.ISteamVideo).GetMethod("GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Steamworks.AppId), typeof(System.String).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>

@@ -39,10 +39,10 @@ namespace On.Steamworks
         {
             // Add registers the detour on JoinAsync found by name with no parameters; several
             // hooks on one method chain, each one's orig leading to the next.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_JoinAsync>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("JoinAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_JoinAsync>(typeof(global::Steamworks.PartyBeacon).GetMethod("JoinAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
             // Removal needs the same delegate instance that was added; a new lambda with the same
             // body will not match.
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_JoinAsync>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("JoinAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_JoinAsync>(typeof(global::Steamworks.PartyBeacon).GetMethod("JoinAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace On.Steamworks
         public static event hook_OnReservationCompleted OnReservationCompleted
         {
             // The SteamId parameter type is part of the lookup, so only that overload is detoured.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnReservationCompleted>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("OnReservationCompleted", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnReservationCompleted>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("OnReservationCompleted", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnReservationCompleted>(typeof(global::Steamworks.PartyBeacon).GetMethod("OnReservationCompleted", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnReservationCompleted>(typeof(global::Steamworks.PartyBeacon).GetMethod("OnReservationCompleted", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace On.Steamworks
         public static event hook_CancelReservation CancelReservation
         {
             // Same lookup rule as OnReservationCompleted: name plus one SteamId parameter.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelReservation>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("CancelReservation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelReservation>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("CancelReservation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelReservation>(typeof(global::Steamworks.PartyBeacon).GetMethod("CancelReservation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelReservation>(typeof(global::Steamworks.PartyBeacon).GetMethod("CancelReservation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value); }
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace On.Steamworks
         {
             // Destroy is matched with no parameters; the hook decides the bool the caller
             // receives.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Destroy>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("Destroy", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Destroy>((global::System.Reflection.MethodBase)typeof(global::Steamworks.PartyBeacon).GetMethod("Destroy", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Destroy>(typeof(global::Steamworks.PartyBeacon).GetMethod("Destroy", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Destroy>(typeof(global::Steamworks.PartyBeacon).GetMethod("Destroy", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
         }
 
         /// <summary>

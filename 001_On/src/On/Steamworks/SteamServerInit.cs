@@ -33,9 +33,9 @@ namespace On.Steamworks
         {
             // The constructor is matched by exactly two string parameters (modDir, gameDesc);
             // other constructors are not detoured.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamServerInit).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.SteamServerInit).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value); }
             // Removal repeats the constructor lookup and needs the same delegate instance.
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamServerInit).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.SteamServerInit).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value); }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace On.Steamworks
         public static event hook_WithRandomSteamPort WithRandomSteamPort
         {
             // WithRandomSteamPort is matched by name with no parameters.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithRandomSteamPort>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamServerInit).GetMethod("WithRandomSteamPort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WithRandomSteamPort>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamServerInit).GetMethod("WithRandomSteamPort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithRandomSteamPort>(typeof(global::Steamworks.SteamServerInit).GetMethod("WithRandomSteamPort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WithRandomSteamPort>(typeof(global::Steamworks.SteamServerInit).GetMethod("WithRandomSteamPort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace On.Steamworks
         public static event hook_WithQueryShareGamePort WithQueryShareGamePort
         {
             // WithQueryShareGamePort is matched by name with no parameters.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithQueryShareGamePort>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamServerInit).GetMethod("WithQueryShareGamePort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WithQueryShareGamePort>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamServerInit).GetMethod("WithQueryShareGamePort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithQueryShareGamePort>(typeof(global::Steamworks.SteamServerInit).GetMethod("WithQueryShareGamePort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WithQueryShareGamePort>(typeof(global::Steamworks.SteamServerInit).GetMethod("WithQueryShareGamePort", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value); }
         }
 
         /// <summary>

@@ -8,17 +8,17 @@ namespace On.Steamworks {
         /// overload.
         /// </summary>
         public static event ISteamUGC.hook_DownloadItem DownloadItem {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_DownloadItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("DownloadItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_DownloadItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("DownloadItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal looks the method up again with the same flags and parameter list as add. The
             // delegate passed in must be the same instance that was added, otherwise
             // HookEndpointManager has no matching hook to undo and the detour stays active.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_DownloadItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("DownloadItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_DownloadItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("DownloadItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This hooks the static native-call wrapper, so BindingFlags.Static is used and the first
@@ -27,18 +27,18 @@ namespace On.Steamworks {
         /// handlers, the instance one first.
         /// </summary>
         public static event ISteamUGC.hook__BInitWorkshopForGameServer _BInitWorkshopForGameServer {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__BInitWorkshopForGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__BInitWorkshopForGameServer>(typeof(global::Steamworks.ISteamUGC).GetMethod("_BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.DepotId_t),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // The flags and types here must stay identical to the add accessor above, or the
             // remove resolves a different MethodBase (or null) and the hook is never detached.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__BInitWorkshopForGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__BInitWorkshopForGameServer>(typeof(global::Steamworks.ISteamUGC).GetMethod("_BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.DepotId_t),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// The instance overload takes DepotId_t and string without the IntPtr. Its hook delegate,
@@ -46,14 +46,14 @@ namespace On.Steamworks {
         /// or cast it before use and must pass a DepotId_t box back to orig.
         /// </summary>
         public static event ISteamUGC.hook_BInitWorkshopForGameServer BInitWorkshopForGameServer {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_BInitWorkshopForGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_BInitWorkshopForGameServer>(typeof(global::Steamworks.ISteamUGC).GetMethod("BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.DepotId_t),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_BInitWorkshopForGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_BInitWorkshopForGameServer>(typeof(global::Steamworks.ISteamUGC).GetMethod("BInitWorkshopForGameServer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.DepotId_t),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the static wrapper of SuspendDownloads, with the interface pointer as the first
@@ -61,14 +61,14 @@ namespace On.Steamworks {
         /// believes the call went through.
         /// </summary>
         public static event ISteamUGC.hook__SuspendDownloads _SuspendDownloads {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__SuspendDownloads>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__SuspendDownloads>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__SuspendDownloads>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__SuspendDownloads>(typeof(global::Steamworks.ISteamUGC).GetMethod("_SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance form taking only the bool flag. Order matters in the parameter
@@ -76,12 +76,12 @@ namespace On.Steamworks {
         /// targets a different method or none.
         /// </summary>
         public static event ISteamUGC.hook_SuspendDownloads SuspendDownloads {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_SuspendDownloads>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_SuspendDownloads>(typeof(global::Steamworks.ISteamUGC).GetMethod("SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_SuspendDownloads>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_SuspendDownloads>(typeof(global::Steamworks.ISteamUGC).GetMethod("SuspendDownloads", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// The static tracking wrapper takes the interface pointer, an array of PublishedFileId and
@@ -90,105 +90,105 @@ namespace On.Steamworks {
         /// the other consistent.
         /// </summary>
         public static event ISteamUGC.hook__StartPlaytimeTracking _StartPlaytimeTracking {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__StartPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__StartPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("_StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Uses the same three-type signature as the add accessor, so that removal detaches
             // exactly the detour created there.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__StartPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__StartPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("_StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance form without the pointer, so the array comes first. If the array is
         /// null, reflection lookup is unaffected; only the hooked call sees it.
         /// </summary>
         public static event ISteamUGC.hook_StartPlaytimeTracking StartPlaytimeTracking {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_StartPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_StartPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_StartPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_StartPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("StartPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This mirrors _StartPlaytimeTracking, with the same parameter list, so a shared handler
         /// shape can serve both as long as the delegate types differ by name only.
         /// </summary>
         public static event ISteamUGC.hook__StopPlaytimeTracking _StopPlaytimeTracking {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__StopPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__StopPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal must mirror the add accessor exactly, including the Static flag.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__StopPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__StopPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance stop-tracking form with the same array-and-count pair as
         /// StartPlaytimeTracking.
         /// </summary>
         public static event ISteamUGC.hook_StopPlaytimeTracking StopPlaytimeTracking {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_StopPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_StopPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_StopPlaytimeTracking>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_StopPlaytimeTracking>(typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTracking", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId[]),
                     typeof(uint)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// The static wrapper takes only the interface pointer; there is no item list, so a handler
         /// cannot narrow which items stop.
         /// </summary>
         public static event ISteamUGC.hook__StopPlaytimeTrackingForAllItems _StopPlaytimeTrackingForAllItems {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__StopPlaytimeTrackingForAllItems>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__StopPlaytimeTrackingForAllItems>(typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__StopPlaytimeTrackingForAllItems>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__StopPlaytimeTrackingForAllItems>(typeof(global::Steamworks.ISteamUGC).GetMethod("_StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// An empty Type array makes GetMethod match only the parameterless overload. Passing null
         /// here instead would throw, so the empty array is required.
         /// </summary>
         public static event ISteamUGC.hook_StopPlaytimeTrackingForAllItems StopPlaytimeTrackingForAllItems {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_StopPlaytimeTrackingForAllItems>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_StopPlaytimeTrackingForAllItems>(typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
             // Removal again uses the empty type list so that it resolves the same parameterless
             // method as add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_StopPlaytimeTrackingForAllItems>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                }, null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_StopPlaytimeTrackingForAllItems>(typeof(global::Steamworks.ISteamUGC).GetMethod("StopPlaytimeTrackingForAllItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
         }
         /// <summary>
         /// The two PublishedFileId parameters are parent then child, per the hook_AddDependency
         /// names below. Swapping them in a handler before calling orig reverses the dependency.
         /// </summary>
         public static event ISteamUGC.hook__AddDependency _AddDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__AddDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__AddDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // This uses the same pointer-parent-child order as the add accessor, so that the same
             // MethodBase is resolved.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__AddDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__AddDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance form. Its delegate returns System.ValueType, so a handler must
@@ -196,158 +196,158 @@ namespace On.Steamworks {
         /// null.
         /// </summary>
         public static event ISteamUGC.hook_AddDependency AddDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_AddDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_AddDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_AddDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_AddDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("AddDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the static removal counterpart of _AddDependency, with an identical parameter
         /// shape. Only the method name string distinguishes the two lookups.
         /// </summary>
         public static event ISteamUGC.hook__RemoveDependency _RemoveDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__RemoveDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__RemoveDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal must repeat the add lookup, including the Static flag.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__RemoveDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__RemoveDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance RemoveDependency, with parent and child in the same order as
         /// AddDependency.
         /// </summary>
         public static event ISteamUGC.hook_RemoveDependency RemoveDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_RemoveDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_RemoveDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_RemoveDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_RemoveDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// The second id here is an AppId, not a PublishedFileId. The type in the array is what
         /// selects the method, so it must match the target exactly.
         /// </summary>
         public static event ISteamUGC.hook__AddAppDependency _AddAppDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__AddAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__AddAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal uses the same pointer, item and app types as add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__AddAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__AddAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance form; its delegate receives the item first and then the app,
         /// matching the Type array order.
         /// </summary>
         public static event ISteamUGC.hook_AddAppDependency AddAppDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_AddAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_AddAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_AddAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_AddAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("AddAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the static counterpart of _AddAppDependency, and only the name string differs.
         /// </summary>
         public static event ISteamUGC.hook__RemoveAppDependency _RemoveAppDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__RemoveAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__RemoveAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal repeats the exact lookup of the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__RemoveAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__RemoveAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("_RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance RemoveAppDependency with item and AppId, in that order.
         /// </summary>
         public static event ISteamUGC.hook_RemoveAppDependency RemoveAppDependency {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_RemoveAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_RemoveAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_RemoveAppDependency>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_RemoveAppDependency>(typeof(global::Steamworks.ISteamUGC).GetMethod("RemoveAppDependency", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId),
                     typeof(global::Steamworks.AppId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// The static wrapper takes only the pointer and item; the results come back through
         /// whatever the original returns, which a handler should pass through from orig.
         /// </summary>
         public static event ISteamUGC.hook__GetAppDependencies _GetAppDependencies {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__GetAppDependencies>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__GetAppDependencies>(typeof(global::Steamworks.ISteamUGC).GetMethod("_GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal must use the same two-type lookup as add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__GetAppDependencies>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__GetAppDependencies>(typeof(global::Steamworks.ISteamUGC).GetMethod("_GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance form with a single PublishedFileId.
         /// </summary>
         public static event ISteamUGC.hook_GetAppDependencies GetAppDependencies {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_GetAppDependencies>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_GetAppDependencies>(typeof(global::Steamworks.ISteamUGC).GetMethod("GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_GetAppDependencies>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_GetAppDependencies>(typeof(global::Steamworks.ISteamUGC).GetMethod("GetAppDependencies", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// The static delete wrapper. A handler that returns without calling orig prevents the
         /// deletion from being requested at all.
         /// </summary>
         public static event ISteamUGC.hook__DeleteItem _DeleteItem {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__DeleteItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook__DeleteItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("_DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal must use the same lookup as add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__DeleteItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("_DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook__DeleteItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("_DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                     typeof(global::System.IntPtr),
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
         /// <summary>
         /// This is the instance DeleteItem with a single PublishedFileId.
         /// </summary>
         public static event ISteamUGC.hook_DeleteItem DeleteItem {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_DeleteItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ISteamUGC.hook_DeleteItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             // Removal must use the same single-type lookup as add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_DeleteItem>((global::System.Reflection.MethodBase)typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ISteamUGC.hook_DeleteItem>(typeof(global::Steamworks.ISteamUGC).GetMethod("DeleteItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::Steamworks.Data.PublishedFileId)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace IL.GameNetcodeStuff {
             // instance methods match and leaves static ones out. If the game method is renamed or
             // its parameters change, GetMethod returns null and that null is what reaches Modify.
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartSinkingServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartSinkingServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(float),
@@ -32,7 +32,7 @@ typeof(int),
             // since the rewrite is matched by method and delegate. A new lambda with an identical
             // body won't detach the earlier one.
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartSinkingServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartSinkingServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(float),
@@ -50,7 +50,7 @@ typeof(int),
         public static event ILContext.Manipulator StartSinkingClientRpc {
             // Parameter order is part of the match: (int, float) would find nothing.
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartSinkingClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartSinkingClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(float),
@@ -59,7 +59,7 @@ typeof(int),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartSinkingClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartSinkingClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(float),
@@ -76,14 +76,14 @@ typeof(int),
         public static event ILContext.Manipulator StopSinkingServerRpc {
             // Resolved again on every add, so the lookup cost is paid per subscription, not once.
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopSinkingServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopSinkingServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopSinkingServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopSinkingServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -96,7 +96,7 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator StopSinkingClientRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopSinkingClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopSinkingClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -105,7 +105,7 @@ typeof(int),
             // Must mirror the add lookup exactly, or removal targets a different method than the
             // one rewritten.
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopSinkingClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopSinkingClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -118,14 +118,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator MakeCriticallyInjuredServerRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_MakeCriticallyInjuredServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("MakeCriticallyInjuredServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_MakeCriticallyInjuredServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("MakeCriticallyInjuredServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -139,14 +139,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator MakeCriticallyInjuredClientRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_MakeCriticallyInjuredClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("MakeCriticallyInjuredClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_MakeCriticallyInjuredClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("MakeCriticallyInjuredClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -159,14 +159,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator HealServerRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_HealServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("HealServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_HealServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("HealServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -180,14 +180,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator HealClientRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_HealClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("HealClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_HealClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("HealClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -202,7 +202,7 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator DropBlood {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_DropBlood>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("DropBlood", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.Vector3),
@@ -213,7 +213,7 @@ typeof(bool),
             );
             // Uses the same three-type array as add; keep both lists in step when editing.
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_DropBlood>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("DropBlood", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.Vector3),
@@ -230,7 +230,7 @@ typeof(bool),
         /// </summary>
         public static event ILContext.Manipulator RandomizeBloodRotationAndScale {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_RandomizeBloodRotationAndScale>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("RandomizeBloodRotationAndScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.Transform),
@@ -238,7 +238,7 @@ typeof(UnityEngine.Transform),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_RandomizeBloodRotationAndScale>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("RandomizeBloodRotationAndScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.Transform),
@@ -253,7 +253,7 @@ typeof(UnityEngine.Transform),
         /// </summary>
         public static event ILContext.Manipulator Emote1_performed {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_Emote1_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("Emote1_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -261,7 +261,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_Emote1_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("Emote1_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -276,7 +276,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
         /// </summary>
         public static event ILContext.Manipulator Emote2_performed {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_Emote2_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("Emote2_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -284,7 +284,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_Emote2_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("Emote2_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -299,7 +299,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
         /// </summary>
         public static event ILContext.Manipulator PerformEmote {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_PerformEmote>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("PerformEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -308,7 +308,7 @@ typeof(int),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_PerformEmote>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("PerformEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -323,14 +323,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator StartPerformingEmoteServerRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartPerformingEmoteServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartPerformingEmoteServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartPerformingEmoteServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartPerformingEmoteServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -343,14 +343,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator StartPerformingEmoteClientRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartPerformingEmoteClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartPerformingEmoteClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StartPerformingEmoteClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StartPerformingEmoteClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -363,14 +363,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator StopPerformingEmoteServerRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopPerformingEmoteServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopPerformingEmoteServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopPerformingEmoteServerRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopPerformingEmoteServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -383,14 +383,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator StopPerformingEmoteClientRpc {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopPerformingEmoteClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopPerformingEmoteClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_StopPerformingEmoteClientRpc>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("StopPerformingEmoteClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -403,14 +403,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator CheckConditionsForSinkingInQuicksand {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_CheckConditionsForSinkingInQuicksand>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("CheckConditionsForSinkingInQuicksand", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_CheckConditionsForSinkingInQuicksand>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("CheckConditionsForSinkingInQuicksand", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -424,14 +424,14 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator CheckConditionsForEmote {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_CheckConditionsForEmote>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("CheckConditionsForEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_CheckConditionsForEmote>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("CheckConditionsForEmote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -444,7 +444,7 @@ typeof(int),
         /// </summary>
         public static event ILContext.Manipulator ActivateItem_performed {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_ActivateItem_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("ActivateItem_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -452,7 +452,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_ActivateItem_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("ActivateItem_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -467,7 +467,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
         /// </summary>
         public static event ILContext.Manipulator ActivateItem_canceled {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_ActivateItem_canceled>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("ActivateItem_canceled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -475,7 +475,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_ActivateItem_canceled>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("ActivateItem_canceled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -489,14 +489,14 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
         /// </summary>
         public static event ILContext.Manipulator CanUseItem {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_CanUseItem>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("CanUseItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_CanUseItem>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("CanUseItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -509,14 +509,14 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
         /// </summary>
         public static event ILContext.Manipulator FirstEmptyItemSlot {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_FirstEmptyItemSlot>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("FirstEmptyItemSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_FirstEmptyItemSlot>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("FirstEmptyItemSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 }, null
@@ -530,7 +530,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
         /// </summary>
         public static event ILContext.Manipulator NextItemSlot {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_NextItemSlot>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("NextItemSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(bool),
@@ -538,7 +538,7 @@ typeof(bool),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_NextItemSlot>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("NextItemSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(bool),
@@ -553,7 +553,7 @@ typeof(bool),
         /// </summary>
         public static event ILContext.Manipulator SwitchToItemSlot {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_SwitchToItemSlot>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("SwitchToItemSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(int),
@@ -564,7 +564,7 @@ typeof(global::GrabbableObject),
             // The type list must equal the add list, or removal resolves a different overload or
             // null.
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_SwitchToItemSlot>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("SwitchToItemSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(int),
@@ -580,7 +580,7 @@ typeof(global::GrabbableObject),
         /// </summary>
         public static event ILContext.Manipulator ScrollMouse_performed {
             add => HookEndpointManager.Modify<global::On.GameNetcodeStuff.PlayerControllerB.hook_ScrollMouse_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("ScrollMouse_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
@@ -588,7 +588,7 @@ typeof(UnityEngine.InputSystem.InputAction.CallbackContext),
                     ), value
             );
             remove => HookEndpointManager.Unmodify<global::On.GameNetcodeStuff.PlayerControllerB.hook_ScrollMouse_performed>(
-                (MethodBase) typeof(global::GameNetcodeStuff.PlayerControllerB)
+                typeof(global::GameNetcodeStuff.PlayerControllerB)
                     .GetMethod("ScrollMouse_performed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null
                         , new System.Type[] {
 typeof(UnityEngine.InputSystem.InputAction.CallbackContext),

@@ -19,14 +19,14 @@ namespace IL.GameNetcodeStuff {
         // GetMethod matches on the exact parameter types, in declared order: bool, bool,
         // GrabbableObject. If the game method's signature changes, this lookup no longer finds the
         // method, so keep the array in step with the target.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetItemInElevator>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetItemInElevator",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(System.Boolean),typeof(global::GrabbableObject)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetItemInElevator>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetItemInElevator",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(System.Boolean),typeof(global::GrabbableObject)},null), value);
       }
       // Removal uses Unmodify with the same generic hook type as add. A mismatched type parameter
       // would not address the same registration.
       remove {
         // This lookup must stay identical to the one in add, so that Unmodify resolves the same
         // MethodBase that Modify registered against.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetItemInElevator>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetItemInElevator",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(System.Boolean),typeof(global::GrabbableObject)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetItemInElevator>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetItemInElevator",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(System.Boolean),typeof(global::GrabbableObject)},null), value);
       }
     }
 
@@ -36,12 +36,12 @@ namespace IL.GameNetcodeStuff {
       add {
         // The order of the two NetworkObjectReference arguments matters only for position. The
         // types alone must line up exactly with the declared signature.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectServerRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean)},null), value);
       }
       remove {
         // This mirrors the add lookup, and the same manipulator delegate must be supplied for
         // removal to take effect.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectServerRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean)},null), value);
       }
     }
 
@@ -51,12 +51,12 @@ namespace IL.GameNetcodeStuff {
       add {
         // Transform, Vector3, bool and GrabbableObject are matched positionally. A reordered
         // overload would not be selected.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceGrabbableObject>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceGrabbableObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Transform),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(global::GrabbableObject)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceGrabbableObject>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceGrabbableObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Transform),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(global::GrabbableObject)},null), value);
       }
       remove {
         // This mirrors the add lookup. Registering and removing must name the same hook type and
         // method.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceGrabbableObject>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceGrabbableObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Transform),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(global::GrabbableObject)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceGrabbableObject>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceGrabbableObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Transform),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(global::GrabbableObject)},null), value);
       }
     }
 
@@ -66,11 +66,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // Unlike PlaceObjectServerRpc, the second NetworkObjectReference comes last here. The Type
         // arrays of the two RPCs are deliberately different.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectClientRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(Unity.Netcode.NetworkObjectReference)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(Unity.Netcode.NetworkObjectReference)},null), value);
       }
       remove {
         // This mirrors the add lookup for the client RPC.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectClientRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(Unity.Netcode.NetworkObjectReference)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlaceObjectClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlaceObjectClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(Unity.Netcode.NetworkObjectReference),typeof(global::UnityEngine.Vector3),typeof(System.Boolean),typeof(Unity.Netcode.NetworkObjectReference)},null), value);
       }
     }
 
@@ -80,11 +80,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // The parameter is the Input System's nested struct InputAction.CallbackContext, so the
         // type must be written with its containing class.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFreeCamera_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFreeCamera_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFreeCamera_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFreeCamera_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
       remove {
         // This mirrors the add lookup. Pass the same delegate that was added.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFreeCamera_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFreeCamera_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFreeCamera_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFreeCamera_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
     }
 
@@ -93,11 +93,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for ChangeHelmetLight.
       add {
         // The int and bool parameters are matched in this order.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_ChangeHelmetLight>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ChangeHelmetLight",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Int32),typeof(System.Boolean)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_ChangeHelmetLight>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ChangeHelmetLight",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Int32),typeof(System.Boolean)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_ChangeHelmetLight>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ChangeHelmetLight",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Int32),typeof(System.Boolean)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_ChangeHelmetLight>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ChangeHelmetLight",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Int32),typeof(System.Boolean)},null), value);
       }
     }
 
@@ -106,11 +106,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for SetInSpecialMenu.
       add {
         // The bool then SpecialHUDMenu order must match the declaration.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetInSpecialMenu>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetInSpecialMenu",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(global::SpecialHUDMenu)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetInSpecialMenu>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetInSpecialMenu",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(global::SpecialHUDMenu)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetInSpecialMenu>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetInSpecialMenu",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(global::SpecialHUDMenu)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetInSpecialMenu>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetInSpecialMenu",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean),typeof(global::SpecialHUDMenu)},null), value);
       }
     }
 
@@ -120,11 +120,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // Input callbacks all share the CallbackContext signature, so the name alone distinguishes
         // this one from Jump_performed and Look_performed.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_OpenMenu_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("OpenMenu_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_OpenMenu_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("OpenMenu_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_OpenMenu_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("OpenMenu_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_OpenMenu_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("OpenMenu_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
     }
 
@@ -134,11 +134,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // The name is the only distinguishing feature, because the signature matches the other
         // *_performed callbacks.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_Jump_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Jump_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_Jump_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Jump_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_Jump_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Jump_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_Jump_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Jump_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
     }
 
@@ -148,11 +148,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // The empty Type array selects the parameterless PlayerJump. If an overload with
         // parameters exists, it is excluded.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJump>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJump",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJump>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJump",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJump>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJump",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJump>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJump",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -161,11 +161,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for the jump server RPC.
       add {
         // The lookup has no parameters. It matches the parameterless server RPC only.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedServerRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedServerRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedServerRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -174,11 +174,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for the jump client RPC.
       add {
         // The lookup has no parameters. It matches the parameterless client RPC only.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedClientRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedClientRpc>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerJumpedClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerJumpedClientRpc",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -187,11 +187,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for PlayJumpAudio.
       add {
         // The empty Type array selects the parameterless overload.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayJumpAudio>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayJumpAudio",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayJumpAudio>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayJumpAudio",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayJumpAudio>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayJumpAudio",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayJumpAudio>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayJumpAudio",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -200,11 +200,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for ResetFallGravity.
       add {
         // The empty Type array selects the parameterless overload.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_ResetFallGravity>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ResetFallGravity",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_ResetFallGravity>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ResetFallGravity",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_ResetFallGravity>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ResetFallGravity",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_ResetFallGravity>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ResetFallGravity",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -214,11 +214,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // The empty Type array selects the parameterless overload. Private methods are included
         // through NonPublic.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerLookInput>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerLookInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerLookInput>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerLookInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerLookInput>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerLookInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_PlayerLookInput>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("PlayerLookInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -227,11 +227,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for SyncFullRotWithClients.
       add {
         // A single bool parameter is required for the match.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SyncFullRotWithClients>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SyncFullRotWithClients",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SyncFullRotWithClients>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SyncFullRotWithClients",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SyncFullRotWithClients>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SyncFullRotWithClients",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SyncFullRotWithClients>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SyncFullRotWithClients",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(System.Boolean)},null), value);
       }
     }
 
@@ -241,11 +241,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // The Vector2 parameter is required. This method and CalculateNormalLookingInput share the
         // signature and differ only by name.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateSmoothLookingInput>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateSmoothLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateSmoothLookingInput>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateSmoothLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateSmoothLookingInput>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateSmoothLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateSmoothLookingInput>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateSmoothLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), value);
       }
     }
 
@@ -255,11 +255,11 @@ namespace IL.GameNetcodeStuff {
       add {
         // This has the same Vector2 signature as CalculateSmoothLookingInput, so only the name
         // separates them.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateNormalLookingInput>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateNormalLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateNormalLookingInput>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateNormalLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), value);
       }
       remove {
         // This mirrors the add lookup.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateNormalLookingInput>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateNormalLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_CalculateNormalLookingInput>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CalculateNormalLookingInput",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::UnityEngine.Vector2)},null), value);
       }
     }
 
@@ -268,11 +268,11 @@ namespace IL.GameNetcodeStuff {
       // Adding registers the manipulator for the look input handler.
       add {
         // The CallbackContext parameter is shared with the other *_performed input handlers.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_Look_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Look_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_Look_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Look_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
       remove {
         // This mirrors the add lookup. Pass the same delegate that was added.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_Look_performed>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Look_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_Look_performed>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("Look_performed",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(UnityEngine.InputSystem.InputAction.CallbackContext)},null), value);
       }
     }
 
@@ -283,12 +283,12 @@ namespace IL.GameNetcodeStuff {
         // CanBeShocked is an explicit interface implementation, so its metadata name carries the
         // "IShockableWithGun." prefix and it is private. Lookup by the plain name "CanBeShocked"
         // would not find it, and BindingFlags.NonPublic is what lets the dotted name match.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_CanBeShocked>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.CanBeShocked",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_CanBeShocked>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.CanBeShocked",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
         // Removal must resolve the same dotted private name as the add accessor. Keep both strings
         // identical, or the unmodify targets a different method than the one that was modified.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_CanBeShocked>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.CanBeShocked",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_CanBeShocked>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.CanBeShocked",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -298,10 +298,10 @@ namespace IL.GameNetcodeStuff {
       add {
         // This is the same explicit-interface naming as CanBeShocked. The empty Type array
         // restricts the match to the parameterless GetDifficultyMultiplier.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetDifficultyMultiplier>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetDifficultyMultiplier",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetDifficultyMultiplier>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetDifficultyMultiplier",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetDifficultyMultiplier>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetDifficultyMultiplier",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetDifficultyMultiplier>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetDifficultyMultiplier",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -311,10 +311,10 @@ namespace IL.GameNetcodeStuff {
       add {
         // The name includes the interface prefix because the method is an explicit implementation.
         // Renaming the interface changes this string.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetNetworkObject>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetNetworkObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetNetworkObject>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetNetworkObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetNetworkObject>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetNetworkObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetNetworkObject>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetNetworkObject",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -324,10 +324,10 @@ namespace IL.GameNetcodeStuff {
       add {
         // The name includes the interface prefix, and the empty Type array matches only the
         // parameterless overload.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockableTransform>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockableTransform",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockableTransform>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockableTransform",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockableTransform>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockableTransform",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockableTransform>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockableTransform",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -337,10 +337,10 @@ namespace IL.GameNetcodeStuff {
       add {
         // The name includes the interface prefix, and the empty Type array matches only the
         // parameterless overload.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockablePosition>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockablePosition",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockablePosition>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockablePosition",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockablePosition>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockablePosition",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_GetShockablePosition>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.GetShockablePosition",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{},null), value);
       }
     }
 
@@ -350,12 +350,12 @@ namespace IL.GameNetcodeStuff {
       add {
         // The single PlayerControllerB parameter is part of the match. A ShockWithGun with a
         // different parameter list would not be selected.
-        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_ShockWithGun>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.ShockWithGun",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::GameNetcodeStuff.PlayerControllerB)},null), (Delegate)value);
+        HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_ShockWithGun>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.ShockWithGun",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::GameNetcodeStuff.PlayerControllerB)},null), value);
       }
       remove {
         // Unmodify only undoes a manipulator if it receives the same delegate instance that was
         // passed to Modify. A new lambda with the same body will not match.
-        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_ShockWithGun>((MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.ShockWithGun",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::GameNetcodeStuff.PlayerControllerB)},null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IShockableWithGun_ShockWithGun>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IShockableWithGun.ShockWithGun",BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,null,new Type[]{typeof(global::GameNetcodeStuff.PlayerControllerB)},null), value);
       }
     }
   }

@@ -30,14 +30,14 @@ public static partial class PlayerControllerB
 			// ones out. Passing an explicit type array avoids the AmbiguousMatchException a
 			// name-only lookup throws when overloads exist. An empty array selects only the
 			// parameterless overload.
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Removal repeats the exact lookup and hook type used by add, so it reaches the same
 			// method. The caller should pass the same manipulator instance that was added, because
 			// a separately created lambda with identical code is a different delegate.
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -45,11 +45,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceUnderwaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceUnderwaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -57,11 +57,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -69,11 +69,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetFaceOutOfWaterClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetFaceOutOfWaterClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -83,11 +83,11 @@ public static partial class PlayerControllerB
 		{
 			// IncreaseFearLevelOverTime is matched as two floats, and JumpToFearLevel below as a
 			// float then a bool. The order in each array must follow the declaration.
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IncreaseFearLevelOverTime>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IncreaseFearLevelOverTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_IncreaseFearLevelOverTime>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IncreaseFearLevelOverTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IncreaseFearLevelOverTime>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IncreaseFearLevelOverTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_IncreaseFearLevelOverTime>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("IncreaseFearLevelOverTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float) }, null), value);
 		}
 	}
 
@@ -95,11 +95,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_JumpToFearLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("JumpToFearLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(bool) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_JumpToFearLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("JumpToFearLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(bool) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_JumpToFearLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("JumpToFearLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(bool) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_JumpToFearLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("JumpToFearLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(bool) }, null), value);
 		}
 	}
 
@@ -107,11 +107,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetPlayerSanityLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetPlayerSanityLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetPlayerSanityLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetPlayerSanityLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetPlayerSanityLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetPlayerSanityLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetPlayerSanityLevel>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetPlayerSanityLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -119,11 +119,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetNightVisionEnabled>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetNightVisionEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_SetNightVisionEnabled>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetNightVisionEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetNightVisionEnabled>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetNightVisionEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_SetNightVisionEnabled>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("SetNightVisionEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
 		}
 	}
 
@@ -134,11 +134,11 @@ public static partial class PlayerControllerB
 			// ClickHoldInteraction, StopHoldInteractionOnTrigger and
 			// CancelSpecialTriggerAnimations are each matched as parameterless. If the game ever
 			// gains an overload with parameters, this lookup still picks the one with none.
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_ClickHoldInteraction>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ClickHoldInteraction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_ClickHoldInteraction>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ClickHoldInteraction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_ClickHoldInteraction>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ClickHoldInteraction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_ClickHoldInteraction>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("ClickHoldInteraction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -146,11 +146,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_StopHoldInteractionOnTrigger>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("StopHoldInteractionOnTrigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_StopHoldInteractionOnTrigger>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("StopHoldInteractionOnTrigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_StopHoldInteractionOnTrigger>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("StopHoldInteractionOnTrigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_StopHoldInteractionOnTrigger>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("StopHoldInteractionOnTrigger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -158,11 +158,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_CancelSpecialTriggerAnimations>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CancelSpecialTriggerAnimations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_CancelSpecialTriggerAnimations>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CancelSpecialTriggerAnimations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_CancelSpecialTriggerAnimations>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CancelSpecialTriggerAnimations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_CancelSpecialTriggerAnimations>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("CancelSpecialTriggerAnimations", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -180,7 +180,7 @@ public static partial class PlayerControllerB
 				typeof(float),
 				typeof(bool),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -191,7 +191,7 @@ public static partial class PlayerControllerB
 				typeof(float),
 				typeof(bool),
 				typeof(bool)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -209,7 +209,7 @@ public static partial class PlayerControllerB
 				typeof(CauseOfDeath),
 				typeof(int),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -220,7 +220,7 @@ public static partial class PlayerControllerB
 				typeof(CauseOfDeath),
 				typeof(int),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -239,7 +239,7 @@ public static partial class PlayerControllerB
 				typeof(int),
 				typeof(int),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -251,7 +251,7 @@ public static partial class PlayerControllerB
 				typeof(int),
 				typeof(int),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -267,7 +267,7 @@ public static partial class PlayerControllerB
 				typeof(int),
 				typeof(int),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -279,7 +279,7 @@ public static partial class PlayerControllerB
 				typeof(int),
 				typeof(int),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -299,7 +299,7 @@ public static partial class PlayerControllerB
 				typeof(int),
 				typeof(Transform),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -312,7 +312,7 @@ public static partial class PlayerControllerB
 				typeof(int),
 				typeof(Transform),
 				typeof(Vector3)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -323,11 +323,11 @@ public static partial class PlayerControllerB
 			// DestroyItemInSlotAndSync, DestroyItemInSlotServerRpc, DestroyItemInSlotClientRpc and
 			// DestroyItemInSlot all take a single int and are hooked independently. Rewriting one
 			// body leaves the others untouched, even where one calls another.
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -335,11 +335,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -347,11 +347,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlotClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlotClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -359,11 +359,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlot>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlot>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlot>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DestroyItemInSlot>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DestroyItemInSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -373,11 +373,11 @@ public static partial class PlayerControllerB
 		{
 			// DropAllHeldItems is matched with two bools, while DropAllHeldItemsAndSync and the
 			// Rpc pair below are matched as parameterless. Each lookup needs its own exact array.
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItems>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(bool), typeof(bool) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItems>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(bool), typeof(bool) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItems>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(bool), typeof(bool) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItems>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(bool), typeof(bool) }, null), value);
 		}
 	}
 
@@ -385,11 +385,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsAndSync>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsAndSync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -397,11 +397,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsServerRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsServerRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -409,11 +409,11 @@ public static partial class PlayerControllerB
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook_DropAllHeldItemsClientRpc>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("DropAllHeldItemsClientRpc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -427,7 +427,7 @@ public static partial class PlayerControllerB
 			{
 				typeof(global::GameNetcodeStuff.PlayerControllerB),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -435,7 +435,7 @@ public static partial class PlayerControllerB
 			{
 				typeof(global::GameNetcodeStuff.PlayerControllerB),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace On.GameNetcodeStuff
                 // three parameter types must be listed in the method's own parameter order. When
                 // nothing matches, GetMethod returns null, and that null is what gets passed on.
                 // The cast is an upcast from MethodInfo that selects the MethodBase overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3386813972>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3386813972", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3386813972>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3386813972", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -36,7 +36,7 @@ namespace On.GameNetcodeStuff
                 // This lookup must stay identical to the one in add, with the same name, flags and
                 // parameter types, so both resolve to the same MethodBase. Editing only one side
                 // would make removal aim at a different method, or at null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3386813972>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3386813972", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3386813972>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3386813972", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -53,7 +53,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2480354441>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2480354441", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2480354441>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2480354441", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -63,7 +63,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Mirror of the add lookup. Keep the name, flags and type list in step with it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2480354441>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2480354441", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2480354441>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2480354441", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -80,7 +80,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2281795056>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2281795056", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2281795056>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2281795056", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -91,7 +91,7 @@ namespace On.GameNetcodeStuff
             {
                 // Must resolve to the same MethodBase as the add accessor above it, or the hook
                 // stays attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2281795056>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2281795056", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2281795056>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2281795056", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -108,7 +108,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2013428264>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2013428264", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2013428264>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2013428264", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -119,7 +119,7 @@ namespace On.GameNetcodeStuff
             {
                 // Uses the same flags and parameter order as add, so the two accessors always
                 // target one method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2013428264>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2013428264", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2013428264>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2013428264", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -136,7 +136,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048810471>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048810471", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048810471>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048810471", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -147,7 +147,7 @@ namespace On.GameNetcodeStuff
             {
                 // The detach path repeats the add lookup verbatim. Change both together or
                 // neither.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048810471>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048810471", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048810471>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048810471", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -164,7 +164,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3843228541>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3843228541", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3843228541>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3843228541", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -175,7 +175,7 @@ namespace On.GameNetcodeStuff
             {
                 // Removal needs the delegate instance that was attached, found through the same
                 // lookup as add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3843228541>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3843228541", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3843228541>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3843228541", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -192,7 +192,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2084785324>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2084785324", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2084785324>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2084785324", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -203,7 +203,7 @@ namespace On.GameNetcodeStuff
             {
                 // Keeps the identical name and signature lookup as add, so the same MethodBase is
                 // detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2084785324>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2084785324", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2084785324>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2084785324", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -220,7 +220,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1155355692>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1155355692", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1155355692>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1155355692", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -231,7 +231,7 @@ namespace On.GameNetcodeStuff
             {
                 // A mismatch with the add lookup here would leave the hook in place while -=
                 // appears to succeed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1155355692>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1155355692", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1155355692>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1155355692", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -248,7 +248,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3055429600>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3055429600", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3055429600>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3055429600", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -259,7 +259,7 @@ namespace On.GameNetcodeStuff
             {
                 // Mirrors add. The name string, flags and three types must stay the same on both
                 // sides.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3055429600>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3055429600", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3055429600>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3055429600", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -276,7 +276,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3332990272>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3332990272", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3332990272>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3332990272", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -286,7 +286,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Resolves the same static method as add, so -= undoes the matching +=.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3332990272>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3332990272", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3332990272>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3332990272", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -303,7 +303,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_983565270>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_983565270", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_983565270>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_983565270", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -313,7 +313,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // The removal lookup must match add exactly, or it detaches from the wrong target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_983565270>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_983565270", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_983565270>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_983565270", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -330,7 +330,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2504133785>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2504133785", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2504133785>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2504133785", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -340,7 +340,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Same method lookup as the add accessor. Pass the originally attached delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2504133785>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2504133785", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_2504133785>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2504133785", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -357,7 +357,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_956616685>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_956616685", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_956616685>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_956616685", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -367,7 +367,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Keep this lookup in step with add so that both accessors name one MethodBase.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_956616685>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_956616685", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_956616685>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_956616685", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -384,7 +384,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3237016509>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3237016509", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3237016509>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3237016509", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -394,7 +394,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // The detach lookup copies add. Altering one copy alone breaks the pairing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3237016509>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3237016509", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3237016509>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3237016509", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -411,7 +411,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1367193869>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1367193869", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1367193869>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1367193869", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -421,7 +421,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Resolves the same MethodBase as add, so the delegate given to -= can be matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1367193869>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1367193869", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1367193869>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1367193869", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -438,7 +438,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048203095>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048203095", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048203095>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048203095", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -448,7 +448,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Removal repeats the add lookup with the same flags and parameter order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048203095>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048203095", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1048203095>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1048203095", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -465,7 +465,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1284827260>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1284827260", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1284827260>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1284827260", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -475,7 +475,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Must target the same static method as add, or the earlier hook is not detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1284827260>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1284827260", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1284827260>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1284827260", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -492,7 +492,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3262284737>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3262284737", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3262284737>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3262284737", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -502,7 +502,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Keep this identical to the add lookup, or removal will miss.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3262284737>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3262284737", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3262284737>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3262284737", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -518,7 +518,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4067397557>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4067397557", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4067397557>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4067397557", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -528,7 +528,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Detaches using the same name, flags and types as add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4067397557>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4067397557", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4067397557>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4067397557", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -545,7 +545,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4121569671>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4121569671", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4121569671>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4121569671", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -555,7 +555,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // Mirror of add. Both lookups must yield one MethodBase.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4121569671>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4121569671", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_4121569671>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4121569671", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -572,7 +572,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1905939161>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1905939161", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1905939161>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1905939161", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -582,7 +582,7 @@ namespace On.GameNetcodeStuff
             remove
             {
                 // The same lookup as add lets -= find the hook that += attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1905939161>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1905939161", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1905939161>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1905939161", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -599,7 +599,7 @@ namespace On.GameNetcodeStuff
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1388366573>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1388366573", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1388366573>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1388366573", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),
@@ -610,7 +610,7 @@ namespace On.GameNetcodeStuff
             {
                 // Removal resolves the identical static method that add resolved. Pass the same
                 // delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1388366573>((global::System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1388366573", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_1388366573>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1388366573", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),
                     typeof(global::Unity.Netcode.FastBufferReader),

@@ -16,10 +16,10 @@ namespace IL.Steamworks.Data
         {
             // GetMethod gets an empty type array, so it selects only the parameterless ToString.
             // Without that array, the name alone would be matched.
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_ToString>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_ToString>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
             // Removal repeats the same reflection lookup. The manipulator must be the same
             // delegate instance that was added, or nothing is unmodified.
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_ToString>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_ToString>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
         }
 
         /// <summary>
@@ -28,8 +28,8 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator GetHashCode
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value); }
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator Equals_object
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_Equals_object>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_Equals_object>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator Equals_AssetClassId_t
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_Equals_AssetClassId_t>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_Equals_AssetClassId_t>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_Equals_AssetClassId_t>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_Equals_AssetClassId_t>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator CompareTo
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.AssetClassId_t.hook_CompareTo>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.AssetClassId_t.hook_CompareTo>(typeof(global::Steamworks.Data.AssetClassId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.AssetClassId_t) }, null), value); }
         }
     }
 }

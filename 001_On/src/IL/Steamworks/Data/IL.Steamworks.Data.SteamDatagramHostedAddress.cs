@@ -21,11 +21,11 @@ public static class SteamDatagramHostedAddress
         {
             // The same lookup as the On InternalClear event, so both kinds of hook land on one
             // method.
-            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalClear>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalClear>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalClear>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalClear>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
     }
 
@@ -33,11 +33,11 @@ public static class SteamDatagramHostedAddress
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalGetPopID>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalGetPopID>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalGetPopID>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalGetPopID>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
     }
 
@@ -46,23 +46,23 @@ public static class SteamDatagramHostedAddress
         add
         {
             // Must mirror the four-type list of the On InternalSetDevAddress event exactly.
-            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalSetDevAddress>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalSetDevAddress>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType(),
                 typeof(uint),
                 typeof(ushort),
                 typeof(global::Steamworks.Data.SteamNetworkingPOPID)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalSetDevAddress>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_InternalSetDevAddress>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType(),
                 typeof(uint),
                 typeof(ushort),
                 typeof(global::Steamworks.Data.SteamNetworkingPOPID)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -71,11 +71,11 @@ public static class SteamDatagramHostedAddress
         add
         {
             // Instance lookup with no parameters, unlike the static helpers above.
-            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_DataUTF8>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_DataUTF8>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_DataUTF8>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.SteamDatagramHostedAddress.hook_DataUTF8>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
     }
 }

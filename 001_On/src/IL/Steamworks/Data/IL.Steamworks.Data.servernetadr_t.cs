@@ -27,13 +27,13 @@ public static class servernetadr_t
         {
             // The parameter list must be exactly one by-ref servernetadr_t; passing the plain
             // struct type would not match this overload.
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalConstruct>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalConstruct", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalConstruct>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalConstruct", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
         remove
         {
             // Removal rebuilds the same lookup and passes the same delegate instance that was
             // added; a different delegate instance with equal code may not be found and removed.
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalConstruct>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalConstruct", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalConstruct>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalConstruct", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
     }
 
@@ -46,25 +46,25 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalInit>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalInit", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalInit>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalInit", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(uint),
                 typeof(ushort),
                 typeof(ushort)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         // Must list the same four types as the add accessor, or the handler is looked up on a
         // different method and stays attached.
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalInit>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalInit", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalInit>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalInit", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(uint),
                 typeof(ushort),
                 typeof(ushort)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -76,11 +76,11 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
     }
 
@@ -91,19 +91,19 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalSetQueryPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalSetQueryPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(ushort)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalSetQueryPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalSetQueryPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetQueryPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(ushort)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -114,11 +114,11 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
     }
 
@@ -129,19 +129,19 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalSetConnectionPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalSetConnectionPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(ushort)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalSetConnectionPort>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalSetConnectionPort>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetConnectionPort", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(ushort)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -149,11 +149,11 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetIP>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetIP>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetIP>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetIP>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
     }
 
@@ -165,19 +165,19 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalSetIP>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalSetIP>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(uint)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalSetIP>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalSetIP>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalSetIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(uint)
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -188,11 +188,11 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionAddressString>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionAddressString>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionAddressString>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetConnectionAddressString>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetConnectionAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
     }
 
@@ -200,11 +200,11 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryAddressString>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryAddressString>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryAddressString>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), (Delegate)(object)value);
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalGetQueryAddressString>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalGetQueryAddressString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType() }, null), value);
         }
     }
 
@@ -215,19 +215,19 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalIsLessThan>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalIsLessThan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalIsLessThan>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalIsLessThan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType()
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalIsLessThan>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalIsLessThan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalIsLessThan>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalIsLessThan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType()
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 
@@ -238,19 +238,19 @@ public static class servernetadr_t
     {
         add
         {
-            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalAssign>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalAssign", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Modify<On.Steamworks.Data.servernetadr_t.hook_InternalAssign>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalAssign", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType()
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalAssign>((MethodBase)typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalAssign", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+            HookEndpointManager.Unmodify<On.Steamworks.Data.servernetadr_t.hook_InternalAssign>(typeof(global::Steamworks.Data.servernetadr_t).GetMethod("InternalAssign", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType(),
                 typeof(global::Steamworks.Data.servernetadr_t).MakeByRefType()
-            }, null), (Delegate)(object)value);
+            }, null), value);
         }
     }
 }

@@ -25,14 +25,14 @@ namespace IL.Steamworks.Data {
 			add {
                 // The type argument must be the On hook type for this exact method, so that both
                 // hook kinds attach to the same target.
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_ToString>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			// Only the identical delegate instance passed to add is removed. Other instances are
 			// ignored.
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -40,12 +40,12 @@ namespace IL.Steamworks.Data {
 
 		public static event ILContext.Manipulator GetHashCode {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_GetHashCode>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -57,12 +57,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event ILContext.Manipulator Equals_object {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_Equals_object>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
@@ -74,12 +74,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event ILContext.Manipulator Equals_InventoryDefId {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_Equals_InventoryDefId>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_Equals_InventoryDefId>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_Equals_InventoryDefId>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_Equals_InventoryDefId>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}
@@ -91,12 +91,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event ILContext.Manipulator CompareTo {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_CompareTo>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryDefId.hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryDefId.hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}

@@ -26,14 +26,14 @@ namespace IL.Steamworks.Data {
 			add {
                 // The generic argument must match the On event's delegate type for the same
                 // method. Otherwise Modify and Add would track this method under different keys.
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_ToString>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			// Unmodify removes the manipulator by delegate identity. The same instance passed to
 			// add must be kept for removal.
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -41,12 +41,12 @@ namespace IL.Steamworks.Data {
 
 		public static event ILContext.Manipulator GetHashCode {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_GetHashCode>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -58,12 +58,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event ILContext.Manipulator Equals_object {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_Equals_object>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
@@ -75,12 +75,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event ILContext.Manipulator Equals_InventoryItemId {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_Equals_InventoryItemId>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_Equals_InventoryItemId>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_Equals_InventoryItemId>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_Equals_InventoryItemId>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}
@@ -92,12 +92,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event ILContext.Manipulator CompareTo {
 			add {
-                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_CompareTo>((global::System.Reflection.MethodBase)(
+                HookEndpointManager.Modify<On.Steamworks.Data.InventoryItemId.hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Unmodify<On.Steamworks.Data.InventoryItemId.hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}

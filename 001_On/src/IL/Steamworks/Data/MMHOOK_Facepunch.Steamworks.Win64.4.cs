@@ -14,25 +14,25 @@ namespace IL.Steamworks.Data
                 // An empty parameter type array matches only the parameterless ToString. Public
                 // and NonPublic are both set, so the lookup finds the method whatever its
                 // visibility on the handle type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_ToString>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_ToString>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify has to receive the same delegate instance that add received. A new
                 // lambda with the same body matches no registration, so the method would stay
                 // patched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_ToString>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_ToString>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_object
@@ -42,11 +42,11 @@ namespace IL.Steamworks.Data
                 // The single typeof(object) entry selects the object overload and leaves the typed
                 // Equals alone. Each overload is hooked on its own, so patching one does not
                 // change calls that bind to the other.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_Equals_object>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_Equals_object>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_Equals_object>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_Equals_object>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_HServerListRequest
@@ -56,11 +56,11 @@ namespace IL.Steamworks.Data
                 // The typed Equals is told apart from Equals(object) only by the parameter type
                 // array. Dropping that array makes the lookup ambiguous, because the handle type
                 // exposes both overloads under the same name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_Equals_HServerListRequest>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_Equals_HServerListRequest>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_Equals_HServerListRequest>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_Equals_HServerListRequest>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator CompareTo
@@ -70,11 +70,11 @@ namespace IL.Steamworks.Data
                 // This picks the CompareTo overload that takes the handle type itself. If the
                 // parameter type array is changed, GetMethod may return null, or a different
                 // overload, and the manipulator would land on the wrong method body.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_CompareTo>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerListRequest.hook_CompareTo>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_CompareTo>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerListRequest.hook_CompareTo>(typeof(global::Steamworks.Data.HServerListRequest).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerListRequest) }, null), value);
             }
         }
     }
@@ -102,13 +102,13 @@ namespace On.Steamworks.Data
             {
                 // Add installs a detour at run time. Hooks on the same method nest, so each orig
                 // may call the next hook rather than the method body itself.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Removing a hook needs the exact delegate that was added. Keep a reference to it
                 // for as long as the hook should be able to be undone.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -119,11 +119,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -134,11 +134,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -149,11 +149,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -164,11 +164,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
         }
     }
@@ -188,33 +188,33 @@ namespace IL.Steamworks.Data
             {
                 // Manipulators run against the IL of the method that the parameterless lookup
                 // finds.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_ToString>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_GetHashCode>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_object
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_Equals_object>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_HServerQuery
@@ -224,22 +224,22 @@ namespace IL.Steamworks.Data
                 // Both IL and On registrations for the typed Equals resolve the method through the
                 // same parameter type array. Keep the two lookups identical, or the pairs will
                 // patch different methods.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_Equals_HServerQuery>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator CompareTo
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HServerQuery.hook_CompareTo>(typeof(global::Steamworks.Data.HServerQuery).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.HServerQuery) }, null), value);
             }
         }
     }
@@ -264,11 +264,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_ToString>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_ToString>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_ToString>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_ToString>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -283,11 +283,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_GetHashCode>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_GetHashCode>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_GetHashCode>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_GetHashCode>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -303,11 +303,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_Equals_object>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_Equals_object>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_Equals_object>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_Equals_object>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -322,11 +322,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_Equals_UGCHandle_t>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_Equals_UGCHandle_t>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_Equals_UGCHandle_t>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_Equals_UGCHandle_t>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -343,11 +343,11 @@ namespace On.Steamworks.Data
             {
                 // Add with the CompareTo overload that takes the handle type. A null lookup
                 // result, if the method were missing, would reach the endpoint manager unchecked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_CompareTo>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.UGCHandle_t.hook_CompareTo>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_CompareTo>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.UGCHandle_t.hook_CompareTo>(typeof(global::Steamworks.Data.UGCHandle_t).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.Data.UGCHandle_t) }, null), value);
             }
         }
     }

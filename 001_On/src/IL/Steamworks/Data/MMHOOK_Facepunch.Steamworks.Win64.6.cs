@@ -16,13 +16,13 @@ namespace IL.Steamworks.Data
                 // The empty Type array selects the parameterless ToString overload. Instance plus
                 // Public and NonPublic find it whatever its visibility, but static methods are
                 // never considered.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_ToString>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
                 // Unmodify must receive the same manipulator instance that was added. A new lambda
                 // with the same body is a different delegate and leaves the earlier edit in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_ToString>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -30,11 +30,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -49,11 +49,11 @@ namespace IL.Steamworks.Data
                 // Passing typeof(object) as the only parameter type picks Equals(object) out of
                 // the two Equals overloads. Without the type array, GetMethod would find two
                 // candidates and throw an ambiguity error.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
         }
 
@@ -68,11 +68,11 @@ namespace IL.Steamworks.Data
             {
                 // The parameter type array holds the handle type itself, which selects the typed
                 // Equals overload rather than Equals(object).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_InputAnalogActionHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_InputAnalogActionHandle_t>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_InputAnalogActionHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_Equals_InputAnalogActionHandle_t>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), value);
             }
         }
 
@@ -87,11 +87,11 @@ namespace IL.Steamworks.Data
             {
                 // The only lookup key is one parameter of the handle type. A CompareTo(object)
                 // overload, if present, is never matched here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.InputAnalogActionHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.InputAnalogActionHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.InputAnalogActionHandle_t) }, null)), value);
             }
         }
     }
@@ -116,14 +116,14 @@ namespace On.Steamworks.Data
             {
                 // Add is generic over the hook delegate type so the handler's signature can be
                 // matched against the orig and self parameters declared below.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
                 // Removal is matched by delegate, so keep a reference to the handler passed to
                 // add. Removing a handler that was never added leaves the existing hooks
                 // unchanged.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -135,11 +135,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -153,11 +153,11 @@ namespace On.Steamworks.Data
             {
                 // typeof(object) in the parameter array selects this overload over the typed
                 // Equals, which shares the name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
         }
 
@@ -171,11 +171,11 @@ namespace On.Steamworks.Data
             {
                 // The typed overload is chosen by passing the handle type as the single parameter
                 // type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
         }
 
@@ -187,11 +187,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
         }
 
@@ -263,12 +263,12 @@ namespace IL.Steamworks.Data
             {
                 // The manipulator edits the parameterless ToString, found through the empty
                 // parameter type array.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
                 // Pass the same manipulator instance used in add, or the edit stays in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_ToString>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -276,11 +276,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -294,11 +294,11 @@ namespace IL.Steamworks.Data
             {
                 // typeof(object) disambiguates between the two Equals overloads. A lookup without
                 // the type array would be ambiguous.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
         }
 
@@ -307,11 +307,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // Editing only one Equals overload leaves the other with its original behaviour.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_Equals_ControllerHandle_t>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
         }
 
@@ -320,11 +320,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // CompareTo is matched only with a parameter of the handle type itself.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.ControllerHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.ControllerHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerHandle_t) }, null)), value);
             }
         }
     }
@@ -343,11 +343,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_ToString>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_ToString>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_ToString>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -359,11 +359,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_GetHashCode>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_GetHashCode>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null)), value);
             }
         }
 
@@ -373,11 +373,11 @@ namespace On.Steamworks.Data
             {
                 // This overload is selected by the single object parameter, and its argument may
                 // be null or a different type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_object>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_object>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null)), value);
             }
         }
 
@@ -386,11 +386,11 @@ namespace On.Steamworks.Data
             add
             {
                 // The typed Equals is found by the handle type in the parameter array.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_ControllerActionSetHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_ControllerActionSetHandle_t>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_ControllerActionSetHandle_t>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_Equals_ControllerActionSetHandle_t>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), value);
             }
         }
 
@@ -400,11 +400,11 @@ namespace On.Steamworks.Data
             {
                 // Keep the ordering consistent with equality. A result of zero should mean the
                 // handles are equal.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.ControllerActionSetHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_CompareTo>((System.Reflection.MethodBase)((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.ControllerActionSetHandle_t.hook_CompareTo>((typeof(global::Steamworks.Data.ControllerActionSetHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Steamworks.Data.ControllerActionSetHandle_t) }, null)), value);
             }
         }
 

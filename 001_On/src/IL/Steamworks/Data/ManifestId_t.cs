@@ -17,7 +17,7 @@ namespace IL.Steamworks.Data
             {
                 // The lookup includes NonPublic, so an explicitly implemented or private method
                 // with this exact name and signature would also match.
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 // The On-side hook_ToString type is passed only as a type argument; the
                 // manipulator itself receives the method's IL, not a delegate call.
@@ -27,7 +27,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 // Unmodify must get the same delegate instance that was given to Modify, or
                 // nothing is removed.
@@ -43,7 +43,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_GetHashCode>(mh, value);
 
@@ -51,7 +51,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_GetHashCode>(mh, value);
 
@@ -66,7 +66,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_object>(mh, value);
 
@@ -74,7 +74,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_object>(mh, value);
 
@@ -89,7 +89,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_ManifestId_t>(mh, value);
 
@@ -97,7 +97,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_ManifestId_t>(mh, value);
 
@@ -112,7 +112,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_CompareTo>(mh, value);
 
@@ -120,7 +120,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_CompareTo>(mh, value);
 

@@ -14,13 +14,13 @@ public static class NetAddress {
 		add {
 			// The first argument is passed as ref NetAddress, so the type array uses
 			// MakeByRefType. A plain NetAddress type would not match this overload.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 		// Unmodify looks the method up again with the same flags and types, so it reaches the same
 		// method Modify was applied to. Removing a delegate that was never added has nothing to
 		// undo.
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 	}
 	/// <summary>
@@ -28,10 +28,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalIsIPv6AllZeros {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv6AllZeros", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv6AllZeros", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv6AllZeros", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv6AllZeros", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 	}
 	/// <summary>
@@ -42,10 +42,10 @@ public static class NetAddress {
 		add {
 			// The order of the types matters. Swapping the ushort and the ref byte would select a
 			// different method or none.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(byte).MakeByRefType(), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(byte).MakeByRefType(), typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(byte).MakeByRefType(), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(byte).MakeByRefType(), typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -53,10 +53,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalSetIPv4 {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(uint), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(uint), typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(uint), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(uint), typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -65,10 +65,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalIsIPv4 {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 	}
 	/// <summary>
@@ -76,10 +76,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalGetIPv4 {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalGetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalGetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalGetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalGetIPv4", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 	}
 	/// <summary>
@@ -87,10 +87,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalSetIPv6LocalHost {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalSetIPv6LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -98,10 +98,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalIsLocalHost {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsLocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsLocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsLocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsLocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 	}
 	/// <summary>
@@ -110,10 +110,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalToString {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::System.IntPtr), typeof(uint), typeof(bool) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::System.IntPtr), typeof(uint), typeof(bool) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::System.IntPtr), typeof(uint), typeof(bool) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::System.IntPtr), typeof(uint), typeof(bool) }, null), value);
 		}
 	}
 	/// <summary>
@@ -121,10 +121,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalParseString {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalParseString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalParseString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(string) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalParseString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(string) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalParseString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(string) }, null), value);
 		}
 	}
 	/// <summary>
@@ -132,10 +132,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator InternalIsEqualTo {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsEqualTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsEqualTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsEqualTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("InternalIsEqualTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetAddress).MakeByRefType(), typeof(global::Steamworks.Data.NetAddress).MakeByRefType() }, null), value);
 		}
 	}
 	/// <summary>
@@ -143,10 +143,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator AnyIp {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("AnyIp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("AnyIp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("AnyIp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("AnyIp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -154,10 +154,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator LocalHost {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("LocalHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -166,10 +166,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator From_string_ushort {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string), typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string), typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -178,10 +178,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator From_IPAddress_ushort {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::System.Net.IPAddress), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::System.Net.IPAddress), typeof(ushort) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::System.Net.IPAddress), typeof(ushort) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("From", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::System.Net.IPAddress), typeof(ushort) }, null), value);
 		}
 	}
 	/// <summary>
@@ -190,10 +190,10 @@ public static class NetAddress {
 	/// </summary>
 	public static event global::MonoMod.Cil.ILContext.Manipulator ToString {
 		add {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.Data.NetAddress).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetAddress).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Steamworks.Data.NetAddress).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 		}
 	}
 }

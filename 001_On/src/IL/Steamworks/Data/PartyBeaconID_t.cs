@@ -12,7 +12,7 @@ namespace IL.Steamworks.Data
             {
                 // Same lookup as the detour side. Any change to these binding flags or signatures
                 // must be mirrored there, or the IL and On hooks will point at different methods.
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 // hook_ToString is passed only to identify the hook kind. The value passed is an
                 // ILContext.Manipulator, not a detour.
@@ -22,7 +22,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 // Unmodify takes effect only for the same manipulator instance that Modify
                 // received.
@@ -37,7 +37,7 @@ namespace IL.Steamworks.Data
             {
                 // Rewritten hashing must stay consistent with the equality methods for hashed
                 // collections to work.
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_GetHashCode>(mh, value);
 
@@ -45,7 +45,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_GetHashCode>(mh, value);
 
@@ -59,7 +59,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_object>(mh, value);
 
@@ -67,7 +67,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_object>(mh, value);
 
@@ -81,7 +81,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_PartyBeaconID_t>(mh, value);
 
@@ -89,7 +89,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_Equals_PartyBeaconID_t>(mh, value);
 
@@ -101,7 +101,7 @@ namespace IL.Steamworks.Data
             add
             {
                 // Only the typed CompareTo overload is matched here.
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PartyBeaconID_t.hook_CompareTo>(mh, value);
 
@@ -109,7 +109,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
+                var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PartyBeaconID_t.hook_CompareTo>(mh, value);
 

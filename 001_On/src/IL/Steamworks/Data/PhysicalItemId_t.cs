@@ -18,14 +18,14 @@ namespace IL.Steamworks.Data
         public static event ILContext.Manipulator ToString
         {
             // The empty type array restricts the lookup to the zero-argument ToString.
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_ToString>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_ToString>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_ToString>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_ToString>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
         }
 
         public static event ILContext.Manipulator GetHashCode
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator Equals_object
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_object>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_object>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator Equals_PhysicalItemId_t
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_PhysicalItemId_t>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_PhysicalItemId_t>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_PhysicalItemId_t>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_Equals_PhysicalItemId_t>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
         }
 
         /// <summary>
@@ -53,10 +53,10 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event ILContext.Manipulator CompareTo
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.PhysicalItemId_t.hook_CompareTo>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
             // Unmodify only removes a manipulator when given the same delegate instance that was
             // added to this method.
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.PhysicalItemId_t.hook_CompareTo>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
         }
     }
 }

@@ -16,13 +16,13 @@ namespace IL.Steamworks.Data {
 				// The binding flags include NonPublic and Instance, so the lookup also finds a
 				// non-public instance method; a static method with the same name and signature is
 				// never matched.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_ToString>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 			// Unmodify is matched by the same MethodBase and delegate; removing a manipulator that
 			// was never added goes through the manager with the same key.
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_ToString>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 		}
@@ -33,11 +33,11 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_GetHashCode>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_GetHashCode>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 		}
@@ -48,12 +48,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator Equals_object {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_object>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(object)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_object>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(object)
 				}, null), value);
 			}
@@ -65,12 +65,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator Equals_PublishedFileId {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_PublishedFileId>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_PublishedFileId>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.PublishedFileId)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_PublishedFileId>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_Equals_PublishedFileId>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.PublishedFileId)
 				}, null), value);
 			}
@@ -82,12 +82,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator CompareTo {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.PublishedFileId.hook_CompareTo>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.PublishedFileId)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.PublishedFileId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.PublishedFileId.hook_CompareTo>(typeof(global::Steamworks.Data.PublishedFileId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.PublishedFileId)
 				}, null), value);
 			}

@@ -12,7 +12,7 @@ namespace IL.Steamworks.Data
             {
                 // The cast to MethodBase matches the parameter type of Modify. The lookup is the
                 // same one the detour events use, so both kinds of hook land on the same method.
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 // Manipulators and detours may coexist on one method. The manipulator rewrites the
                 // body that the detour's orig delegate eventually runs.
@@ -22,7 +22,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 // This only takes effect with the same manipulator instance that was added.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_ToString>(mh, value);
@@ -34,7 +34,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_GetHashCode>(mh, value);
 
@@ -42,7 +42,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_GetHashCode>(mh, value);
 
@@ -56,7 +56,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_Equals_object>(mh, value);
 
@@ -64,7 +64,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_Equals_object>(mh, value);
 
@@ -78,7 +78,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_Equals_SiteId_t>(mh, value);
 
@@ -86,7 +86,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_Equals_SiteId_t>(mh, value);
 
@@ -101,7 +101,7 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_CompareTo>(mh, value);
 
@@ -109,7 +109,7 @@ namespace IL.Steamworks.Data
 
             remove
             {
-                var mh = (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
+                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
 
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_CompareTo>(mh, value);
 

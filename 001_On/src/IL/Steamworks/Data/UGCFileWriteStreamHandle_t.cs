@@ -13,11 +13,11 @@ namespace IL.Steamworks.Data {
 			add {
 				// The key type is the On hook_ToString delegate, which ties this IL edit to the
 				// same endpoint that On hooks for this method use.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_ToString>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_ToString>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 		}
@@ -28,11 +28,11 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_GetHashCode>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_GetHashCode>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
 				}, null), value);
 			}
 		}
@@ -42,12 +42,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator Equals_object {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_object>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(object)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_object>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(object)
 				}, null), value);
 			}
@@ -59,12 +59,12 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator Equals_UGCFileWriteStreamHandle_t {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_UGCFileWriteStreamHandle_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_UGCFileWriteStreamHandle_t>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_UGCFileWriteStreamHandle_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_Equals_UGCFileWriteStreamHandle_t>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t)
 				}, null), value);
 			}
@@ -76,14 +76,14 @@ namespace IL.Steamworks.Data {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator CompareTo {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_CompareTo>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t)
 				}, null), value);
 			}
 			// Unmodify must receive the same manipulator instance that was added for removal to
 			// match it.
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.UGCFileWriteStreamHandle_t.hook_CompareTo>(typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] {
 					typeof(global::Steamworks.Data.UGCFileWriteStreamHandle_t)
 				}, null), value);
 			}

@@ -15,25 +15,25 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FilterDistanceClose{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceClose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceClose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // Removal works by delegate identity. Pass the same manipulator instance that was
             // added; an equivalent new lambda will not match.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceClose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceClose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator FilterDistanceFar{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceFar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceFar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceFar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceFar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator FilterDistanceWorldwide{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceWorldwide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceWorldwide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceWorldwide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("FilterDistanceWorldwide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -42,9 +42,9 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator WithKeyValue{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithKeyValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithKeyValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithKeyValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithKeyValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -54,30 +54,30 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator WithLower{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithLower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithLower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithLower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithLower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator WithHigher{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithHigher", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithHigher", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithHigher", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithHigher", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator WithEqual{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator WithNotEqual{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithNotEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithNotEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithNotEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithNotEqual", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -87,9 +87,9 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddNumericalFilter{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("AddNumericalFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("AddNumericalFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("AddNumericalFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("AddNumericalFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison) }, null), value);
         }
 
         /// <summary>
@@ -98,9 +98,9 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OrderByNear{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("OrderByNear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("OrderByNear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("OrderByNear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("OrderByNear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -109,16 +109,16 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator WithSlotsAvailable{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithSlotsAvailable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithSlotsAvailable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithSlotsAvailable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithSlotsAvailable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator WithMaxResults{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithMaxResults", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithMaxResults", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithMaxResults", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("WithMaxResults", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -128,16 +128,16 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ApplyFilters{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("ApplyFilters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("ApplyFilters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("ApplyFilters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("ApplyFilters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator RequestAsync{
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("RequestAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("RequestAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.LobbyQuery).GetMethod("RequestAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.LobbyQuery).GetMethod("RequestAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }
@@ -155,9 +155,9 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_ctor ctor {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
+                typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
+                typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
         }
 
 
@@ -186,9 +186,9 @@ namespace IL.Steamworks.Data
     public static class NumericalFilter {
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
+                typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
+                typeof(global::Steamworks.Data.NumericalFilter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Steamworks.LobbyComparison), }, null), value);
         }
     }
 }
@@ -205,9 +205,9 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_ToString ToString {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
 
@@ -230,9 +230,9 @@ namespace IL.Steamworks.Data
     public static class RemotePlaySession {
         public static event MonoMod.Cil.ILContext.Manipulator ToString {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                typeof(global::Steamworks.Data.RemotePlaySession).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }
@@ -248,9 +248,9 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_TagUser TagUser {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
         }
 
         /// <summary>
@@ -259,9 +259,9 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_SetLocation SetLocation {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
         }
 
         /// <summary>
@@ -269,9 +269,9 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_TagPublishedFile TagPublishedFile {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
         }
 
 
@@ -306,23 +306,23 @@ namespace IL.Steamworks.Data
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator TagUser {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId), }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator SetLocation {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("SetLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator TagPublishedFile {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                (global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
+                typeof(global::Steamworks.Data.Screenshot).GetMethod("TagPublishedFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId), }, null), value);
         }
     }
 }

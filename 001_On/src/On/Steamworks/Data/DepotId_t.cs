@@ -24,8 +24,8 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_ToString ToString
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -38,8 +38,8 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_GetHashCode GetHashCode
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace On.Steamworks.Data
         public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::System.ValueType self, object p);
         public static event hook_Equals_object Equals_object
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_Equals_DepotId_t Equals_DepotId_t
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_DepotId_t>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_DepotId_t>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_DepotId_t>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_DepotId_t>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace On.Steamworks.Data
         {
             // Both add and remove run the same reflection lookup, so both target the same
             // MethodBase. Remove needs the delegate instance that was added.
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.DepotId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>(typeof(global::Steamworks.Data.DepotId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.DepotId_t) }, null), value); }
         }
     }
 }

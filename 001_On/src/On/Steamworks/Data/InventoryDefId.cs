@@ -22,14 +22,14 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_ToString ToString {
 			add {
-				HookEndpointManager.Add<hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			// Removal matches by delegate instance. Keep a reference to the handler that was
 			// added.
 			remove {
-				HookEndpointManager.Remove<hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -41,12 +41,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_GetHashCode GetHashCode {
 			add {
-				HookEndpointManager.Add<hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -58,12 +58,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_Equals_object Equals_object {
 			add {
-				HookEndpointManager.Add<hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
@@ -75,12 +75,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_Equals_InventoryDefId Equals_InventoryDefId {
 			add {
-				HookEndpointManager.Add<hook_Equals_InventoryDefId>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_Equals_InventoryDefId>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Equals_InventoryDefId>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_Equals_InventoryDefId>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}
@@ -92,12 +92,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_CompareTo CompareTo {
 			add {
-				HookEndpointManager.Add<hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryDefId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryDefId) }, null)
 					), value);
 			}

@@ -22,14 +22,14 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_ToString ToString {
 			add {
-				HookEndpointManager.Add<hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			// Removing must pass the same delegate instance that was added. A new lambda with the
 			// same body will not match, so the detour stays in place.
 			remove {
-				HookEndpointManager.Remove<hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_ToString>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -41,12 +41,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_GetHashCode GetHashCode {
 			add {
-				HookEndpointManager.Add<hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_GetHashCode>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -58,12 +58,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_Equals_object Equals_object {
 			add {
-				HookEndpointManager.Add<hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_Equals_object>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
@@ -76,12 +76,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_Equals_InventoryItemId Equals_InventoryItemId {
 			add {
-				HookEndpointManager.Add<hook_Equals_InventoryItemId>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_Equals_InventoryItemId>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Equals_InventoryItemId>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_Equals_InventoryItemId>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}
@@ -93,12 +93,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_CompareTo CompareTo {
 			add {
-				HookEndpointManager.Add<hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_CompareTo>((
 						typeof(global::Steamworks.Data.InventoryItemId).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.InventoryItemId) }, null)
 					), value);
 			}

@@ -216,13 +216,13 @@ namespace On.Steamworks.Data
                 // The constructor is found with GetConstructor, not GetMethod, and the result is
                 // cast to MethodBase because HookEndpointManager takes MethodBase for both methods
                 // and constructors.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_ctor>(typeof(global::Steamworks.Data.Lobby).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove
             {
                 // Remove has to resolve the same MethodBase with the same value that was added. A
                 // delegate instance that was never added does not detach any hook.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_ctor>(typeof(global::Steamworks.Data.Lobby).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         
@@ -232,11 +232,11 @@ namespace On.Steamworks.Data
             {
                 // An empty Type array matches only the Join overload with no parameters. If Join
                 // gains a parameter, this lookup no longer finds it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_Join>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("Join", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_Join>(typeof(global::Steamworks.Data.Lobby).GetMethod("Join", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_Join>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("Join", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_Join>(typeof(global::Steamworks.Data.Lobby).GetMethod("Join", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -244,11 +244,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_Leave>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_Leave>(typeof(global::Steamworks.Data.Lobby).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_Leave>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_Leave>(typeof(global::Steamworks.Data.Lobby).GetMethod("Leave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -256,11 +256,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_InviteFriend>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("InviteFriend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_InviteFriend>(typeof(global::Steamworks.Data.Lobby).GetMethod("InviteFriend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_InviteFriend>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("InviteFriend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_InviteFriend>(typeof(global::Steamworks.Data.Lobby).GetMethod("InviteFriend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         
@@ -268,11 +268,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_GetData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("GetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_GetData>(typeof(global::Steamworks.Data.Lobby).GetMethod("GetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_GetData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("GetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_GetData>(typeof(global::Steamworks.Data.Lobby).GetMethod("GetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
         
@@ -282,11 +282,11 @@ namespace On.Steamworks.Data
             {
                 // SetData and SetMemberData use the same Type array, string then string, so only
                 // the method name tells their lookups apart.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetData>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetData>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             }
         }
         
@@ -294,11 +294,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_DeleteData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("DeleteData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_DeleteData>(typeof(global::Steamworks.Data.Lobby).GetMethod("DeleteData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_DeleteData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("DeleteData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_DeleteData>(typeof(global::Steamworks.Data.Lobby).GetMethod("DeleteData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
         
@@ -308,13 +308,13 @@ namespace On.Steamworks.Data
             {
                 // The lookup order is Friend, then string, which matches the GetMemberData
                 // delegate's parameter order after self.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_GetMemberData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("GetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Friend), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_GetMemberData>(typeof(global::Steamworks.Data.Lobby).GetMethod("GetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Friend), typeof(string) }, null), value);
             }
             remove
             {
                 // The binding flags here are written without a space before the bar, but they have
                 // the same value as the flags in Add, so Remove finds the same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_GetMemberData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("GetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Friend), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_GetMemberData>(typeof(global::Steamworks.Data.Lobby).GetMethod("GetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Friend), typeof(string) }, null), value);
             }
         }
         
@@ -322,11 +322,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetMemberData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetMemberData>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetMemberData>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetMemberData>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetMemberData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             }
         }
         
@@ -334,11 +334,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SendChatString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SendChatString>(typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SendChatString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SendChatString>(typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
         
@@ -348,11 +348,11 @@ namespace On.Steamworks.Data
             {
                 // typeof(byte[]) matches only a parameter of type byte array, not other collection
                 // types.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SendChatBytes>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatBytes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SendChatBytes>(typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatBytes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SendChatBytes>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatBytes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SendChatBytes>(typeof(global::Steamworks.Data.Lobby).GetMethod("SendChatBytes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
             }
         }
         
@@ -360,11 +360,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_Refresh>(typeof(global::Steamworks.Data.Lobby).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_Refresh>(typeof(global::Steamworks.Data.Lobby).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -372,11 +372,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetPublic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetPublic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetPublic>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetPublic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetPublic>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetPublic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetPublic>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetPublic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -384,11 +384,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetPrivate>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetPrivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetPrivate>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetPrivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetPrivate>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetPrivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetPrivate>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetPrivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -396,11 +396,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetInvisible>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetInvisible", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetInvisible>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetInvisible", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetInvisible>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetInvisible", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetInvisible>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetInvisible", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -408,11 +408,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetFriendsOnly>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetFriendsOnly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetFriendsOnly>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetFriendsOnly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetFriendsOnly>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetFriendsOnly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetFriendsOnly>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetFriendsOnly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         
@@ -420,11 +420,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetJoinable>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetJoinable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetJoinable>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetJoinable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetJoinable>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetJoinable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetJoinable>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetJoinable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         
@@ -434,11 +434,11 @@ namespace On.Steamworks.Data
             {
                 // Both SetGameServer events pass the name "SetGameServer". Only this Type array,
                 // which holds a single SteamId, picks out this overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetGameServer_SteamId>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetGameServer_SteamId>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetGameServer_SteamId>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetGameServer_SteamId>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
         
@@ -448,11 +448,11 @@ namespace On.Steamworks.Data
             {
                 // The Type array of string then ushort picks out this overload. If the port were
                 // declared as int in the library, this lookup would fail.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetGameServer_string_ushort>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(ushort) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_SetGameServer_string_ushort>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(ushort) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetGameServer_string_ushort>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(ushort) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_SetGameServer_string_ushort>(typeof(global::Steamworks.Data.Lobby).GetMethod("SetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(ushort) }, null), value);
             }
         }
         
@@ -462,11 +462,11 @@ namespace On.Steamworks.Data
             {
                 // MakeByRefType is needed because GetMethod matches ref parameters only by their
                 // by-ref types. Plain typeof(uint) and the others would not find GetGameServer.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_GetGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("GetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_GetGameServer>(typeof(global::Steamworks.Data.Lobby).GetMethod("GetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_GetGameServer>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("GetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_GetGameServer>(typeof(global::Steamworks.Data.Lobby).GetMethod("GetGameServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.SteamId).MakeByRefType() }, null), value);
             }
         }
         
@@ -476,11 +476,11 @@ namespace On.Steamworks.Data
             {
                 // The parameter k is a SteamId, and this lookup relies on IsOwnedBy having a
                 // single SteamId overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_IsOwnedBy>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("IsOwnedBy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_IsOwnedBy>(typeof(global::Steamworks.Data.Lobby).GetMethod("IsOwnedBy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_IsOwnedBy>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.Lobby).GetMethod("IsOwnedBy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.Lobby.hook_IsOwnedBy>(typeof(global::Steamworks.Data.Lobby).GetMethod("IsOwnedBy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
         }
     }

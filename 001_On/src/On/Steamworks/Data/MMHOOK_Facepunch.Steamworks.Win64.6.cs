@@ -26,13 +26,13 @@ namespace On.Steamworks.Data
             {
                 // Static is combined with both visibility flags, so the static method is found
                 // whether it is public or not.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_From>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_From>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), value);
             }
             remove
             {
                 // Removal must pass the same delegate instance that was added; an equal lambda
                 // written a second time is a different instance and detaches nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_From>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_From>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), value);
             }
         }
 
@@ -51,11 +51,11 @@ namespace On.Steamworks.Data
             {
                 // Instance flags are required here because a constructor is an instance member;
                 // Static would match nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_ctor>(typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_ctor>(typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
         }
 
@@ -69,11 +69,11 @@ namespace On.Steamworks.Data
             {
                 // The empty type array selects the parameterless overload only; an overload that
                 // takes arguments would not be hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -85,11 +85,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -101,11 +101,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -117,11 +117,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -133,11 +133,11 @@ namespace On.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -155,11 +155,11 @@ namespace On.Steamworks.Data
             {
                 // The type array pins the Equals(ServerInfo) overload. The Equals(object) override
                 // is a separate method and is not covered by this hook.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_Equals>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_Equals>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_Equals>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_Equals>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), value);
             }
         }
 
@@ -177,11 +177,11 @@ namespace On.Steamworks.Data
             {
                 // An empty type array means only the parameterless GetHashCode override is
                 // matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -205,13 +205,13 @@ namespace IL.Steamworks.Data
                 // The type argument names the On hook delegate even though the value is an
                 // ILContext.Manipulator. Keep each one paired with the On declaration for the same
                 // target so both resolve to one method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_From>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_From>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that Modify received; a new but
                 // identical delegate leaves the edit in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_From>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_From>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("From", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.gameserveritem_t) }, null), value);
             }
         }
 
@@ -222,11 +222,11 @@ namespace IL.Steamworks.Data
                 // The constructor signature must stay in step with the On ctor lookup. If the two
                 // differ, the IL edit and the hook end up on different constructors, or one of the
                 // lookups fails.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_ctor>(typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_ctor>(typeof(global::Steamworks.Data.ServerInfo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
         }
 
@@ -234,11 +234,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_AddToHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -249,11 +249,11 @@ namespace IL.Steamworks.Data
                 // QueryRulesAsync returns a Task, so its body may only build and start the
                 // asynchronous work. Instructions that belong after an await may live outside the
                 // method this edits.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_QueryRulesAsync>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("QueryRulesAsync", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -261,11 +261,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromHistory>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromHistory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -273,11 +273,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_AddToFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("AddToFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -285,11 +285,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_RemoveFromFavourites>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("RemoveFromFavourites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -299,11 +299,11 @@ namespace IL.Steamworks.Data
             {
                 // As with the On event, only Equals(ServerInfo) is edited. Equals(object) keeps
                 // its own body.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_Equals>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_Equals>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_Equals>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_Equals>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("Equals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Steamworks.Data.ServerInfo) }, null), value);
             }
         }
 
@@ -313,11 +313,11 @@ namespace IL.Steamworks.Data
             {
                 // An edit to the hash should keep it consistent with whatever Equals decides, for
                 // the same reason as on the On side.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ServerInfo.hook_GetHashCode>(typeof(global::Steamworks.Data.ServerInfo).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
     }

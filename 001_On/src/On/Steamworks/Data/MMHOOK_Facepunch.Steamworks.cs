@@ -149,13 +149,13 @@ namespace IL.Steamworks.Data
             {
                 // The On hook delegate type is passed as the type argument, so instruction edits
                 // and wrapping hooks for the same method are handled by the same manager entry.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_ToString>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was given to Modify. After it
                 // runs, the method body is rebuilt without that edit.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_ToString>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_GetHashCode>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_GetHashCode>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
 
@@ -177,11 +177,11 @@ namespace IL.Steamworks.Data
             {
                 // typeof(object) picks the object overload of Equals. The typed overload is
                 // reached through Equals_HSteamUser.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_Equals_object>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_Equals_object>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
         }
 
@@ -191,11 +191,11 @@ namespace IL.Steamworks.Data
             {
                 // The parameter type HSteamUser selects the typed Equals overload rather than the
                 // object one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_Equals_HSteamUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_Equals_HSteamUser>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_Equals_HSteamUser>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_Equals_HSteamUser>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
             }
         }
 
@@ -204,11 +204,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // Targets the CompareTo overload whose parameter is HSteamUser.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.HSteamUser.hook_CompareTo>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.HSteamUser).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.HSteamUser.hook_CompareTo>(typeof(global::Steamworks.Data.HSteamUser).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.HSteamUser)}, null), value);
             }
         }
 
@@ -227,11 +227,11 @@ namespace IL.Steamworks.Data
             {
                 // Edits apply to the original body. Wrapping hooks on the same method still run
                 // around the edited version.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_ToString>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_ToString>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
 
@@ -239,11 +239,11 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_GetHashCode>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_GetHashCode>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
 
@@ -253,11 +253,11 @@ namespace IL.Steamworks.Data
             {
                 // The object overload is selected here. The matching wrap event is
                 // On.FriendsGroupID_t.Equals_object.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_object>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_object>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
         }
 
@@ -267,11 +267,11 @@ namespace IL.Steamworks.Data
             {
                 // The typed overload is selected here. Its key is hook_Equals_FriendsGroupID_t, so
                 // it must stay paired with the matching On delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_FriendsGroupID_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_FriendsGroupID_t>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_FriendsGroupID_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_Equals_FriendsGroupID_t>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
             }
         }
 
@@ -281,11 +281,11 @@ namespace IL.Steamworks.Data
             {
                 // The lookup must match the one in On.FriendsGroupID_t.CompareTo, or edits and
                 // wraps would land on different overloads.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.FriendsGroupID_t.hook_CompareTo>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.FriendsGroupID_t.hook_CompareTo>(typeof(global::Steamworks.Data.FriendsGroupID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.FriendsGroupID_t)}, null), value);
             }
         }
 

@@ -41,13 +41,13 @@ namespace On.Steamworks.Data
             {
                 // The Type[] argument picks the CompareTo overload taking the struct itself, not
                 // the object one. If it is changed, the hook lands on a different overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
             remove
             {
                 // Removal matches the handler that was added, so unsubscribing needs the same
                 // delegate instance that was passed to add.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
         }
         /// <summary>
@@ -60,11 +60,11 @@ namespace On.Steamworks.Data
             {
                 // The lookup is by name "Equals" and narrowed only by the Type[]. This one selects
                 // the overload whose parameter is the struct type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
         }
         public static event On.Steamworks.Data.SteamAPICall_t.hook_Equals_object Equals_object
@@ -73,11 +73,11 @@ namespace On.Steamworks.Data
             {
                 // The Type[] holding typeof(object) selects Equals(object). This overload is
                 // called when the struct is boxed, for example by non-generic collections.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
         }
         /// <summary>
@@ -90,11 +90,11 @@ namespace On.Steamworks.Data
             {
                 // An empty Type[] restricts the lookup to the parameterless GetHashCode. Passing
                 // null instead would drop the overload filter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         /// <summary>
@@ -107,11 +107,11 @@ namespace On.Steamworks.Data
             {
                 // The empty Type[] selects the parameterless ToString, not any formatting
                 // overloads the struct may have.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.SteamAPICall_t.hook_ToString>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.SteamAPICall_t.hook_ToString>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }
@@ -150,11 +150,11 @@ namespace On.Steamworks.Data
             add
             {
                 // The Type[] pins the CompareTo overload taking AccountID_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_CompareTo>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_CompareTo>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
             }
         }
         public static event On.Steamworks.Data.AccountID_t.hook_Equals_AccountID_t Equals_AccountID_t
@@ -163,11 +163,11 @@ namespace On.Steamworks.Data
             {
                 // The Type[] selects the Equals overload taking AccountID_t. The event name
                 // carries the type so it does not collide with Equals_object.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_Equals_AccountID_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_Equals_AccountID_t>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_Equals_AccountID_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_Equals_AccountID_t>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.AccountID_t)}, null), value);
             }
         }
         public static event On.Steamworks.Data.AccountID_t.hook_Equals_object Equals_object
@@ -175,11 +175,11 @@ namespace On.Steamworks.Data
             add
             {
                 // typeof(object) in the Type[] selects the Equals(object) overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_Equals_object>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_Equals_object>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
         }
         public static event On.Steamworks.Data.AccountID_t.hook_GetHashCode GetHashCode
@@ -187,11 +187,11 @@ namespace On.Steamworks.Data
             add
             {
                 // The empty Type[] matches only the parameterless GetHashCode.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_GetHashCode>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_GetHashCode>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event On.Steamworks.Data.AccountID_t.hook_ToString ToString
@@ -199,11 +199,11 @@ namespace On.Steamworks.Data
             add
             {
                 // The empty Type[] matches only the parameterless ToString.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Steamworks.Data.AccountID_t.hook_ToString>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.AccountID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.Data.AccountID_t.hook_ToString>(typeof(global::Steamworks.Data.AccountID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }
@@ -228,13 +228,13 @@ namespace IL.Steamworks.Data
             {
                 // Modify and Unmodify take the same reflected method as the On. events. An IL edit
                 // and a detour on one method therefore share a single target and coexist.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was added, or the IL change
                 // stays in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_CompareTo>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_SteamAPICall_t
@@ -243,11 +243,11 @@ namespace IL.Steamworks.Data
             {
                 // As with the On. event, the Type[] picks the strongly typed Equals overload, not
                 // Equals(object).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_SteamAPICall_t>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.SteamAPICall_t)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_object
@@ -255,11 +255,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // This selects Equals(object), the overload hit when the struct is boxed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_Equals_object>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
@@ -267,11 +267,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // The empty Type[] restricts the rewrite to the parameterless GetHashCode.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_GetHashCode>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ToString
@@ -279,11 +279,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // The empty Type[] restricts the rewrite to the parameterless ToString.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.SteamAPICall_t.hook_ToString>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.SteamAPICall_t.hook_ToString>(typeof(global::Steamworks.Data.SteamAPICall_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }
@@ -302,11 +302,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // The Type[] pins the CompareTo overload taking CellID_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_CompareTo>(typeof(global::Steamworks.Data.CellID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_CompareTo>(typeof(global::Steamworks.Data.CellID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_CellID_t
@@ -314,11 +314,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // The Type[] selects the Equals overload whose parameter is CellID_t.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_Equals_CellID_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_Equals_CellID_t>(typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_Equals_CellID_t>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_Equals_CellID_t>(typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Steamworks.Data.CellID_t)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Equals_object
@@ -326,11 +326,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // typeof(object) selects Equals(object) on the cell-id struct.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_Equals_object>(typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_Equals_object>(typeof(global::Steamworks.Data.CellID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(object)}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
@@ -338,11 +338,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // The empty Type[] matches only the parameterless GetHashCode.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_GetHashCode>(typeof(global::Steamworks.Data.CellID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_GetHashCode>(typeof(global::Steamworks.Data.CellID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ToString
@@ -350,11 +350,11 @@ namespace IL.Steamworks.Data
             add
             {
                 // The empty Type[] matches only the parameterless ToString.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.Data.CellID_t.hook_ToString>(typeof(global::Steamworks.Data.CellID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.CellID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.Data.CellID_t.hook_ToString>(typeof(global::Steamworks.Data.CellID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
     }

@@ -29,7 +29,7 @@ namespace On.Steamworks.Data
 					typeof(nint),
 					typeof(global::System.AsyncCallback),
 					typeof(object)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			// Unsubscribing must pass the same delegate instance that was added. An equal but
 			// separately created lambda does not match the registered hook.
@@ -41,7 +41,7 @@ namespace On.Steamworks.Data
 					typeof(nint),
 					typeof(global::System.AsyncCallback),
 					typeof(object)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -60,14 +60,14 @@ namespace On.Steamworks.Data
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Steamworks.Data.NetDebugFunc).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]
 				{
 					typeof(global::System.IAsyncResult)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Steamworks.Data.NetDebugFunc).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]
 				{
 					typeof(global::System.IAsyncResult)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace On.Steamworks.Data
 				{
 					typeof(global::Steamworks.NetDebugOutput),
 					typeof(nint)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -100,7 +100,7 @@ namespace On.Steamworks.Data
 				{
 					typeof(global::Steamworks.NetDebugOutput),
 					typeof(nint)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace On.Steamworks.Data
 				{
 					typeof(object),
 					typeof(nint)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -130,7 +130,7 @@ namespace On.Steamworks.Data
 				{
 					typeof(object),
 					typeof(nint)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 	}

@@ -20,10 +20,10 @@ public static unsafe class NetMsg {
 		add {
 			// The lookup uses typeof(NetMsg*), so it only matches an overload that takes a raw
 			// pointer. This is why the class is declared unsafe.
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetMsg).GetMethod("InternalRelease", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetMsg*) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::Steamworks.Data.NetMsg).GetMethod("InternalRelease", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetMsg*) }, null), value);
 		}
 		remove {
-			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Steamworks.Data.NetMsg).GetMethod("InternalRelease", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetMsg*) }, null), (global::System.Delegate)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Steamworks.Data.NetMsg).GetMethod("InternalRelease", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::Steamworks.Data.NetMsg*) }, null), value);
 		}
 	}
 }

@@ -23,14 +23,14 @@ namespace On.Steamworks.Data
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EstimatePingTo>(typeof(global::Steamworks.Data.NetPingLocation).GetMethod("EstimatePingTo", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.NetPingLocation)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EstimatePingTo>(typeof(global::Steamworks.Data.NetPingLocation).GetMethod("EstimatePingTo", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]
 				{
 					typeof(global::Steamworks.Data.NetPingLocation)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -48,13 +48,13 @@ namespace On.Steamworks.Data
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Data.NetPingLocation).GetMethod("ToString", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0]
 				{
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Data.NetPingLocation).GetMethod("ToString", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0]
 				{
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -75,14 +75,14 @@ namespace On.Steamworks.Data
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryParseFromString>(typeof(global::Steamworks.Data.NetPingLocation).GetMethod("TryParseFromString", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[]
 				{
 					typeof(string)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryParseFromString>(typeof(global::Steamworks.Data.NetPingLocation).GetMethod("TryParseFromString", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[]
 				{
 					typeof(string)
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 	}

@@ -60,11 +60,11 @@ public static class SteamDatagramHostedAddress
         {
             // Instance lookup with an empty parameter list: only the parameterless DataUTF8
             // overload matches.
-            HookEndpointManager.Add<hook_DataUTF8>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Add<hook_DataUTF8>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_DataUTF8>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+            HookEndpointManager.Remove<hook_DataUTF8>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("DataUTF8", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
     }
 
@@ -74,11 +74,11 @@ public static class SteamDatagramHostedAddress
         {
             // Static lookup with one by-ref parameter; the Static flag and the by-ref type must
             // both match or GetMethod returns null.
-            HookEndpointManager.Add<hook_InternalClear>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_InternalClear>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_InternalClear>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_InternalClear>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalClear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
     }
 
@@ -86,11 +86,11 @@ public static class SteamDatagramHostedAddress
     {
         add
         {
-            HookEndpointManager.Add<hook_InternalGetPopID>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_InternalGetPopID>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_InternalGetPopID>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_InternalGetPopID>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalGetPopID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType() }, null), value);
         }
     }
 
@@ -100,23 +100,23 @@ public static class SteamDatagramHostedAddress
         {
             // Parameter order is by-ref self, uint IP, ushort port, then the POPID struct by
             // value.
-            HookEndpointManager.Add<hook_InternalSetDevAddress>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            HookEndpointManager.Add<hook_InternalSetDevAddress>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType(),
                 typeof(uint),
                 typeof(ushort),
                 typeof(global::Steamworks.Data.SteamNetworkingPOPID)
-            }, null), (Delegate)value);
+            }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_InternalSetDevAddress>((MethodBase)typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            HookEndpointManager.Remove<hook_InternalSetDevAddress>(typeof(global::Steamworks.Data.SteamDatagramHostedAddress).GetMethod("InternalSetDevAddress", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Steamworks.Data.SteamDatagramHostedAddress).MakeByRefType(),
                 typeof(uint),
                 typeof(ushort),
                 typeof(global::Steamworks.Data.SteamNetworkingPOPID)
-            }, null), (Delegate)value);
+            }, null), value);
         }
     }
 }

@@ -24,11 +24,11 @@ public static class SteamIPAddress
         add
         {
             // One by-ref SteamIPAddress parameter; the handler gets self as ValueType.
-            HookEndpointManager.Add<hook_InternalIsSet>((MethodBase)typeof(global::Steamworks.Data.SteamIPAddress).GetMethod("InternalIsSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType() }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_InternalIsSet>(typeof(global::Steamworks.Data.SteamIPAddress).GetMethod("InternalIsSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_InternalIsSet>((MethodBase)typeof(global::Steamworks.Data.SteamIPAddress).GetMethod("InternalIsSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType() }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_InternalIsSet>(typeof(global::Steamworks.Data.SteamIPAddress).GetMethod("InternalIsSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Steamworks.Data.SteamIPAddress).MakeByRefType() }, null), value);
         }
     }
 }

@@ -30,8 +30,8 @@ namespace On.Steamworks.Data
         public static event hook_ToString ToString
         {
             // The empty type array binds only the zero-argument ToString overload.
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -40,8 +40,8 @@ namespace On.Steamworks.Data
         public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::System.ValueType self);
         public static event hook_GetHashCode GetHashCode
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value); }
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_Equals_object Equals_object
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object) }, null), value); }
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_Equals_PhysicalItemId_t Equals_PhysicalItemId_t
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_PhysicalItemId_t>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_PhysicalItemId_t>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_PhysicalItemId_t>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_PhysicalItemId_t>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("Equals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
         }
 
         /// <summary>
@@ -94,8 +94,8 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_CompareTo CompareTo
         {
-            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
-            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>((MethodBase)typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
+            remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>(typeof(global::Steamworks.Data.PhysicalItemId_t).GetMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Steamworks.Data.PhysicalItemId_t) }, null), value); }
         }
     }
 }

@@ -20,13 +20,13 @@ namespace On.Steamworks.Data
 				// The empty type array selects the parameterless Close.
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Close>(typeof(global::Steamworks.Data.Socket).GetMethod("Close", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0]
 				{
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>(typeof(global::Steamworks.Data.Socket).GetMethod("Close", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0]
 				{
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -44,13 +44,13 @@ namespace On.Steamworks.Data
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Data.Socket).GetMethod("ToString", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0]
 				{
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Data.Socket).GetMethod("ToString", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0]
 				{
-				}, null), (global::System.Delegate)value);
+				}, null), value);
 			}
 		}
 	}

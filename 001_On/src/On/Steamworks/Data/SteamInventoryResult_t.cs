@@ -21,13 +21,13 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_ToString ToString {
 			add {
-				HookEndpointManager.Add<hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_ToString>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			// Removal needs the same delegate instance that was given to add.
 			remove {
-				HookEndpointManager.Remove<hook_ToString>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_ToString>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -39,12 +39,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_GetHashCode GetHashCode {
 			add {
-				HookEndpointManager.Add<hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_GetHashCode>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_GetHashCode>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_GetHashCode>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null)
 					), value);
 			}
@@ -55,12 +55,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_Equals_object Equals_object {
 			add {
-				HookEndpointManager.Add<hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_Equals_object>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Equals_object>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_Equals_object>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null)
 					), value);
 			}
@@ -72,12 +72,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_Equals_SteamInventoryResult_t Equals_SteamInventoryResult_t {
 			add {
-				HookEndpointManager.Add<hook_Equals_SteamInventoryResult_t>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_Equals_SteamInventoryResult_t>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.SteamInventoryResult_t) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Equals_SteamInventoryResult_t>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_Equals_SteamInventoryResult_t>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("Equals", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.SteamInventoryResult_t) }, null)
 					), value);
 			}
@@ -89,12 +89,12 @@ namespace On.Steamworks.Data {
 		/// </summary>
 		public static event hook_CompareTo CompareTo {
 			add {
-				HookEndpointManager.Add<hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Add<hook_CompareTo>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.SteamInventoryResult_t) }, null)
 					), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_CompareTo>((global::System.Reflection.MethodBase)(
+				HookEndpointManager.Remove<hook_CompareTo>((
 						typeof(global::Steamworks.Data.SteamInventoryResult_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Steamworks.Data.SteamInventoryResult_t) }, null)
 					), value);
 			}

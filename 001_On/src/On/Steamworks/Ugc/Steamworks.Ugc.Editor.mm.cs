@@ -28,8 +28,8 @@ namespace On.Steamworks.Ugc
             // The binding flags include NonPublic and Instance, so a constructor stays hookable
             // even if it is not public. The Type array picks the overload that takes a
             // WorkshopFileType.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_ctor_WorkshopFileType>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.WorkshopFileType) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_ctor_WorkshopFileType>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.WorkshopFileType) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_ctor_WorkshopFileType>(typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.WorkshopFileType) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_ctor_WorkshopFileType>(typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.WorkshopFileType) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -45,8 +45,8 @@ namespace On.Steamworks.Ugc
         /// </summary>
         public static event global::On.Steamworks.Ugc.Editor.hook_ctor_PublishedFileId ctor_PublishedFileId
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_ctor_PublishedFileId>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_ctor_PublishedFileId>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_ctor_PublishedFileId>(typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_ctor_PublishedFileId>(typeof(global::Steamworks.Ugc.Editor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PublishedFileId) }, null), value);
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace On.Steamworks.Ugc
         {
             // GetMethod is given the exact parameter types, so a future overload of the same name
             // with a different signature does not make this lookup ambiguous.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_ForAppId>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("ForAppId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_ForAppId>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("ForAppId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_ForAppId>(typeof(global::Steamworks.Ugc.Editor).GetMethod("ForAppId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_ForAppId>(typeof(global::Steamworks.Ugc.Editor).GetMethod("ForAppId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.AppId) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -80,8 +80,8 @@ namespace On.Steamworks.Ugc
             // share the shape (ref Editor, string) returning Editor. They differ only in the
             // method name looked up, so copying one to make another means changing both the name
             // string and every delegate type.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithTitle>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTitle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithTitle>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTitle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithTitle>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTitle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithTitle>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTitle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithDescription WithDescription
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithDescription>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithDescription>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithDescription>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithDescription>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithDescription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -108,8 +108,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithMetaData WithMetaData
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithMetaData>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithMetaData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithMetaData>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithMetaData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithMetaData>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithMetaData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithMetaData>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithMetaData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -120,8 +120,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithChangeLog WithChangeLog
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithChangeLog>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithChangeLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithChangeLog>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithChangeLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithChangeLog>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithChangeLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithChangeLog>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithChangeLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -132,8 +132,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_InLanguage InLanguage
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_InLanguage>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("InLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_InLanguage>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("InLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_InLanguage>(typeof(global::Steamworks.Ugc.Editor).GetMethod("InLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_InLanguage>(typeof(global::Steamworks.Ugc.Editor).GetMethod("InLanguage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -144,8 +144,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithPreviewFile WithPreviewFile
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithPreviewFile>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPreviewFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithPreviewFile>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPreviewFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithPreviewFile>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPreviewFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithPreviewFile>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPreviewFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -163,8 +163,8 @@ namespace On.Steamworks.Ugc
         {
             // The lookup asks for the name "WithContent", not the suffixed event name. The suffix
             // exists only on this side.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithContent_DirectoryInfo>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.DirectoryInfo) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithContent_DirectoryInfo>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.DirectoryInfo) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithContent_DirectoryInfo>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.DirectoryInfo) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithContent_DirectoryInfo>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.DirectoryInfo) }, null), value);
         }
 
         /// <summary>
@@ -180,8 +180,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithContent_string WithContent_string
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithContent_string>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithContent_string>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithContent_string>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithContent_string>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -198,8 +198,8 @@ namespace On.Steamworks.Ugc
         {
             // An empty Type array selects the parameterless overload. Passing null here instead
             // would not mean "no parameters" to GetMethod.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithPublicVisibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPublicVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithPublicVisibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPublicVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithPublicVisibility>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPublicVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithPublicVisibility>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPublicVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -210,8 +210,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithFriendsOnlyVisibility WithFriendsOnlyVisibility
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithFriendsOnlyVisibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithFriendsOnlyVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithFriendsOnlyVisibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithFriendsOnlyVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithFriendsOnlyVisibility>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithFriendsOnlyVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithFriendsOnlyVisibility>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithFriendsOnlyVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -222,8 +222,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithPrivateVisibility WithPrivateVisibility
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithPrivateVisibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPrivateVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithPrivateVisibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPrivateVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithPrivateVisibility>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPrivateVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithPrivateVisibility>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithPrivateVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace On.Steamworks.Ugc
 
         public static event global::On.Steamworks.Ugc.Editor.hook_WithTag WithTag
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithTag>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithTag>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_WithTag>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_WithTag>(typeof(global::Steamworks.Ugc.Editor).GetMethod("WithTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -256,12 +256,12 @@ namespace On.Steamworks.Ugc
         {
             // Two typeof(string) entries match the two-parameter AddKeyValueTag. With one entry,
             // the lookup would look for a different overload.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_AddKeyValueTag>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("AddKeyValueTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_AddKeyValueTag>(typeof(global::Steamworks.Ugc.Editor).GetMethod("AddKeyValueTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(string)
             }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_AddKeyValueTag>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("AddKeyValueTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_AddKeyValueTag>(typeof(global::Steamworks.Ugc.Editor).GetMethod("AddKeyValueTag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
             {
                 typeof(string),
                 typeof(string)
@@ -289,8 +289,8 @@ namespace On.Steamworks.Ugc
             // The IProgress<float> argument is passed through as given and may be whatever the
             // caller supplied. Handlers that wrap it should forward reports to the original to
             // keep progress visible.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_SubmitAsync>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("SubmitAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IProgress<float>) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_SubmitAsync>((global::System.Reflection.MethodBase) typeof(global::Steamworks.Ugc.Editor).GetMethod("SubmitAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IProgress<float>) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Ugc.Editor.hook_SubmitAsync>(typeof(global::Steamworks.Ugc.Editor).GetMethod("SubmitAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IProgress<float>) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Steamworks.Ugc.Editor.hook_SubmitAsync>(typeof(global::Steamworks.Ugc.Editor).GetMethod("SubmitAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IProgress<float>) }, null), value);
         }
 
     }
