@@ -309,8 +309,8 @@ namespace On {
         /// <summary>
         /// This uses GetConstructor instead of GetMethod, with an empty type list, so it hooks only
         /// the parameterless instance constructor. GetConstructor returns a ConstructorInfo and
-        /// GetMethod a MethodInfo. Both derive from MethodBase, which is why every accessor casts
-        /// to MethodBase before Add and Remove.
+        /// GetMethod a MethodInfo. Both derive from MethodBase, which is what Add and Remove
+        /// take.
         /// </summary>
         public static event global::On.BushWolfEnemy.hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BushWolfEnemy.hook_ctor>((typeof(global::BushWolfEnemy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {    }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BushWolfEnemy.hook_ctor>((typeof(global::BushWolfEnemy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {    }, null)), value); }
         /// <summary>

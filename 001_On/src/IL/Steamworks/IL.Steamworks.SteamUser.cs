@@ -13,7 +13,7 @@ namespace IL.Steamworks
             {
                 // The target is looked up by name and exact parameter list, not by name alone; the
                 // bool parameter type must match the method's signature or GetMethod returns null
-                // and the cast passes null on to Modify.
+                // and null is passed on to Modify.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamUser.hook_InitializeInterface>(typeof(global::Steamworks.SteamUser).GetMethod("InitializeInterface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(bool)
                 }, null), value);

@@ -23,8 +23,8 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator ctor{
             // This matches only the instance constructor that takes a single bool, public or not.
-            // The cast to MethodBase lets ConstructorInfo and MethodInfo targets go through the
-            // same Modify call.
+            // Modify takes a MethodBase, so ConstructorInfo and MethodInfo targets go through the
+            // same call.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamHTMLSurface).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             // The lookup in remove must stay character for character the same as the one in add.
             // If the two drift apart, Unmodify targets a different member, or none, and the
@@ -39,7 +39,7 @@ namespace IL.Steamworks {
         /// </summary>
         public static event ILContext.Manipulator SteamAPI_SteamHTMLSurface_v005{
             // A match needs the name, the static or instance flag and the exact parameter types.
-            // When nothing matches, GetMethod returns null and the cast passes that null on to
+            // When nothing matches, GetMethod returns null and that null is passed on to
             // Modify. Renaming or re-signing a target therefore breaks its accessor; it never
             // falls back to a nearby overload.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamHTMLSurface).GetMethod("SteamAPI_SteamHTMLSurface_v005", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);

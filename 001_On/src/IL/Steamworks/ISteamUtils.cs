@@ -28,8 +28,7 @@ namespace IL.Steamworks {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SteamAPI_SteamUtils_v009 {
             // The name string must match the static member exactly, suffix included. GetMethod
-            // returns null when nothing matches, and that null goes to Modify unchanged, because
-            // the cast to MethodBase does not check it.
+            // returns null when nothing matches, and that null goes to Modify unchanged.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Steamworks.ISteamUtils).GetMethod("SteamAPI_SteamUtils_v009", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, Array.Empty<Type>(), null), value);
             // Removal uses Static with an empty type list, the same as add. Both accessors must
             // agree on name, flags and parameters so they reach the same method.

@@ -22,9 +22,9 @@ namespace IL.Steamworks
             {
                 // The target is found with GetConstructor using Instance and not Static, so a type
                 // initializer is never chosen. The match is the instance constructor whose only
-                // parameter is a Boolean. GetConstructor returns a ConstructorInfo, and the cast
-                // to MethodBase is an upcast to the same base the method lookups below are cast
-                // to, so one Modify call shape serves constructors and methods alike.
+                // parameter is a Boolean. GetConstructor returns a ConstructorInfo, which is a
+                // MethodBase like the method lookups below, so one Modify call shape serves
+                // constructors and methods alike.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamUserStats.hook_ctor>(typeof(global::Steamworks.ISteamUserStats).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.Boolean)], null), value);
             }
             // The remove accessor repeats the whole lookup instead of reusing the one from add.

@@ -20,8 +20,8 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				// Instance is the flag a constructor needs. The cast to MethodBase lets the same
-				// Modify call accept a ConstructorInfo as well as a MethodInfo.
+				// Instance is the flag a constructor needs. Modify takes a MethodBase, so it accepts
+				// a ConstructorInfo as well as a MethodInfo.
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamClient.hook_ctor>(typeof(global::Steamworks.ISteamClient).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
 			}
 			remove

@@ -109,8 +109,8 @@ namespace IL.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Modify and Unmodify take a MethodBase, so the cast only widens the MethodInfo that
-        /// GetMethod returns. A null result stays null through the cast.
+        /// Modify and Unmodify take a MethodBase, which the MethodInfo that GetMethod returns
+        /// already is. A null result is handed on as null.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator __rpc_handler_341877959
         {

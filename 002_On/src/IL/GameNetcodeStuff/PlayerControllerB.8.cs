@@ -25,7 +25,7 @@ namespace IL.GameNetcodeStuff {
         /// Passing an explicit Type[] makes GetMethod match only a method with exactly this
         /// parameter list: NetworkBehaviour, FastBufferReader, then __RpcParams, in that order. If
         /// the name or any parameter type differs, GetMethod returns null instead of throwing, and
-        /// that null is what gets cast and handed on.
+        /// that null is what gets handed on.
         /// </summary>
         public static event ILContext.Manipulator __rpc_handler_3771510012 { add => HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3771510012>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3771510012", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Unity.Netcode.NetworkBehaviour),typeof(Unity.Netcode.FastBufferReader),typeof(Unity.Netcode.__RpcParams)}, null), value); remove => HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3771510012>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3771510012", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Unity.Netcode.NetworkBehaviour),typeof(Unity.Netcode.FastBufferReader),typeof(Unity.Netcode.__RpcParams)}, null), value); }
         /// <summary>

@@ -21,7 +21,6 @@ namespace On.GameNetcodeStuff
                 // not found, and the method must be declared on PlayerControllerB itself. The
                 // three parameter types must be listed in the method's own parameter order. When
                 // nothing matches, GetMethod returns null, and that null is what gets passed on.
-                // The cast is an upcast from MethodInfo that selects the MethodBase overload.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GameNetcodeStuff.PlayerControllerB.hook___rpc_handler_3386813972>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3386813972", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
                 {
                     typeof(global::Unity.Netcode.NetworkBehaviour),

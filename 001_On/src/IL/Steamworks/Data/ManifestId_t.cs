@@ -17,21 +17,17 @@ namespace IL.Steamworks.Data
             {
                 // The lookup includes NonPublic, so an explicitly implemented or private method
                 // with this exact name and signature would also match.
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
                 // The On-side hook_ToString type is passed only as a type argument; the
                 // manipulator itself receives the method's IL, not a delegate call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_ToString>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_ToString>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
                 // Unmodify must get the same delegate instance that was given to Modify, or
                 // nothing is removed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_ToString>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_ToString>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
         }
@@ -43,17 +39,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_GetHashCode>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_GetHashCode>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
         }
@@ -66,17 +58,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_object>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_object>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_object>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_object>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
 
             }
         }
@@ -89,17 +77,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_ManifestId_t>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_ManifestId_t>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_ManifestId_t>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_Equals_ManifestId_t>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null), value);
 
             }
         }
@@ -112,17 +96,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_CompareTo>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.ManifestId_t.hook_CompareTo>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_CompareTo>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.ManifestId_t.hook_CompareTo>(typeof(global::Steamworks.Data.ManifestId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.ManifestId_t) }, null), value);
 
             }
         }

@@ -10,22 +10,18 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                // The cast to MethodBase matches the parameter type of Modify. The lookup is the
+                // The lookup is the
                 // same one the detour events use, so both kinds of hook land on the same method.
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
                 // Manipulators and detours may coexist on one method. The manipulator rewrites the
                 // body that the detour's orig delegate eventually runs.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_ToString>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_ToString>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
                 // This only takes effect with the same manipulator instance that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_ToString>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_ToString>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
         }
@@ -34,17 +30,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_GetHashCode>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_GetHashCode>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_GetHashCode>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
 
             }
         }
@@ -56,17 +48,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_Equals_object>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_Equals_object>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_Equals_object>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_Equals_object>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
 
             }
         }
@@ -78,17 +66,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_Equals_SiteId_t>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_Equals_SiteId_t>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_Equals_SiteId_t>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_Equals_SiteId_t>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 
             }
         }
@@ -101,17 +85,13 @@ namespace IL.Steamworks.Data
         {
             add
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_CompareTo>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.Data.SiteId_t.hook_CompareTo>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 
             }
 
             remove
             {
-                var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_CompareTo>(mh, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.Data.SiteId_t.hook_CompareTo>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 
             }
         }

@@ -213,9 +213,8 @@ namespace On.Steamworks.Data
         {
             add
             {
-                // The constructor is found with GetConstructor, not GetMethod, and the result is
-                // cast to MethodBase because HookEndpointManager takes MethodBase for both methods
-                // and constructors.
+                // The constructor is found with GetConstructor, not GetMethod; HookEndpointManager
+                // takes a MethodBase for both methods and constructors.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Steamworks.Data.Lobby.hook_ctor>(typeof(global::Steamworks.Data.Lobby).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.SteamId) }, null), value);
             }
             remove

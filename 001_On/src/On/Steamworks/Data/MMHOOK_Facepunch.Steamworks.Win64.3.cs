@@ -15,19 +15,15 @@ namespace On.Steamworks.Data
 			add {
 				// Nothing here checks GetMethod for null. A renamed or removed target reaches Add
 				// as null, and any failure surfaces there.
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
 				// Add applies immediately. Every call made after this point runs through the
 				// handler chain until the matching Remove.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
 				// Remove needs the identical delegate instance. A fresh lambda with the same body
 				// will not match and leaves the detour in place.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -41,15 +37,11 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_GetHashCode GetHashCode {
 			add {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -63,15 +55,11 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_Equals_object Equals_object {
 			add {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -85,15 +73,11 @@ namespace On.Steamworks.Data
 
         public static event hook_Equals_SiteId_t Equals_SiteId_t {
 			add {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_SiteId_t>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_SiteId_t>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_SiteId_t>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_SiteId_t>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -107,15 +91,11 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_CompareTo CompareTo {
 			add {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>(typeof(global::Steamworks.Data.SiteId_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.SiteId_t) }, null), value);
 			}
 		}
 	}

@@ -16,19 +16,15 @@ namespace On.Steamworks.Data
 				// Only the instance ToString with no parameters is resolved. Because of NonPublic,
 				// an explicitly implemented or private method with that exact name and signature
 				// can also match.
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
 				// Add applies the detour immediately. There is no batching, and each event
 				// registration reflects on the type again.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
 				// If the handler was never added, or a different delegate instance is passed, this
 				// removes nothing.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -42,15 +38,11 @@ namespace On.Steamworks.Data
         /// </summary>
         public static event hook_GetHashCode GetHashCode {
 			add {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -62,15 +54,11 @@ namespace On.Steamworks.Data
 			add {
 				// The signature array selects Equals(object) specifically, since the typed
 				// overload shares its name.
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -81,15 +69,11 @@ namespace On.Steamworks.Data
         public static event hook_Equals_PartyBeaconID_t Equals_PartyBeaconID_t {
 			add {
 				// Resolves the overload whose single parameter is PartyBeaconID_t by value.
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_PartyBeaconID_t>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_PartyBeaconID_t>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_PartyBeaconID_t>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_PartyBeaconID_t>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null), value);
 			}
 		}
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -99,15 +83,11 @@ namespace On.Steamworks.Data
 
         public static event hook_CompareTo CompareTo {
 			add {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareTo>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null), value);
 			}
 
 			remove {
-				var mh = typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null);
-
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>(mh, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareTo>(typeof(global::Steamworks.Data.PartyBeaconID_t).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Steamworks.Data.PartyBeaconID_t) }, null), value);
 			}
 		}
 	}
