@@ -31,6 +31,20 @@ namespace MMHOOK.Tests
                 On.Steamworks.SteamId.ToString -= hook;
             }
             Assert.Equal("76561197960287930", id.ToString());
+
+            // A constructor's enum argument reaches the hook as that enum.
+            object seen = null;
+            On.Steamworks.Ugc.Editor.hook_ctor_WorkshopFileType ctor = (orig, ref self, filetype) => { seen = filetype; orig(ref self, filetype); };
+            On.Steamworks.Ugc.Editor.ctor_WorkshopFileType += ctor;
+            try
+            {
+                new Steamworks.Ugc.Editor((Steamworks.WorkshopFileType)3);
+            }
+            finally
+            {
+                On.Steamworks.Ugc.Editor.ctor_WorkshopFileType -= ctor;
+            }
+            Assert.Equal((object)(Steamworks.WorkshopFileType)3, seen);
         }
 
         [Fact]

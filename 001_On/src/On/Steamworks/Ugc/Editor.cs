@@ -13,10 +13,10 @@ namespace On.Steamworks.Ugc
         /// instance comes first, by ref, then the member's own parameters in order.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_WorkshopFileType(ref global::Steamworks.Ugc.Editor self, int filetype);
+        public delegate void orig_ctor_WorkshopFileType(ref global::Steamworks.Ugc.Editor self, global::Steamworks.WorkshopFileType filetype);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_WorkshopFileType(global::On.Steamworks.Ugc.Editor.orig_ctor_WorkshopFileType orig, ref global::Steamworks.Ugc.Editor self, int filetype);
+        public delegate void hook_ctor_WorkshopFileType(global::On.Steamworks.Ugc.Editor.orig_ctor_WorkshopFileType orig, ref global::Steamworks.Ugc.Editor self, global::Steamworks.WorkshopFileType filetype);
 
         /// <summary>
         /// Add and Remove must resolve the very same MethodBase. The endpoint manager keys each
